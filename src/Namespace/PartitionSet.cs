@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionSet
+    {
+        internal static readonly PartitionSet parentLock;
+    }
+}

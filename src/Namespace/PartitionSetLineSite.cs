@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionSetLineSite
+    {
+        internal static readonly PartitionSetLineSite parentLock;
+    }
+}

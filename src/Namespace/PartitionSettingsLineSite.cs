@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionSettingsLineSite
+    {
+        internal static readonly PartitionSettingsLineSite parentLock;
+    }
+}

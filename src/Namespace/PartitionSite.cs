@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionSite
+    {
+        internal static readonly PartitionSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionSiteLineSite
+    {
+        internal static readonly PartitionSiteLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionStack
+    {
+        internal static readonly PartitionStack parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionStackLineSite
+    {
+        internal static readonly PartitionStackLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionStreamLineSite
+    {
+        internal static readonly PartitionStreamLineSite parentLock;
+    }
+}

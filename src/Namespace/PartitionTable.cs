@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionTable
+    {
+        internal static readonly PartitionTable parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionTableLineSite
+    {
+        internal static readonly PartitionTableLineSite parentLock;
+    }
+}

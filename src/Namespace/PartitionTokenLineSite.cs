@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionTokenLineSite
+    {
+        internal static readonly PartitionTokenLineSite parentLock;
+    }
+}

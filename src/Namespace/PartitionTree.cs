@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionTree
+    {
+        internal static readonly PartitionTree parentLock;
+    }
+}

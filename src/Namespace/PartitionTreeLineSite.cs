@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionTreeLineSite
+    {
+        internal static readonly PartitionTreeLineSite parentLock;
+    }
+}

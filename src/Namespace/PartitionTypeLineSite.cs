@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PartitionTypeLineSite
+    {
+        internal static readonly PartitionTypeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class Path
+    {
+        internal static readonly Path parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathAttributeLineSite
+    {
+        internal static readonly PathAttributeLineSite parentLock;
+    }
+}

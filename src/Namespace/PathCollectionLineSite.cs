@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathCollectionLineSite
+    {
+        internal static readonly PathCollectionLineSite parentLock;
+    }
+}

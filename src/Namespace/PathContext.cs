@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathContext
+    {
+        internal static readonly PathContext parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathContextLineSite
+    {
+        internal static readonly PathContextLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathConverter
+    {
+        internal static readonly PathConverter parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathConverterLineSite
+    {
+        internal static readonly PathConverterLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathDesigner
+    {
+        internal static readonly PathDesigner parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathDesignerLineSite
+    {
+        internal static readonly PathDesignerLineSite parentLock;
+    }
+}

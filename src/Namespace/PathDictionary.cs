@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathDictionary
+    {
+        internal static readonly PathDictionary parentLock;
+    }
+}

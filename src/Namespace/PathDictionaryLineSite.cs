@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathDictionaryLineSite
+    {
+        internal static readonly PathDictionaryLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathEditorLineSite
+    {
+        internal static readonly PathEditorLineSite parentLock;
+    }
+}

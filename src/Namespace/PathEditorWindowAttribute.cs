@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathEditorWindowAttribute
+    {
+        internal static readonly PathEditorWindowAttribute parentLock;
+    }
+}

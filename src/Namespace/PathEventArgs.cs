@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathEventArgs
+    {
+        internal static readonly PathEventArgs parentLock;
+    }
+}

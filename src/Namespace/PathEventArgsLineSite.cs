@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathEventArgsLineSite
+    {
+        internal static readonly PathEventArgsLineSite parentLock;
+    }
+}

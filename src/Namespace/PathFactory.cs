@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathFactory
+    {
+        internal static readonly PathFactory parentLock;
+    }
+}

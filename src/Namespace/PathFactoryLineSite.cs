@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathFactoryLineSite
+    {
+        internal static readonly PathFactoryLineSite parentLock;
+    }
+}

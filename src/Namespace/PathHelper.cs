@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathHelper
+    {
+        internal static readonly PathHelper parentLock;
+    }
+}

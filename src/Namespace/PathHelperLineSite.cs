@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathHelperLineSite
+    {
+        internal static readonly PathHelperLineSite parentLock;
+    }
+}

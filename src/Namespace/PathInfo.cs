@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathInfo
+    {
+        internal static readonly PathInfo parentLock;
+    }
+}

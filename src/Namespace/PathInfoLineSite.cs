@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathInfoLineSite
+    {
+        internal static readonly PathInfoLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathInvoker
+    {
+        internal static readonly PathInvoker parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathInvokerLineSite
+    {
+        internal static readonly PathInvokerLineSite parentLock;
+    }
+}

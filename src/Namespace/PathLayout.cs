@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathLayout
+    {
+        internal static readonly PathLayout parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathLayoutLineSite
+    {
+        internal static readonly PathLayoutLineSite parentLock;
+    }
+}

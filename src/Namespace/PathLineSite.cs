@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathLineSite
+    {
+        internal static readonly PathLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathListLineSite
+    {
+        internal static readonly PathListLineSite parentLock;
+    }
+}

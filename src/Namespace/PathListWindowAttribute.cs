@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathListWindowAttribute
+    {
+        internal static readonly PathListWindowAttribute parentLock;
+    }
+}

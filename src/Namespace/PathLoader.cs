@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathLoader
+    {
+        internal static readonly PathLoader parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathLoaderLineSite
+    {
+        internal static readonly PathLoaderLineSite parentLock;
+    }
+}

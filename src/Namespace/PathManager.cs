@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathManager
+    {
+        internal static readonly PathManager parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathManagerLineSite
+    {
+        internal static readonly PathManagerLineSite parentLock;
+    }
+}

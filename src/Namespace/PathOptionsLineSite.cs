@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathOptionsLineSite
+    {
+        internal static readonly PathOptionsLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathProviderLineSite
+    {
+        internal static readonly PathProviderLineSite parentLock;
+    }
+}

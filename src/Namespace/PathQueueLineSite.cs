@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathQueueLineSite
+    {
+        internal static readonly PathQueueLineSite parentLock;
+    }
+}

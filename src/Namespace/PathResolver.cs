@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathResolver
+    {
+        internal static readonly PathResolver parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathResolverLineSite
+    {
+        internal static readonly PathResolverLineSite parentLock;
+    }
+}

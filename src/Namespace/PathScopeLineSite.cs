@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathScopeLineSite
+    {
+        internal static readonly PathScopeLineSite parentLock;
+    }
+}

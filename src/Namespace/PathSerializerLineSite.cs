@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathSerializerLineSite
+    {
+        internal static readonly PathSerializerLineSite parentLock;
+    }
+}

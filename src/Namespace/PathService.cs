@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathService
+    {
+        internal static readonly PathService parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathServiceLineSite
+    {
+        internal static readonly PathServiceLineSite parentLock;
+    }
+}

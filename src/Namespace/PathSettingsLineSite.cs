@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathSettingsLineSite
+    {
+        internal static readonly PathSettingsLineSite parentLock;
+    }
+}

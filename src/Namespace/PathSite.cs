@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathSite
+    {
+        internal static readonly PathSite parentLock;
+    }
+}

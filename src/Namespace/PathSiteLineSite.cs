@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathSiteLineSite
+    {
+        internal static readonly PathSiteLineSite parentLock;
+    }
+}

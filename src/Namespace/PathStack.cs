@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathStack
+    {
+        internal static readonly PathStack parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathStackLineSite
+    {
+        internal static readonly PathStackLineSite parentLock;
+    }
+}

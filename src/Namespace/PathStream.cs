@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathStream
+    {
+        internal static readonly PathStream parentLock;
+    }
+}

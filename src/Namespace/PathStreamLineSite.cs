@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathStreamLineSite
+    {
+        internal static readonly PathStreamLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathTable
+    {
+        internal static readonly PathTable parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathTableLineSite
+    {
+        internal static readonly PathTableLineSite parentLock;
+    }
+}

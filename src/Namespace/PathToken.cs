@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathToken
+    {
+        internal static readonly PathToken parentLock;
+    }
+}

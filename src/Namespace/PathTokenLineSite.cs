@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathTokenLineSite
+    {
+        internal static readonly PathTokenLineSite parentLock;
+    }
+}

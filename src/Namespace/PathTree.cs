@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathTree
+    {
+        internal static readonly PathTree parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathTreeLineSite
+    {
+        internal static readonly PathTreeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PathTypeLineSite
+    {
+        internal static readonly PathTypeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class Pciture
+    {
+        internal static readonly Pciture parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureAttributeLineSite
+    {
+        internal static readonly PcitureAttributeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureCollection
+    {
+        internal static readonly PcitureCollection parentLock;
+    }
+}

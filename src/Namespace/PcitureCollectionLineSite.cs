@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureCollectionLineSite
+    {
+        internal static readonly PcitureCollectionLineSite parentLock;
+    }
+}

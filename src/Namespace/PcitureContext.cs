@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureContext
+    {
+        internal static readonly PcitureContext parentLock;
+    }
+}

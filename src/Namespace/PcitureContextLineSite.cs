@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureContextLineSite
+    {
+        internal static readonly PcitureContextLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureConverterLineSite
+    {
+        internal static readonly PcitureConverterLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureDesigner
+    {
+        internal static readonly PcitureDesigner parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureDesignerLineSite
+    {
+        internal static readonly PcitureDesignerLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureDictionaryLineSite
+    {
+        internal static readonly PcitureDictionaryLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureEditorLineSite
+    {
+        internal static readonly PcitureEditorLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureEventArgs
+    {
+        internal static readonly PcitureEventArgs parentLock;
+    }
+}

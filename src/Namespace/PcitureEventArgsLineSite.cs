@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureEventArgsLineSite
+    {
+        internal static readonly PcitureEventArgsLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureFactoryLineSite
+    {
+        internal static readonly PcitureFactoryLineSite parentLock;
+    }
+}

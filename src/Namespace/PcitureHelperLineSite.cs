@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureHelperLineSite
+    {
+        internal static readonly PcitureHelperLineSite parentLock;
+    }
+}

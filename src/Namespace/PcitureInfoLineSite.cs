@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureInfoLineSite
+    {
+        internal static readonly PcitureInfoLineSite parentLock;
+    }
+}

@@ -1,0 +1,11 @@
+namespace Namespace
+{
+    internal sealed class PcitureInvoker
+    {
+        internal static readonly PcitureInvoker parentLock;
+        /// <summary>
+        /// Second shared instance of the same type, kept apart from parentLock.
+        /// </summary>
+        internal static readonly PcitureInvoker outputList;
+    }
+}

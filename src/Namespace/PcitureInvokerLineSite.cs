@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureInvokerLineSite
+    {
+        internal static readonly PcitureInvokerLineSite parentLock;
+    }
+}

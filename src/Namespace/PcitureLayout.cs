@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureLayout
+    {
+        internal static readonly PcitureLayout parentLock;
+    }
+}

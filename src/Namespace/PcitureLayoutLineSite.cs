@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureLayoutLineSite
+    {
+        internal static readonly PcitureLayoutLineSite parentLock;
+    }
+}

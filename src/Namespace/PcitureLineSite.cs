@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureLineSite
+    {
+        internal static readonly PcitureLineSite parentLock;
+    }
+}

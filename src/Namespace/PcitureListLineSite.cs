@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureListLineSite
+    {
+        internal static readonly PcitureListLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureLoader
+    {
+        internal static readonly PcitureLoader parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureLoaderLineSite
+    {
+        internal static readonly PcitureLoaderLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureManagerLineSite
+    {
+        internal static readonly PcitureManagerLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureOptions
+    {
+        internal static readonly PcitureOptions parentLock;
+    }
+}

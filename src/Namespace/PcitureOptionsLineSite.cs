@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureOptionsLineSite
+    {
+        internal static readonly PcitureOptionsLineSite parentLock;
+    }
+}

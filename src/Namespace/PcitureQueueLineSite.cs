@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureQueueLineSite
+    {
+        internal static readonly PcitureQueueLineSite parentLock;
+    }
+}

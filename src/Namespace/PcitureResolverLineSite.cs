@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureResolverLineSite
+    {
+        internal static readonly PcitureResolverLineSite parentLock;
+    }
+}

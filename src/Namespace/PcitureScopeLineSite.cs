@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureScopeLineSite
+    {
+        internal static readonly PcitureScopeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureScopeWindowAttribute
+    {
+        internal static readonly PcitureScopeWindowAttribute parentLock;
+    }
+}

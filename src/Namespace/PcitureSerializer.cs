@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureSerializer
+    {
+        internal static readonly PcitureSerializer parentLock;
+    }
+}

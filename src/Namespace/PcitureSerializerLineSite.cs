@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureSerializerLineSite
+    {
+        internal static readonly PcitureSerializerLineSite parentLock;
+    }
+}

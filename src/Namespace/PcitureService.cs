@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureService
+    {
+        internal static readonly PcitureService parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureServiceLineSite
+    {
+        internal static readonly PcitureServiceLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureSet
+    {
+        internal static readonly PcitureSet parentLock;
+    }
+}

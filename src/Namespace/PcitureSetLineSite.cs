@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureSetLineSite
+    {
+        internal static readonly PcitureSetLineSite parentLock;
+    }
+}

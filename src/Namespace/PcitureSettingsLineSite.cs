@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureSettingsLineSite
+    {
+        internal static readonly PcitureSettingsLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureSettingsWindowAttribute
+    {
+        internal static readonly PcitureSettingsWindowAttribute parentLock;
+    }
+}

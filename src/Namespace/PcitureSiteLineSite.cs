@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureSiteLineSite
+    {
+        internal static readonly PcitureSiteLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureStackLineSite
+    {
+        internal static readonly PcitureStackLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureStreamLineSite
+    {
+        internal static readonly PcitureStreamLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureStreamWindowAttribute
+    {
+        internal static readonly PcitureStreamWindowAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureTableLineSite
+    {
+        internal static readonly PcitureTableLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureTokenLineSite
+    {
+        internal static readonly PcitureTokenLineSite parentLock;
+    }
+}

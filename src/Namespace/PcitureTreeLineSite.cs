@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureTreeLineSite
+    {
+        internal static readonly PcitureTreeLineSite parentLock;
+    }
+}

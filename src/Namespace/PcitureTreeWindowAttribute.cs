@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureTreeWindowAttribute
+    {
+        internal static readonly PcitureTreeWindowAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureType
+    {
+        internal static readonly PcitureType parentLock;
+    }
+}

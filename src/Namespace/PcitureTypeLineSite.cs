@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PcitureTypeLineSite
+    {
+        internal static readonly PcitureTypeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class Plugin
+    {
+        internal static readonly Plugin parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginAttribute
+    {
+        internal static readonly PluginAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginAttributeLineSite
+    {
+        internal static readonly PluginAttributeLineSite parentLock;
+    }
+}

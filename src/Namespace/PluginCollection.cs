@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginCollection
+    {
+        internal static readonly PluginCollection parentLock;
+    }
+}

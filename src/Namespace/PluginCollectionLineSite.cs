@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginCollectionLineSite
+    {
+        internal static readonly PluginCollectionLineSite parentLock;
+    }
+}

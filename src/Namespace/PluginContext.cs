@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginContext
+    {
+        internal static readonly PluginContext parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginContextLineSite
+    {
+        internal static readonly PluginContextLineSite parentLock;
+    }
+}

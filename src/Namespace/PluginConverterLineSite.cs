@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginConverterLineSite
+    {
+        internal static readonly PluginConverterLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginDesigner
+    {
+        internal static readonly PluginDesigner parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginDesignerLineSite
+    {
+        internal static readonly PluginDesignerLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginDictionaryLineSite
+    {
+        internal static readonly PluginDictionaryLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginEditor
+    {
+        internal static readonly PluginEditor parentLock;
+    }
+}

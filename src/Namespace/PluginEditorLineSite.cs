@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginEditorLineSite
+    {
+        internal static readonly PluginEditorLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginEventArgs
+    {
+        internal static readonly PluginEventArgs parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginEventArgsLineSite
+    {
+        internal static readonly PluginEventArgsLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginFactory
+    {
+        internal static readonly PluginFactory parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginFactoryLineSite
+    {
+        internal static readonly PluginFactoryLineSite parentLock;
+    }
+}

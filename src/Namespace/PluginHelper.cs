@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginHelper
+    {
+        internal static readonly PluginHelper parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginHelperLineSite
+    {
+        internal static readonly PluginHelperLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginInvoker
+    {
+        internal static readonly PluginInvoker parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginInvokerLineSite
+    {
+        internal static readonly PluginInvokerLineSite parentLock;
+    }
+}

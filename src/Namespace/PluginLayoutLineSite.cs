@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginLayoutLineSite
+    {
+        internal static readonly PluginLayoutLineSite parentLock;
+    }
+}

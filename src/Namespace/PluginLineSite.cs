@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginLineSite
+    {
+        internal static readonly PluginLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginListLineSite
+    {
+        internal static readonly PluginListLineSite parentLock;
+    }
+}

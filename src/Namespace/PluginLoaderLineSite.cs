@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginLoaderLineSite
+    {
+        internal static readonly PluginLoaderLineSite parentLock;
+    }
+}

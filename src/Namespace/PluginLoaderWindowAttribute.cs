@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginLoaderWindowAttribute
+    {
+        internal static readonly PluginLoaderWindowAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginManager
+    {
+        internal static readonly PluginManager parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginManagerLineSite
+    {
+        internal static readonly PluginManagerLineSite parentLock;
+    }
+}

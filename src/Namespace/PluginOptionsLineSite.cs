@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginOptionsLineSite
+    {
+        internal static readonly PluginOptionsLineSite parentLock;
+    }
+}

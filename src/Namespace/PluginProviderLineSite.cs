@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginProviderLineSite
+    {
+        internal static readonly PluginProviderLineSite parentLock;
+    }
+}

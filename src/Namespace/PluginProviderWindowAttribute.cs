@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginProviderWindowAttribute
+    {
+        internal static readonly PluginProviderWindowAttribute parentLock;
+    }
+}

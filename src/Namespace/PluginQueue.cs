@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginQueue
+    {
+        internal static readonly PluginQueue parentLock;
+    }
+}

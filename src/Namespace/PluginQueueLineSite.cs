@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginQueueLineSite
+    {
+        internal static readonly PluginQueueLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginResolver
+    {
+        internal static readonly PluginResolver parentLock;
+    }
+}

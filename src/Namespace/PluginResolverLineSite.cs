@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginResolverLineSite
+    {
+        internal static readonly PluginResolverLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginScopeLineSite
+    {
+        internal static readonly PluginScopeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginScopeWindowAttribute
+    {
+        internal static readonly PluginScopeWindowAttribute parentLock;
+    }
+}

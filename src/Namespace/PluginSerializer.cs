@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginSerializer
+    {
+        internal static readonly PluginSerializer parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginSerializerLineSite
+    {
+        internal static readonly PluginSerializerLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginService
+    {
+        internal static readonly PluginService parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginServiceLineSite
+    {
+        internal static readonly PluginServiceLineSite parentLock;
+    }
+}

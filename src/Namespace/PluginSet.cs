@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginSet
+    {
+        internal static readonly PluginSet parentLock;
+    }
+}

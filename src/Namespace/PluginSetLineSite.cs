@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginSetLineSite
+    {
+        internal static readonly PluginSetLineSite parentLock;
+    }
+}

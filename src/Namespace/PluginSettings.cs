@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginSettings
+    {
+        internal static readonly PluginSettings parentLock;
+    }
+}

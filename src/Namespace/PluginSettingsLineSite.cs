@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginSettingsLineSite
+    {
+        internal static readonly PluginSettingsLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginSiteLineSite
+    {
+        internal static readonly PluginSiteLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginSiteWindowAttribute
+    {
+        internal static readonly PluginSiteWindowAttribute parentLock;
+    }
+}

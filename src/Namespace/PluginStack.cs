@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginStack
+    {
+        internal static readonly PluginStack parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginStackLineSite
+    {
+        internal static readonly PluginStackLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginStreamLineSite
+    {
+        internal static readonly PluginStreamLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginStreamWindowAttribute
+    {
+        internal static readonly PluginStreamWindowAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginTableLineSite
+    {
+        internal static readonly PluginTableLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginTableWindowAttribute
+    {
+        internal static readonly PluginTableWindowAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginToken
+    {
+        internal static readonly PluginToken parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginTokenLineSite
+    {
+        internal static readonly PluginTokenLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginTreeLineSite
+    {
+        internal static readonly PluginTreeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginType
+    {
+        internal static readonly PluginType parentLock;
+    }
+}

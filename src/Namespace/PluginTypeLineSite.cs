@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class PluginTypeLineSite
+    {
+        internal static readonly PluginTypeLineSite parentLock;
+    }
+}

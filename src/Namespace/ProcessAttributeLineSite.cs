@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessAttributeLineSite
+    {
+        internal static readonly ProcessAttributeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessAttributeWindowAttribute
+    {
+        internal static readonly ProcessAttributeWindowAttribute parentLock;
+    }
+}

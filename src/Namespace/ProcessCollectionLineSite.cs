@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessCollectionLineSite
+    {
+        internal static readonly ProcessCollectionLineSite parentLock;
+    }
+}

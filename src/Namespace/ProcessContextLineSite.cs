@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessContextLineSite
+    {
+        internal static readonly ProcessContextLineSite parentLock;
+    }
+}

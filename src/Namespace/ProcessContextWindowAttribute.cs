@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessContextWindowAttribute
+    {
+        internal static readonly ProcessContextWindowAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessConverter
+    {
+        internal static readonly ProcessConverter parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessConverterLineSite
+    {
+        internal static readonly ProcessConverterLineSite parentLock;
+    }
+}

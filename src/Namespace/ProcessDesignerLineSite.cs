@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessDesignerLineSite
+    {
+        internal static readonly ProcessDesignerLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessDictionaryLineSite
+    {
+        internal static readonly ProcessDictionaryLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessDictionaryWindowAttribute
+    {
+        internal static readonly ProcessDictionaryWindowAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessEditorLineSite
+    {
+        internal static readonly ProcessEditorLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessEventArgsLineSite
+    {
+        internal static readonly ProcessEventArgsLineSite parentLock;
+    }
+}

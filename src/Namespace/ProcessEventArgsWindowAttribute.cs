@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessEventArgsWindowAttribute
+    {
+        internal static readonly ProcessEventArgsWindowAttribute parentLock;
+    }
+}

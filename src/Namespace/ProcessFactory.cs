@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessFactory
+    {
+        internal static readonly ProcessFactory parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessFactoryLineSite
+    {
+        internal static readonly ProcessFactoryLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessHelper
+    {
+        internal static readonly ProcessHelper parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessHelperLineSite
+    {
+        internal static readonly ProcessHelperLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessInfoLineSite
+    {
+        internal static readonly ProcessInfoLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessInvoker
+    {
+        internal static readonly ProcessInvoker parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessInvokerLineSite
+    {
+        internal static readonly ProcessInvokerLineSite parentLock;
+    }
+}

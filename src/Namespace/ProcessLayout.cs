@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessLayout
+    {
+        internal static readonly ProcessLayout parentLock;
+    }
+}

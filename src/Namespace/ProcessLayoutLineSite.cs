@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessLayoutLineSite
+    {
+        internal static readonly ProcessLayoutLineSite parentLock;
+    }
+}

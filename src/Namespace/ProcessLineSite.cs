@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessLineSite
+    {
+        internal static readonly ProcessLineSite parentLock;
+    }
+}

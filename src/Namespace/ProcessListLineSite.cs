@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessListLineSite
+    {
+        internal static readonly ProcessListLineSite parentLock;
+    }
+}

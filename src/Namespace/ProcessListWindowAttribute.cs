@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessListWindowAttribute
+    {
+        internal static readonly ProcessListWindowAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessLoaderLineSite
+    {
+        internal static readonly ProcessLoaderLineSite parentLock;
+    }
+}

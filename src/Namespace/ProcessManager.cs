@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessManager
+    {
+        internal static readonly ProcessManager parentLock;
+    }
+}

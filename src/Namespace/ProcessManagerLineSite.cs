@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessManagerLineSite
+    {
+        internal static readonly ProcessManagerLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessOptionsLineSite
+    {
+        internal static readonly ProcessOptionsLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessProviderLineSite
+    {
+        internal static readonly ProcessProviderLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessQueue
+    {
+        internal static readonly ProcessQueue parentLock;
+    }
+}

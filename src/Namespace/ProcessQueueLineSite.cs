@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessQueueLineSite
+    {
+        internal static readonly ProcessQueueLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessResolverLineSite
+    {
+        internal static readonly ProcessResolverLineSite parentLock;
+    }
+}

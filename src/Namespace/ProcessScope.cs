@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessScope
+    {
+        internal static readonly ProcessScope parentLock;
+    }
+}

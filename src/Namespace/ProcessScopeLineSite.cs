@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessScopeLineSite
+    {
+        internal static readonly ProcessScopeLineSite parentLock;
+    }
+}

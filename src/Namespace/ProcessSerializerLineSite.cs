@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessSerializerLineSite
+    {
+        internal static readonly ProcessSerializerLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessService
+    {
+        internal static readonly ProcessService parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessSetLineSite
+    {
+        internal static readonly ProcessSetLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessSetWindowAttribute
+    {
+        internal static readonly ProcessSetWindowAttribute parentLock;
+    }
+}

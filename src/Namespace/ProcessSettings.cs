@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessSettings
+    {
+        internal static readonly ProcessSettings parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessSettingsLineSite
+    {
+        internal static readonly ProcessSettingsLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessSite
+    {
+        internal static readonly ProcessSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessSiteLineSite
+    {
+        internal static readonly ProcessSiteLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessStack
+    {
+        internal static readonly ProcessStack parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessStackLineSite
+    {
+        internal static readonly ProcessStackLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessStreamLineSite
+    {
+        internal static readonly ProcessStreamLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessTable
+    {
+        internal static readonly ProcessTable parentLock;
+    }
+}

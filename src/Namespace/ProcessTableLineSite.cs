@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessTableLineSite
+    {
+        internal static readonly ProcessTableLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessToken
+    {
+        internal static readonly ProcessToken parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessTokenLineSite
+    {
+        internal static readonly ProcessTokenLineSite parentLock;
+    }
+}

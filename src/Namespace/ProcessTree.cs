@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessTree
+    {
+        internal static readonly ProcessTree parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessTreeLineSite
+    {
+        internal static readonly ProcessTreeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProcessTypeLineSite
+    {
+        internal static readonly ProcessTypeLineSite parentLock;
+    }
+}

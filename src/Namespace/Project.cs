@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class Project
+    {
+        internal static readonly Project parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectAttribute
+    {
+        internal static readonly ProjectAttribute parentLock;
+    }
+}

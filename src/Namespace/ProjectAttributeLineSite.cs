@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectAttributeLineSite
+    {
+        internal static readonly ProjectAttributeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectCollection
+    {
+        internal static readonly ProjectCollection parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectCollectionLineSite
+    {
+        internal static readonly ProjectCollectionLineSite parentLock;
+    }
+}

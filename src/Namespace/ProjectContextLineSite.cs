@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectContextLineSite
+    {
+        internal static readonly ProjectContextLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectConverter
+    {
+        internal static readonly ProjectConverter parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectConverterLineSite
+    {
+        internal static readonly ProjectConverterLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectDesigner
+    {
+        internal static readonly ProjectDesigner parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectDesignerLineSite
+    {
+        internal static readonly ProjectDesignerLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectDictionary
+    {
+        internal static readonly ProjectDictionary parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectDictionaryLineSite
+    {
+        internal static readonly ProjectDictionaryLineSite parentLock;
+    }
+}

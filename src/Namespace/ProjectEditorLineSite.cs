@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectEditorLineSite
+    {
+        internal static readonly ProjectEditorLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectEditorWindowAttribute
+    {
+        internal static readonly ProjectEditorWindowAttribute parentLock;
+    }
+}

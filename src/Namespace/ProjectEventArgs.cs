@@ -1,0 +1,7 @@
+namespace Namespace
+{
+    internal sealed class ProjectEventArgs
+    {
+        internal static readonly ProjectEventArgs parentLock;
+    }
+}

@@ -1,0 +1,16 @@
+namespace a
+{
+    /// <summary>
+    /// Minimal row holder: a numeric id and one text value.
+    /// </summary>
+    public sealed class BookmarkHelper : DeviceOptions
+    {
+        public long parentLock;
+
+        public string valueText;
+
+        public BookmarkHelper()
+        {
+        }
+    }
+}

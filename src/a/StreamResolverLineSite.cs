@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StreamResolverLineSite
+    {
+        protected internal static readonly StreamResolverLineSite parentLock = new StreamResolverLineSite();
+    }
+}

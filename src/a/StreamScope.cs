@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StreamScope
+    {
+        internal static readonly StreamScope parentLock = new StreamScope();
+    }
+}

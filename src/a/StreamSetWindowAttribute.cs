@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StreamSetWindowAttribute
+    {
+        internal static readonly StreamSetWindowAttribute parentLock = new StreamSetWindowAttribute();
+    }
+}

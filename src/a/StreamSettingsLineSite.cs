@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StreamSettingsLineSite
+    {
+        internal static readonly StreamSettingsLineSite parentLock = new StreamSettingsLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StreamStreamLineSite
+    {
+        internal static readonly StreamStreamLineSite parentLock = new StreamStreamLineSite();
+    }
+}

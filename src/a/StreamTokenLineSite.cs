@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StreamTokenLineSite
+    {
+        internal static readonly StreamTokenLineSite parentLock = new StreamTokenLineSite();
+    }
+}

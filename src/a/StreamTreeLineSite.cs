@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StreamTreeLineSite
+    {
+        internal static readonly StreamTreeLineSite parentLock = new StreamTreeLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StreamType
+    {
+        internal static readonly StreamType parentLock = new StreamType();
+    }
+}

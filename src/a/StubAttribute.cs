@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubAttribute
+    {
+        internal static readonly StubAttribute parentLock = new StubAttribute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubDictionaryLineSite
+    {
+        protected internal static readonly StubDictionaryLineSite parentLock = new StubDictionaryLineSite();
+    }
+}

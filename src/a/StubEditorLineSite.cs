@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubEditorLineSite
+    {
+        protected internal static readonly StubEditorLineSite parentLock = new StubEditorLineSite();
+    }
+}

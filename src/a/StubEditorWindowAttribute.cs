@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubEditorWindowAttribute
+    {
+        internal static readonly StubEditorWindowAttribute parentLock = new StubEditorWindowAttribute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubEventArgs
+    {
+        protected internal static readonly StubEventArgs parentLock = new StubEventArgs();
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace a
+{
+    internal sealed class StubFactoryLineSite
+    {
+        protected internal static readonly StubFactoryLineSite parentLock = new StubFactoryLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubHelperLineSite
+    {
+        protected internal static readonly StubHelperLineSite parentLock = new StubHelperLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubInvokerLineSite
+    {
+        internal static readonly StubInvokerLineSite parentLock = new StubInvokerLineSite();
+    }
+}

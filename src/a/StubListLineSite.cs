@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubListLineSite
+    {
+        protected internal static readonly StubListLineSite parentLock = new StubListLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubManagerLineSite
+    {
+        internal static readonly StubManagerLineSite parentLock = new StubManagerLineSite();
+    }
+}

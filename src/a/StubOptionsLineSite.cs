@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubOptionsLineSite
+    {
+        internal static readonly StubOptionsLineSite parentLock = new StubOptionsLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubQueueLineSite
+    {
+        internal static readonly StubQueueLineSite parentLock = new StubQueueLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubSerializerLineSite
+    {
+        internal static readonly StubSerializerLineSite parentLock = new StubSerializerLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubSettingsLineSite
+    {
+        protected internal static readonly StubSettingsLineSite parentLock = new StubSettingsLineSite();
+    }
+}

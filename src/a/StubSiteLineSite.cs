@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubSiteLineSite
+    {
+        protected internal static readonly StubSiteLineSite parentLock = new StubSiteLineSite();
+    }
+}

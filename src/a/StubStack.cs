@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubStack
+    {
+        protected internal static readonly StubStack parentLock = new StubStack();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubTreeWindowAttribute
+    {
+        internal static readonly StubTreeWindowAttribute parentLock = new StubTreeWindowAttribute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class StubTypeLineSite
+    {
+        protected internal static readonly StubTypeLineSite parentLock = new StubTypeLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolContextLineSite
+    {
+        internal static readonly SymbolContextLineSite parentLock = new SymbolContextLineSite();
+    }
+}

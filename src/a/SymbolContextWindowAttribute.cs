@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolContextWindowAttribute
+    {
+        protected internal static readonly SymbolContextWindowAttribute parentLock = new SymbolContextWindowAttribute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolDesigner
+    {
+        protected internal static readonly SymbolDesigner parentLock = new SymbolDesigner();
+    }
+}

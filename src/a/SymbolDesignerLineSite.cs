@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolDesignerLineSite
+    {
+        internal static readonly SymbolDesignerLineSite parentLock = new SymbolDesignerLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolEventArgs
+    {
+        protected internal static readonly SymbolEventArgs parentLock = new SymbolEventArgs();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolEventArgsLineSite
+    {
+        protected internal static readonly SymbolEventArgsLineSite parentLock = new SymbolEventArgsLineSite();
+    }
+}

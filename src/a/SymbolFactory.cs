@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolFactory
+    {
+        internal static readonly SymbolFactory parentLock = new SymbolFactory();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolInvokerLineSite
+    {
+        internal static readonly SymbolInvokerLineSite parentLock = new SymbolInvokerLineSite();
+    }
+}

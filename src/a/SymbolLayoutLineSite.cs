@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolLayoutLineSite
+    {
+        internal static readonly SymbolLayoutLineSite parentLock = new SymbolLayoutLineSite();
+    }
+}

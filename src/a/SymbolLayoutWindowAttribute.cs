@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolLayoutWindowAttribute
+    {
+        protected internal static readonly SymbolLayoutWindowAttribute parentLock = new SymbolLayoutWindowAttribute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolList
+    {
+        protected internal static readonly SymbolList parentLock = new SymbolList();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolListLineSite
+    {
+        protected internal static readonly SymbolListLineSite parentLock = new SymbolListLineSite();
+    }
+}

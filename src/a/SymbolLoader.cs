@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolLoader
+    {
+        protected internal static readonly SymbolLoader parentLock = new SymbolLoader();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolProvider
+    {
+        protected internal static readonly SymbolProvider parentLock = new SymbolProvider();
+    }
+}

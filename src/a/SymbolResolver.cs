@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolResolver
+    {
+        protected internal static readonly SymbolResolver parentLock = new SymbolResolver();
+    }
+}

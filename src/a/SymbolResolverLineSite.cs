@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolResolverLineSite
+    {
+        protected internal static readonly SymbolResolverLineSite parentLock = new SymbolResolverLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolSerializer
+    {
+        protected internal static readonly SymbolSerializer parentLock = new SymbolSerializer();
+    }
+}

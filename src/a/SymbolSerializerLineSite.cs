@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolSerializerLineSite
+    {
+        protected internal static readonly SymbolSerializerLineSite parentLock = new SymbolSerializerLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolService
+    {
+        internal static readonly SymbolService parentLock = new SymbolService();
+    }
+}

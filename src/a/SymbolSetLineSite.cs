@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolSetLineSite
+    {
+        protected internal static readonly SymbolSetLineSite parentLock = new SymbolSetLineSite();
+    }
+}

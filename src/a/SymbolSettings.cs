@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolSettings
+    {
+        internal static readonly SymbolSettings parentLock = new SymbolSettings();
+    }
+}

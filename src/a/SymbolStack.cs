@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolStack
+    {
+        internal static readonly SymbolStack parentLock = new SymbolStack();
+    }
+}

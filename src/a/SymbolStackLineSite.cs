@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolStackLineSite
+    {
+        protected internal static readonly SymbolStackLineSite parentLock = new SymbolStackLineSite();
+    }
+}

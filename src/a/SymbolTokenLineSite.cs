@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolTokenLineSite
+    {
+        protected internal static readonly SymbolTokenLineSite parentLock = new SymbolTokenLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolTreeLineSite
+    {
+        protected internal static readonly SymbolTreeLineSite parentLock = new SymbolTreeLineSite();
+    }
+}

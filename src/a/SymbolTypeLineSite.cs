@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class SymbolTypeLineSite
+    {
+        protected internal static readonly SymbolTypeLineSite parentLock = new SymbolTypeLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateAttribute
+    {
+        internal static readonly TemplateAttribute parentLock = new TemplateAttribute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateCollection
+    {
+        internal static readonly TemplateCollection parentLock = new TemplateCollection();
+    }
+}

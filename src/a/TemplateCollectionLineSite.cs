@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateCollectionLineSite
+    {
+        protected internal static readonly TemplateCollectionLineSite parentLock = new TemplateCollectionLineSite();
+    }
+}

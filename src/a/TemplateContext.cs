@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateContext
+    {
+        protected internal static readonly TemplateContext parentLock = new TemplateContext();
+    }
+}

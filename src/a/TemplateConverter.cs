@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateConverter
+    {
+        protected internal static readonly TemplateConverter parentLock = new TemplateConverter();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateDesignerWindowAttribute
+    {
+        internal static readonly TemplateDesignerWindowAttribute parentLock = new TemplateDesignerWindowAttribute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateDictionary
+    {
+        internal static readonly TemplateDictionary parentLock = new TemplateDictionary();
+    }
+}

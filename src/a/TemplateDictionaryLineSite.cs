@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateDictionaryLineSite
+    {
+        protected internal static readonly TemplateDictionaryLineSite parentLock = new TemplateDictionaryLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateEditorWindowAttribute
+    {
+        internal static readonly TemplateEditorWindowAttribute parentLock = new TemplateEditorWindowAttribute();
+    }
+}

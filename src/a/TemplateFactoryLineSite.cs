@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateFactoryLineSite
+    {
+        protected internal static readonly TemplateFactoryLineSite parentLock = new TemplateFactoryLineSite();
+    }
+}

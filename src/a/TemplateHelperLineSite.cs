@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateHelperLineSite
+    {
+        internal static readonly TemplateHelperLineSite parentLock = new TemplateHelperLineSite();
+    }
+}

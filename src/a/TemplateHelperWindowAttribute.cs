@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateHelperWindowAttribute
+    {
+        internal static readonly TemplateHelperWindowAttribute parentLock = new TemplateHelperWindowAttribute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateLayout
+    {
+        internal static readonly TemplateLayout parentLock = new TemplateLayout();
+    }
+}

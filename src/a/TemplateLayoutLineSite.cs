@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateLayoutLineSite
+    {
+        protected internal static readonly TemplateLayoutLineSite parentLock = new TemplateLayoutLineSite();
+    }
+}

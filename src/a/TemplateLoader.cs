@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateLoader
+    {
+        internal static readonly TemplateLoader parentLock = new TemplateLoader();
+    }
+}

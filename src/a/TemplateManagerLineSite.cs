@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateManagerLineSite
+    {
+        protected internal static readonly TemplateManagerLineSite parentLock = new TemplateManagerLineSite();
+    }
+}

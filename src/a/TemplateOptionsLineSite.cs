@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateOptionsLineSite
+    {
+        protected internal static readonly TemplateOptionsLineSite parentLock = new TemplateOptionsLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateProviderLineSite
+    {
+        protected internal static readonly TemplateProviderLineSite parentLock = new TemplateProviderLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateScopeLineSite
+    {
+        protected internal static readonly TemplateScopeLineSite parentLock = new TemplateScopeLineSite();
+    }
+}

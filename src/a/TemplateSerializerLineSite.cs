@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateSerializerLineSite
+    {
+        internal static readonly TemplateSerializerLineSite parentLock = new TemplateSerializerLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateSiteLineSite
+    {
+        internal static readonly TemplateSiteLineSite parentLock = new TemplateSiteLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateStackLineSite
+    {
+        internal static readonly TemplateStackLineSite parentLock = new TemplateStackLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateStream
+    {
+        protected internal static readonly TemplateStream parentLock = new TemplateStream();
+    }
+}

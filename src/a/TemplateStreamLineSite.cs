@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateStreamLineSite
+    {
+        protected internal static readonly TemplateStreamLineSite parentLock = new TemplateStreamLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateTokenLineSite
+    {
+        protected internal static readonly TemplateTokenLineSite parentLock = new TemplateTokenLineSite();
+    }
+}

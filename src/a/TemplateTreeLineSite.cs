@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TemplateTreeLineSite
+    {
+        protected internal static readonly TemplateTreeLineSite parentLock = new TemplateTreeLineSite();
+    }
+}

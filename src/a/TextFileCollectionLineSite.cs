@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileCollectionLineSite
+    {
+        internal static readonly TextFileCollectionLineSite parentLock = new TextFileCollectionLineSite();
+    }
+}

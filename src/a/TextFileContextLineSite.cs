@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileContextLineSite
+    {
+        protected internal static readonly TextFileContextLineSite parentLock = new TextFileContextLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileDesigner
+    {
+        protected internal static readonly TextFileDesigner parentLock = new TextFileDesigner();
+    }
+}

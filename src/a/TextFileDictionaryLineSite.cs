@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileDictionaryLineSite
+    {
+        protected internal static readonly TextFileDictionaryLineSite parentLock = new TextFileDictionaryLineSite();
+    }
+}

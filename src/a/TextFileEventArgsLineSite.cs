@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileEventArgsLineSite
+    {
+        protected internal static readonly TextFileEventArgsLineSite parentLock = new TextFileEventArgsLineSite();
+    }
+}

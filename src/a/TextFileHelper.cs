@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileHelper
+    {
+        protected internal static readonly TextFileHelper parentLock = new TextFileHelper();
+    }
+}

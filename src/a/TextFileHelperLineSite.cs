@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileHelperLineSite
+    {
+        internal static readonly TextFileHelperLineSite parentLock = new TextFileHelperLineSite();
+    }
+}

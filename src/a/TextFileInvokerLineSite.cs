@@ -1,0 +1,9 @@
+using System.Linq.Expressions;
+
+namespace a
+{
+    internal sealed class TextFileInvokerLineSite
+    {
+        internal static readonly TextFileInvokerLineSite parentLock = new TextFileInvokerLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileLineSite
+    {
+        internal static readonly TextFileLineSite parentLock = new TextFileLineSite();
+    }
+}

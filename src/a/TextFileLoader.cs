@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileLoader
+    {
+        protected internal static readonly TextFileLoader parentLock = new TextFileLoader();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileManagerWindowAttribute
+    {
+        internal static readonly TextFileManagerWindowAttribute parentLock = new TextFileManagerWindowAttribute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileProvider
+    {
+        protected internal static readonly TextFileProvider parentLock = new TextFileProvider();
+    }
+}

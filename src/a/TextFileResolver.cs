@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileResolver
+    {
+        protected internal static readonly TextFileResolver parentLock = new TextFileResolver();
+    }
+}

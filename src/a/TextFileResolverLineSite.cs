@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileResolverLineSite
+    {
+        protected internal static readonly TextFileResolverLineSite parentLock = new TextFileResolverLineSite();
+    }
+}

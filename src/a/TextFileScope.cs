@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileScope
+    {
+        protected internal static readonly TextFileScope parentLock = new TextFileScope();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileScopeLineSite
+    {
+        protected internal static readonly TextFileScopeLineSite parentLock = new TextFileScopeLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileServiceLineSite
+    {
+        internal static readonly TextFileServiceLineSite parentLock = new TextFileServiceLineSite();
+    }
+}

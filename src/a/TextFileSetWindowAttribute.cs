@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileSetWindowAttribute
+    {
+        protected internal static readonly TextFileSetWindowAttribute parentLock = new TextFileSetWindowAttribute();
+    }
+}

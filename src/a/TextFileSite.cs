@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileSite
+    {
+        internal static readonly TextFileSite parentLock = new TextFileSite();
+    }
+}

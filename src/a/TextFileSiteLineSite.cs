@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileSiteLineSite
+    {
+        internal static readonly TextFileSiteLineSite parentLock = new TextFileSiteLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileStackLineSite
+    {
+        protected internal static readonly TextFileStackLineSite parentLock = new TextFileStackLineSite();
+    }
+}

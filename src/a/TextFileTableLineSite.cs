@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileTableLineSite
+    {
+        protected internal static readonly TextFileTableLineSite parentLock = new TextFileTableLineSite();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileToken
+    {
+        protected internal static readonly TextFileToken parentLock = new TextFileToken();
+    }
+}

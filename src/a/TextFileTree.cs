@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileTree
+    {
+        protected internal static readonly TextFileTree parentLock = new TextFileTree();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileTreeLineSite
+    {
+        internal static readonly TextFileTreeLineSite parentLock = new TextFileTreeLineSite();
+    }
+}

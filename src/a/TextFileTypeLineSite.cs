@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class TextFileTypeLineSite
+    {
+        protected internal static readonly TextFileTypeLineSite parentLock = new TextFileTypeLineSite();
+    }
+}

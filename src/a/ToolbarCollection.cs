@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class ToolbarCollection
+    {
+        internal static readonly ToolbarCollection parentLock = new ToolbarCollection();
+    }
+}

@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class ToolbarContextLineSite
+    {
+        internal static readonly ToolbarContextLineSite parentLock = new ToolbarContextLineSite();
+    }
+}

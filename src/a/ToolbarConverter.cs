@@ -1,0 +1,7 @@
+namespace a
+{
+    internal sealed class ToolbarConverter
+    {
+        internal static readonly ToolbarConverter parentLock = new ToolbarConverter();
+    }
+}

@@ -1,0 +1,10 @@
+namespace ipbe.data
+{
+	internal sealed class ActionCollection
+	{
+		/// <summary>
+		/// This field is never assigned, so it always holds null.
+		/// </summary>
+		protected internal static readonly ActionCollection parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActionCollectionLineSite
+    {
+        internal static readonly ActionCollectionLineSite parentLock;
+    }
+}

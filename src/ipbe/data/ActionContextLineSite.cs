@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActionContextLineSite
+    {
+        protected internal static readonly ActionContextLineSite parentLock;
+    }
+}

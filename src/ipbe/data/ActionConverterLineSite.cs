@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionConverterLineSite
+	{
+		internal static readonly ActionConverterLineSite parentLock;
+	}
+}

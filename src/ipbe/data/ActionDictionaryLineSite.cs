@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActionDictionaryLineSite
+    {
+        protected internal static readonly ActionDictionaryLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActionEditorLineSite
+    {
+        protected internal static readonly ActionEditorLineSite parentLock;
+    }
+}

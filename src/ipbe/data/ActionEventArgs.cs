@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionEventArgs
+	{
+		protected internal static readonly ActionEventArgs parentLock;
+	}
+}

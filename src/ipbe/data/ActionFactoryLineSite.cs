@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionFactoryLineSite
+	{
+		protected internal static readonly ActionFactoryLineSite parentLock;
+	}
+}

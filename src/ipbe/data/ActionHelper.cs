@@ -1,0 +1,13 @@
+using Microsoft.Win32;
+using System.Windows.Forms;
+using System.Xml.XPath;
+using System.Xml.Serialization;
+using System.Runtime.CompilerServices;
+
+namespace ipbe.data
+{
+    internal sealed class ActionHelper
+    {
+        internal static readonly ActionHelper parentLock;
+    }
+}

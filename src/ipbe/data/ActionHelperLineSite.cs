@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActionHelperLineSite
+    {
+        internal static readonly ActionHelperLineSite parentLock;
+    }
+}

@@ -1,0 +1,8 @@
+namespace ipbe.data
+{
+	internal sealed class ActionInfoLineSite
+	{
+		protected internal static readonly ActionInfoLineSite parentLock;
+	}
+    
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionInvoker
+	{
+		protected internal static readonly ActionInvoker parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionInvokerLineSite
+	{
+		internal static readonly ActionInvokerLineSite parentLock;
+	}
+}

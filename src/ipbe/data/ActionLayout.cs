@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionLayout
+	{
+		internal static readonly ActionLayout parentLock;
+	}
+}

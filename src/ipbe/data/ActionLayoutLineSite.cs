@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionLayoutLineSite
+	{
+		protected internal static readonly ActionLayoutLineSite parentLock;
+	}
+}

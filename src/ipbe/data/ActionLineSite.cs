@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionLineSite
+	{
+		internal static readonly ActionLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionLoaderLineSite
+	{
+		internal static readonly ActionLoaderLineSite parentLock;
+	}
+}

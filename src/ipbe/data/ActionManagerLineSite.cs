@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionManagerLineSite
+	{
+		protected internal static readonly ActionManagerLineSite parentLock;
+	}
+}

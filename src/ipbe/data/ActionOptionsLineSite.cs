@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionOptionsLineSite
+	{
+		internal static readonly ActionOptionsLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActionProviderLineSite
+    {
+		internal static readonly ActionProviderLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActionStackLineSite
+    {
+        protected internal static readonly ActionStackLineSite parentLock;
+    }
+}

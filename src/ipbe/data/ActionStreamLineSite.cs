@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    sealed class ActionStreamLineSite
+    {
+        internal static readonly ActionStreamLineSite parentLock;
+    }
+}

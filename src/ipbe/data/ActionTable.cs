@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionTable
+	{
+		protected internal static readonly ActionTable parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActionTableLineSite
+	{
+		internal static readonly ActionTableLineSite parentLock;
+	}
+}

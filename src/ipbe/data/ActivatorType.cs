@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivatorType
+	{
+		internal static readonly ActivatorType parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class Activity
+	{
+        protected internal static readonly Activity parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityAttributeLineSite
+    {
+        internal static readonly ActivityAttributeLineSite parentLock;
+    }   
+}

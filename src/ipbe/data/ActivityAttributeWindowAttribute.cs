@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace ipbe.data
+{
+    internal sealed class ActivityAttributeWindowAttribute
+    {
+        protected internal static readonly ActivityAttributeWindowAttribute parentLock;
+    }    
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityCollection
+	{
+		internal static readonly ActivityCollection parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityCollectionLineSite
+	{
+        internal static readonly ActivityCollectionLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityContext
+	{
+		internal static readonly ActivityContext parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityDesignerLineSite
+    {
+        internal static readonly ActivityDesignerLineSite parentLock;
+    }
+}

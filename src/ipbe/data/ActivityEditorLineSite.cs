@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityEditorLineSite
+    {
+        internal static readonly ActivityEditorLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityFactory
+	{
+		internal static readonly ActivityFactory parentLock;
+	}
+}

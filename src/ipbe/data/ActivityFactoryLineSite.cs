@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityFactoryLineSite
+    {
+        protected internal static readonly ActivityFactoryLineSite parentLock;
+    }
+}

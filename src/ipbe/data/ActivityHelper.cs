@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityHelper
+	{
+		protected internal static readonly ActivityHelper parentLock;
+	}
+}

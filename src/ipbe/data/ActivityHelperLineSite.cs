@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityHelperLineSite
+	{
+        internal static readonly ActivityHelperLineSite parentLock;
+    }
+}

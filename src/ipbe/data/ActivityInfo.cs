@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityInfo
+    {
+        internal static readonly ActivityInfo parentLock;
+    }
+}

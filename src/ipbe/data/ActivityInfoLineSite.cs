@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityInfoLineSite
+    {
+        internal static readonly ActivityInfoLineSite parentLock;
+    }
+}

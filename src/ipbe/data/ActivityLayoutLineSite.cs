@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityLayoutLineSite
+	{
+        internal static readonly ActivityLayoutLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityListLineSite
+    {
+        internal static readonly ActivityListLineSite parentLock;
+    }   
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityLoader
+    {
+        protected internal static readonly ActivityLoader parentLock;
+    }   
+}

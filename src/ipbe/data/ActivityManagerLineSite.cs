@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityManagerLineSite
+	{
+        protected internal static readonly ActivityManagerLineSite parentLock;
+    }
+}

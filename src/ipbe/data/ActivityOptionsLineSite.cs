@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityOptionsLineSite
+    {
+        protected internal static readonly ActivityOptionsLineSite parentLock;
+    }
+}

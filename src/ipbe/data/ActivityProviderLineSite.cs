@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityProviderLineSite
+    {
+        protected internal static readonly ActivityProviderLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityResolverLineSite
+	{
+		internal static readonly ActivityResolverLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityScopeLineSite
+	{
+        internal static readonly ActivityScopeLineSite parentLock;
+    }
+}

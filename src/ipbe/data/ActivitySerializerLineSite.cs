@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivitySerializerLineSite
+    {
+        internal static readonly ActivitySerializerLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivitySettingsLineSite
+	{
+        protected internal static readonly ActivitySettingsLineSite parentLock;
+    }
+}

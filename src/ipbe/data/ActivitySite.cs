@@ -1,0 +1,9 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace ipbe.data
+{
+    internal sealed class ActivitySite
+    {
+        internal static readonly ActivitySite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityStream
+    {
+		internal static readonly ActivityStream parentLock;
+    }
+}

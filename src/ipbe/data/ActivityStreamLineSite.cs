@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityStreamLineSite
+    {
+        internal static readonly ActivityStreamLineSite parentLock;
+    }    
+}

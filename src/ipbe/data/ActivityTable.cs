@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class ActivityTable
+    {
+        protected internal static readonly ActivityTable parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityTokenLineSite
+	{
+        protected internal static readonly ActivityTokenLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityTreeLineSite
+	{
+        internal static readonly ActivityTreeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class ActivityTypeLineSite
+	{
+        internal static readonly ActivityTypeLineSite parentLock;
+    }
+}

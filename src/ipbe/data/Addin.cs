@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class Addin
+    {
+        protected internal static readonly Addin parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinAttributeLineSite
+	{
+		protected internal static readonly AddinAttributeLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class AddinAttributeWindowAttribute
+    {
+        internal static readonly AddinAttributeWindowAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinConverterLineSite
+	{
+		internal static readonly AddinConverterLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinConverterWindowAttribute
+	{
+		internal static readonly AddinConverterWindowAttribute parentLock;
+	}
+}

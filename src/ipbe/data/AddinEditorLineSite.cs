@@ -1,0 +1,8 @@
+namespace ipbe.data
+{
+	internal sealed class AddinEditorLineSite
+	{
+		internal static readonly AddinEditorLineSite parentLock;
+	}
+
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinFactoryLineSite
+	{
+		protected internal static readonly AddinFactoryLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinInfo
+	{
+		protected internal static readonly AddinInfo parentLock;
+	}
+}

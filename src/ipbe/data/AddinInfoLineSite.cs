@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinInfoLineSite
+	{
+		protected internal static readonly AddinInfoLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinLayout
+	{
+		protected internal static readonly AddinLayout parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinLineSite
+	{
+		internal static readonly AddinLineSite parentLock;
+	}
+}

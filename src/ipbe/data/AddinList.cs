@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class AddinList
+    {
+        internal static readonly AddinList parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinListLineSite
+	{
+        protected internal static readonly AddinListLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinManager
+	{
+		internal static readonly AddinManager parentLock;
+	}
+}

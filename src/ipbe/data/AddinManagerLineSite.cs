@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinManagerLineSite
+	{
+		protected internal static readonly AddinManagerLineSite parentLock;
+	}
+}

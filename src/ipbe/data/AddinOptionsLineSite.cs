@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class AddinOptionsLineSite
+    {
+        internal static readonly AddinOptionsLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class AddinProviderLineSite
+    {
+        protected internal static readonly AddinProviderLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class AddinResolverWindowAttribute
+    {
+        internal static readonly AddinResolverWindowAttribute parentLock;
+    }
+}

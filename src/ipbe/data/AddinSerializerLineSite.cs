@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class AddinSerializerLineSite
+    {
+        protected internal static readonly AddinSerializerLineSite parentLock;
+    }
+}

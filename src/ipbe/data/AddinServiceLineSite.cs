@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+    internal sealed class AddinServiceLineSite
+    {
+        internal static readonly AddinServiceLineSite parentLock;
+    }
+}

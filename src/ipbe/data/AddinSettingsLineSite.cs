@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinSettingsLineSite
+	{
+		internal static readonly AddinSettingsLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinSite
+	{
+		internal static readonly AddinSite parentLock;
+	}
+}

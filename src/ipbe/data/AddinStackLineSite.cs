@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinStackLineSite
+	{
+        internal static readonly AddinStackLineSite parentLock;
+    }
+}

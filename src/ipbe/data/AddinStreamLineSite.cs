@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinStreamLineSite
+	{
+        internal static readonly AddinStreamLineSite parentLock;
+    }
+}

@@ -1,0 +1,8 @@
+namespace ipbe.data
+{
+	internal sealed class AddinTableLineSite
+	{
+        protected internal static readonly AddinTableLineSite parentLock;
+    }
+
+}

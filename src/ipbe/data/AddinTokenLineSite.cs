@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinTokenLineSite
+	{
+		protected internal static readonly AddinTokenLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinTreeLineSite
+	{
+        internal static readonly AddinTreeLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinTypeLineSite
+	{
+        internal static readonly AddinTypeLineSite parentLock;
+    }
+}

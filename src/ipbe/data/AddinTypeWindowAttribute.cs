@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AddinTypeWindowAttribute
+	{
+        protected internal static readonly AddinTypeWindowAttribute parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AspectAttribute
+	{
+		internal static readonly AspectAttribute parentLock;
+	}
+}

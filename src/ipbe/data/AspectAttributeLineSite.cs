@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AspectAttributeLineSite
+	{
+		internal static readonly AspectAttributeLineSite parentLock;
+	}
+}

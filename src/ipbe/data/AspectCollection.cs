@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AspectCollection
+	{
+		internal static readonly AspectCollection parentLock;
+	}
+}

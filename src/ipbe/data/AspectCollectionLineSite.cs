@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AspectCollectionLineSite
+	{
+		protected internal static readonly AspectCollectionLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AspectContextLineSite
+	{
+		internal static readonly AspectContextLineSite parentLock;
+	}
+}

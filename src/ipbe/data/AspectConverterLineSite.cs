@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AspectConverterLineSite
+	{
+		internal static readonly AspectConverterLineSite parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AspectDesignerLineSite
+	{
+        protected internal static readonly AspectDesignerLineSite parentLock;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AspectDictionary
+	{
+		protected internal static readonly AspectDictionary parentLock;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ipbe.data
+{
+	internal sealed class AspectDictionaryLineSite
+	{
+		protected internal static readonly AspectDictionaryLineSite parentLock;
+	}
+}

@@ -1,0 +1,8 @@
+namespace ipbe.data
+{
+	internal sealed class AspectEditorLineSite
+	{
+		internal static readonly AspectEditorLineSite parentLock;
+	}
+
+}
