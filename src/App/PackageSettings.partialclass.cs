@@ -1,4 +1,9 @@
 using App;
+using a;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
 
 namespace App
 {

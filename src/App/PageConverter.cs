@@ -1,5 +1,11 @@
 using System.Windows.Forms;
 using System.Drawing;
+using a;
+using BackupExtractor;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
+using Control = System.Windows.Forms.Control;
 
 
 namespace App

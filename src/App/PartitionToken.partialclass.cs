@@ -1,3 +1,4 @@
+using a;
 namespace App
 {
     public class PartitionToken

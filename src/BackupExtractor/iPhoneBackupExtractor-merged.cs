@@ -1,3 +1,4 @@
+using a;
 namespace BackupExtractor
 {
 	using System;

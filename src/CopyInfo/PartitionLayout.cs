@@ -3,6 +3,10 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using a;
+using IPhoneBackupUtil.a;
+using Namespace;
+using Image = System.Drawing.Image;
 
 namespace CopyInfo
 {

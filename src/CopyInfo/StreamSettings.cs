@@ -3,6 +3,11 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using a;
+using App;
+using BackupExtractor;
+using IPhoneBackupUtil.a;
+using Image = System.Drawing.Image;
 
 namespace CopyInfo
 {

@@ -1,3 +1,5 @@
+using IPhoneBackupUtil.a;
+using Namespace;
 namespace a
 {
   using System;

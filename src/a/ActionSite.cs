@@ -4,6 +4,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
+using BackupExtractor;
+using ipbe.data;
 
 #endregion
 

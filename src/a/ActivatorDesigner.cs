@@ -1,3 +1,4 @@
+using ipbe.data;
 namespace a
 {
     internal sealed class ActivatorDesigner

@@ -1,3 +1,5 @@
+using ipbe;
+using ipbe.data;
 namespace a {
     using System;
     using System.Collections.Generic;

@@ -3,6 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using BackupExtractor;
+using ipbe.data;
+using ipbe.plugins.Fallback.v1;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using iPhoneManager;
+using Namespace;
 
 namespace a {
 public static class AspectLoader

@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
+using App;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

@@ -3,6 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ipbe.presenter;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a {
 	partial class BitmapScope {

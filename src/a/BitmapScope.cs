@@ -3,6 +3,12 @@ using System.Collections;
 using System.Windows.Forms;
 
 using ipbe.presenter;
+using BackupExtractor;
+using ICSharpCode.TextEditor.Tools;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a {
 	/// <summary>

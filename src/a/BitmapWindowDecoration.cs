@@ -1,5 +1,11 @@
 using System;
 using System.Windows.Forms;
+using BackupExtractor;
+using ICSharpCode.TextEditor.Tools;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

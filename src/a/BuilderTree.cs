@@ -4,6 +4,14 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
+using b;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using ipbe.presenter;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

@@ -11,6 +11,13 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using Namespace;
+using EditorAttribute = ipbe.EditorAttribute;
 
 namespace a
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ipbe.presenter.SQL;
+using Namespace;
 
 namespace a
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ipbe.presenter.Data;
 using ipbe.presenter;
+using ipbe.data;
 
 namespace a
 {

@@ -1,6 +1,7 @@
 using ns44;
 using System.Windows.Forms;
 using System.Drawing;
+using App;
 
 namespace a
 {

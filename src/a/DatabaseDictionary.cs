@@ -1,5 +1,9 @@
 using System;
 using System.Collections.Generic;
+using BackupExtractor;
+using ipbe;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a {
     public static class DatabaseDictionary {

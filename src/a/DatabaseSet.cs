@@ -1,5 +1,8 @@
 using System;
 using System.Xml.XPath;
+using BackupExtractor;
+using ipbe.data;
+using IPhoneBackupUtil.a;
 namespace a
 {
 /// <summary>

@@ -1,3 +1,5 @@
+using App;
+using BackupExtractor;
 namespace a
 {
     using System.Diagnostics;

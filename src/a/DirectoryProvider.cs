@@ -1,6 +1,10 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
+using BackupExtractor;
+using ipbe;
+using iPhoneBackupExtractorWin;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

@@ -1,4 +1,8 @@
 using System;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ipbe;
+using ipbe.data;
 
 namespace a
 {

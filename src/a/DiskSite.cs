@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
+using ipbe.data;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

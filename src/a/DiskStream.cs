@@ -3,6 +3,10 @@ using ipbe.presenter.Data;
 using System.Collections.Generic;
 using System.Drawing;
 using System;
+using ipbe;
+using ipbe.data;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

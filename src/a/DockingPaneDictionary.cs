@@ -1,3 +1,4 @@
+using Namespace;
 namespace a
 {
     using System.Collections.Generic;

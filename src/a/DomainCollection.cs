@@ -1,5 +1,6 @@
 using System.CodeDom;
 using ns0;
+using Namespace;
 
 namespace a
 {

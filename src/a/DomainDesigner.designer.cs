@@ -1,5 +1,10 @@
 using System;
 using System.Threading;
+using BackupExtractor;
+using ICSharpCode.TextEditor.Tools;
+using ipbe;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

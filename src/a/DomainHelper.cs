@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

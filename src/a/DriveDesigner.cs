@@ -8,6 +8,12 @@ using System.Security.Cryptography;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using ipbe.presenter;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a {
     internal sealed class DriveDesigner {

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
+using BackupExtractor;
+using ipbe.data;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

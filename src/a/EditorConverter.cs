@@ -1,5 +1,10 @@
 using System.Collections.Generic;
 using System.IO;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
+using BackupExtractor;
+using ipbe.data;
+using Namespace;
 
 namespace a
 {

@@ -1,5 +1,9 @@
 using System.IO;
 using System.Security.Cryptography;
+using BackupExtractor;
+using ipbe;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

@@ -4,6 +4,14 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.Remoting;
 using System.Text;
+using Activation;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using ipbe.presenter;
+using IPhoneBackupUtil.a;
+using Namespace;
+using Path = System.IO.Path;
 
 namespace a
 {

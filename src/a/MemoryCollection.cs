@@ -1,8 +1,11 @@
+using BackupExtractor;
+using ipbe.data;
 namespace a
 {
 	using System;
 	using System.Drawing;
 	using b;
+	using Icon = System.Drawing.Icon;
 
 	/// <summary>
 	/// Another static holder whose field is never assigned in the class. Reads of it always return

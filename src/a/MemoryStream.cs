@@ -2,6 +2,9 @@ using ns6;
 using ns9;
 using ns20;
 using System.Diagnostics;
+using BackupExtractor;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

@@ -4,6 +4,12 @@ using System.Linq;
 using System.Text;
 using ipbe.presenter.SQL;
 using System.Collections;
+using ipbe.plugins.Fallback.v1;
+using ipbe.presenter.Plugins;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using iPhoneManager;
+using Namespace;
 namespace a
 {
     public static partial class MenuEventArgs

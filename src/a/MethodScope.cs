@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using ipbe;
+using ipbe.data;
 
 namespace a
 {

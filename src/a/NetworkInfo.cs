@@ -3,6 +3,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

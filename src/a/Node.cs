@@ -1,4 +1,6 @@
 using System;
+using BackupExtractor;
+using ipbe.data;
 
 namespace a
 {

@@ -1,3 +1,8 @@
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 namespace a
 {
     using System;

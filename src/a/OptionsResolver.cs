@@ -2,6 +2,7 @@ using ipbe.presenter.SQL;
 using System;
 using System.Collections.Generic;
 using System.Text;
+using ipbe.plugins.Fallback.v1;
 
 namespace a
 {

@@ -1,4 +1,6 @@
 using System.Xml.XPath;
+using BackupExtractor;
+using IPhoneBackupUtil.a;
 namespace a
 {
 public sealed class PcitureStream : DeviceOptions, OptionsTable

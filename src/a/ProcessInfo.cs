@@ -9,6 +9,11 @@ using System.Text;
 using System.Threading;
 using System.Xml;
 using a;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

@@ -4,6 +4,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Resources;
 using System.Windows.Forms;
+using App;
+using BackupExtractor;
+using Namespace;
 
 namespace a
 {

@@ -5,6 +5,11 @@ using System.Xml;
 using System.Windows.Forms;
 using System.Text;
 using ipbe.presenter.SQL;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

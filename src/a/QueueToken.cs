@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
+using IPhoneBackupUtil.a;
 
 namespace a {
     public static class QueueToken {

@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using BackupExtractor;
+using ipbe;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

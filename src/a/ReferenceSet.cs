@@ -1,3 +1,5 @@
+using BackupExtractor;
+using IPhoneBackupUtil.a;
 namespace a
 {
 	using System.Collections.Generic;

@@ -3,6 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
+using BackupExtractor;
+using ICSharpCode.TextEditor.Tools;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

@@ -4,6 +4,9 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
+using BackupExtractor;
+using ipbe;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

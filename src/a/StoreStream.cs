@@ -1,5 +1,8 @@
 using System.Collections.Generic;
 using System.Text;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

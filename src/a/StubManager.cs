@@ -1,6 +1,8 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
+using ipbe;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

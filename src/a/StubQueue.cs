@@ -1,4 +1,5 @@
 using System;
+using IPhoneBackupUtil.a;
 
 namespace a
 {

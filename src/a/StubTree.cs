@@ -6,6 +6,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using ipbe.presenter;
 using ipbe.presenter.Data;
+using BackupExtractor;
+using ICSharpCode.TextEditor.Tools;
+using ipbe.data;
 
 namespace a
 {

@@ -1,3 +1,10 @@
+using BackupExtractor;
+using ICSharpCode.TextEditor.Tools;
+using ipbe;
+using ipbe.data;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using Namespace;
 namespace a
 {
     using System;

@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using Namespace;
 namespace a { public sealed class TemplateSerializer : Form
 {
 	#region 构造和析构

@@ -6,6 +6,12 @@ using System.IO;
 using System.Management;
 using System.Net;
 using Microsoft.Win32;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

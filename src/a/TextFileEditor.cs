@@ -1,3 +1,6 @@
+using ipbe;
+using IPhoneBackupUtil.a;
+using Namespace;
 namespace a
 {
     /// <summary>

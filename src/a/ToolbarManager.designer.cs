@@ -2,6 +2,13 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using App;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

@@ -1,5 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
+using App;
+using BackupExtractor;
 
 namespace a
 {

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.XPath;
+using ipbe;
+using ipbe.data;
 namespace a
 {
 /// <summary>

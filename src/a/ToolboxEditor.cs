@@ -2,6 +2,13 @@ using System.Collections.Generic;
 using System.Text;
 using System.IO;
 using ipbe.presenter.SQL;
+using ipbe;
+using ipbe.data;
+using ipbe.presenter.Plugins;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using Namespace;
+using Path = System.IO.Path;
 
 namespace a
 {

@@ -1,3 +1,6 @@
+using App;
+using ipbe.data;
+using Namespace;
 namespace a
 {
     using System;

@@ -1,3 +1,9 @@
+using Activation;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
 namespace a {
     public abstract class TreeNodeSet : FileEditor, NetworkTree {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -1,5 +1,7 @@
 using System.CodeDom;
 using ns0;
+using ipbe.data;
+using Namespace;
 
 namespace a
 {

@@ -5,6 +5,13 @@ using System.Collections;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using App;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using iPhoneBackupBrowser;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

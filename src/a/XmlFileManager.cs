@@ -1,4 +1,7 @@
 using System.Diagnostics;
+using BackupExtractor;
+using ipbe.data;
+using IPhoneBackupUtil.a;
 namespace a
 {
     /// <summary>

@@ -1,3 +1,6 @@
+using ipbe;
+using iPhoneBackupExtractor;
+using Namespace;
 namespace a {
     using ipbe.presenter;
     using ipbe.presenter.Data;

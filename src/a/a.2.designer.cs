@@ -1,3 +1,6 @@
+using ipbe;
+using ipbe.presenter;
+using IPhoneBackupUtil.a;
 namespace a {
     [DomainProvider(1, false, false, 0)]
     internal sealed class ReferenceSerializer : BookmarkSet {

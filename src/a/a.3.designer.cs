@@ -1,3 +1,8 @@
+using ipbe;
+using ipbe.presenter;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using Namespace;
 namespace a {
     internal sealed class TreeNodeFactory : SelectionProvider {
         private static DriveDesigner.RegistryStream<ipbe.presenter.SQL.Call, ipbe.presenter.DataViewModel> selector;

@@ -1,3 +1,8 @@
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using ipbe.presenter;
+using IPhoneBackupUtil.a;
 namespace a {
     [DomainProvider(0, true, true, 0)]
     internal class ToolboxProvider : TreeNodeSet {

@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Text;
 using ipbe.presenter.SQL;
 using System.Collections;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
 
 namespace a
 {

@@ -1,5 +1,12 @@
 using System.Windows.Forms;
 using System.Reflection;
+using BackupExtractor;
+using ICSharpCode.TextEditor.Tools;
+using ipbe;
+using ipbe.data;
+using ipbe.presenter;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace a
 {

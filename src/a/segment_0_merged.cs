@@ -1,3 +1,8 @@
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 namespace a{public sealed class MenuCollection:System.Windows.Forms.Form{string title;System.Drawing.Icon icon;[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 bool agreeValue;[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 System.Action<XmlFileToken>actionValue;

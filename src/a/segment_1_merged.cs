@@ -1,3 +1,5 @@
+using App;
+using ipbe;
 namespace a{public sealed class NetworkInvoker:PartitionToken,DockingPaneTable{
 MenuCollection dialog;[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 System.Action<XmlFileToken>actionValue;public NetworkInvoker(){}

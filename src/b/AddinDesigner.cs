@@ -1,6 +1,14 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using a;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using ipbe.presenter;
+using ipbe.presenter.Plugins;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace b
 {

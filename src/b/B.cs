@@ -1,3 +1,7 @@
+using a;
+using BackupExtractor;
+using ipbe;
+using iPhoneBackupExtractor;
 namespace b
 {
     using System;

@@ -1,3 +1,4 @@
+using ICSharpCode.TextEditor.Tools;
 namespace b
 {
     using System;

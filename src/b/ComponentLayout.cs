@@ -2,6 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.IO;
+using a;
+using ICSharpCode.TextEditor.Tools;
+using ipbe.data;
+using ipbe.presenter;
+using Namespace;
 
 namespace b
 {

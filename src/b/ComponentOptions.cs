@@ -1,3 +1,7 @@
+using a;
+using ipbe;
+using ipbe.presenter;
+using IPhoneBackupUtil.a;
 namespace b
 {
     using Group3;

@@ -1,3 +1,4 @@
+using ipbe.presenter;
 namespace b
 {
     using Group3;

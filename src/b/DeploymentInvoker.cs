@@ -1,3 +1,4 @@
+using ipbe.presenter;
 namespace b
 {
     public sealed class DeploymentInvoker : StoreInvoker

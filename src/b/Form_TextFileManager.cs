@@ -1,3 +1,4 @@
+using a;
 namespace b
 {
     using Group3;

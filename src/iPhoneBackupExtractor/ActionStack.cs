@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using a;
+using ipbe;
 
 namespace iPhoneBackupExtractor
 {

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Data.SQLite;
 using ipbe.presenter.SQL;
+using a;
+using ipbe;
 
 namespace iPhoneBackupExtractor
 {

@@ -1,5 +1,8 @@
 using System;
 using ipbe.presenter.SQL;
+using a;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace iPhoneBackupExtractor
 {

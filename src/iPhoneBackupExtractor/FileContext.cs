@@ -1,4 +1,7 @@
 using System;
+using a;
+using BackupExtractor;
+using ipbe;
 
 namespace iPhoneBackupExtractor
 {

@@ -1,3 +1,6 @@
+using a;
+using BackupExtractor;
+using ipbe;
 namespace iPhoneBackupExtractor
 {
     partial class FunctionResolver

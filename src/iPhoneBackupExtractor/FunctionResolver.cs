@@ -1,6 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using a;
+using App;
+using BackupExtractor;
+using ipbe.data;
 
 namespace iPhoneBackupExtractor
 {

@@ -1,3 +1,5 @@
+using a;
+using Namespace;
 namespace iPhoneBackupExtractor
 {
     /// <summary>

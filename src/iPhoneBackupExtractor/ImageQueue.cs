@@ -1,3 +1,9 @@
+using a;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 namespace iPhoneBackupExtractor
 {
     using Microsoft.Win32;

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using a;
+using ipbe;
 
 namespace iPhoneBackupExtractor
 {

@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using a;
+using ipbe;
+using ipbe.data;
 
 namespace iPhoneBackupExtractor
 {

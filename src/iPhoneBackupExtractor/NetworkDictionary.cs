@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using ipbe.presenter;
 using ipbe.presenter.SQL;
+using a;
+using ipbe;
+using ipbe.data;
 
 namespace iPhoneBackupExtractor
 {

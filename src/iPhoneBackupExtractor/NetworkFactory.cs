@@ -1,3 +1,6 @@
+using a;
+using ipbe;
+using ipbe.data;
 namespace iPhoneBackupExtractor
 {
     using System.IO;

@@ -1,5 +1,8 @@
 using System.Collections.Generic;
 using System.Diagnostics;
+using a;
+using BackupExtractor;
+using IPhoneBackupUtil.a;
 
 namespace iPhoneBackupExtractor
 {

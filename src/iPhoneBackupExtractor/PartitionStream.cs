@@ -1,3 +1,4 @@
+using a;
 namespace iPhoneBackupExtractor
 {
     using System.CodeDom.Compiler;

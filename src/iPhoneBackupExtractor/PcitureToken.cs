@@ -1,3 +1,5 @@
+using a;
+using BackupExtractor;
 namespace iPhoneBackupExtractor
 {
     using System;

@@ -1,6 +1,14 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Drawing;
+using a;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using ipbe.presenter;
+using IPhoneBackupUtil.a;
+using Namespace;
+using MemoryStream = System.IO.MemoryStream;
 
 namespace iPhoneBackupExtractor
 {

@@ -1,3 +1,4 @@
+using Namespace;
 namespace iPhoneBackupExtractor
 {
     using System;

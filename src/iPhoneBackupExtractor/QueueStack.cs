@@ -4,6 +4,10 @@ using System.Net;
 using System.Collections.Specialized;
 using System.Web;
 using System.IO;
+using a;
+using ipbe;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace iPhoneBackupExtractor
 {

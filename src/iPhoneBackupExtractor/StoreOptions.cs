@@ -3,6 +3,12 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Collections;
 using ipbe.presenter.SQL;
+using a;
+using BackupExtractor;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using iPhoneManager;
+using Namespace;
 
 namespace iPhoneBackupExtractor
 {

@@ -4,6 +4,10 @@ using System.Diagnostics;
 using System.Text;
 using System.Text.RegularExpressions;
 using ipbe.presenter;
+using a;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 namespace iPhoneBackupExtractor
 {

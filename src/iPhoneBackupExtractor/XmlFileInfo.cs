@@ -1,5 +1,7 @@
 using System.IO;
 using System.Security.Cryptography;
+using ipbe;
+using IPhoneBackupUtil.a;
 
 namespace iPhoneBackupExtractor
 {

@@ -4,6 +4,11 @@ using System.Diagnostics;
 using System.Linq;
 using System.Collections;
 using System.IO;
+using a;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using IPhoneBackupUtil.a;
 
 namespace iPhoneManager
 {

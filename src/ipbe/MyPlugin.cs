@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using a;
+using ipbe.data;
+using IPhoneBackupUtil.a;
 
 namespace ipbe
 {

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using a;
+using BackupExtractor;
+using ipbe.data;
 
 namespace BriveVel.Controls
 {

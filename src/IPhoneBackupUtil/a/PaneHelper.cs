@@ -1,6 +1,13 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using a;
+using b;
+using BackupExtractor;
+using ipbe.data;
+using Namespace;
+using Image = System.Drawing.Image;
+using Icon = System.Drawing.Icon;
 namespace IPhoneBackupUtil.a
 {
     /// <summary>

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using ipbe.presenter;
+using a;
+using ipbe.data;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
 
 namespace calriVio.IPB
 {

@@ -1,4 +1,6 @@
 using System;
+using ipbe.presenter;
+using IPhoneBackupUtil.a;
 
 namespace ipbe.data
 {

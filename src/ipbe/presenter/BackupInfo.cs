@@ -1,4 +1,6 @@
 using System;
+using a;
+using BackupExtractor;
 
 namespace ipbe.presenter
 {

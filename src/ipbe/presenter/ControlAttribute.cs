@@ -1,3 +1,4 @@
+using a;
 namespace ipbe.presenter
 {
     /// <summary>

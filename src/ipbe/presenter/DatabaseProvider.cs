@@ -1,4 +1,7 @@
 using ipbe.presenter.SQL;
+using a;
+using ipbe.data;
+using IPhoneBackupUtil.a;
 
 namespace ipbe.presenter
 {

@@ -1,3 +1,6 @@
+using a;
+using BackupExtractor;
+using ipbe.data;
 namespace ipbe.presenter
 {
     [DVMTag("Directory", "Directories", "Directories")]

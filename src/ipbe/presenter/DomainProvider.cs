@@ -1,5 +1,10 @@
 using System;
 using System.Drawing;
+using a;
+using BackupExtractor;
+using ipbe.data;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
 
 namespace ipbe.presenter
 {

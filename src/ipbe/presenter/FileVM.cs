@@ -1,4 +1,8 @@
 using System.IO;
+using a;
+using BackupExtractor;
+using ipbe.data;
+using MemoryStream = System.IO.MemoryStream;
 
 namespace ipbe.presenter
 {

@@ -4,6 +4,11 @@ using System.Diagnostics;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Ipc;
+using a;
+using BackupExtractor;
+using ipbe.data;
+using IPhoneBackupUtil.a;
+using Namespace;
 
 
 namespace ipbe.presenter

@@ -7,6 +7,17 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
+using a;
+using App;
+using BackupExtractor;
+using ipbe;
+using ipbe.data;
+using ipbe.presenter;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
+using Namespace;
+using MemoryStream = System.IO.MemoryStream;
+using DriveType = ipbe.DriveType;
 
 namespace ICSharpCode.TextEditor.Tools
 {

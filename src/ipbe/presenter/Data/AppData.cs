@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using VectorDesigner;
+using a;
 
 namespace ipbe.presenter.Data
 {

@@ -5,6 +5,10 @@ using System.Linq;
 using ipbe.presenter.Helper;
 using iPhoneBackupExtractor.Helper;
 using ipbe.presenter.SQL;
+using a;
+using ipbe.data;
+using iPhoneBackupExtractor;
+using IPhoneBackupUtil.a;
 
 namespace ipbe.presenter.Plugins
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using ipbe.presenter.media;
+using a;
  
  
 namespace ipbe.presenter.SQL {

@@ -8,6 +8,8 @@ using System.Xml.Serialization;
 using M = ipbe.presenter.media;
 using PS = ipbe.presenter.SQL;
 using ipbe.V4;
+using a;
+using IPhoneBackupUtil.a;
  
  
 namespace ipbe.presenter.SQL {
