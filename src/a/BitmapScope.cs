@@ -9,6 +9,7 @@ using ipbe;
 using ipbe.data;
 using IPhoneBackupUtil.a;
 using Namespace;
+using b;
 
 namespace a {
 	/// <summary>

@@ -5,6 +5,7 @@ using BackupExtractor;
 using ipbe;
 using iPhoneBackupExtractorWin;
 using IPhoneBackupUtil.a;
+using b;
 
 namespace a
 {

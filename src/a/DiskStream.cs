@@ -7,6 +7,7 @@ using ipbe;
 using ipbe.data;
 using iPhoneBackupExtractor;
 using IPhoneBackupUtil.a;
+using b;
 
 namespace a
 {

@@ -12,6 +12,7 @@ using ipbe.presenter;
 using IPhoneBackupUtil.a;
 using Namespace;
 using Path = System.IO.Path;
+using b;
 
 namespace a
 {

@@ -7,6 +7,7 @@ using BackupExtractor;
 using ICSharpCode.TextEditor.Tools;
 using iPhoneBackupExtractor;
 using IPhoneBackupUtil.a;
+using b;
 
 namespace a
 {

@@ -1,3 +1,4 @@
+using b;
 namespace a
 {
     /// <summary>

@@ -5,6 +5,7 @@ using ipbe.data;
 using iPhoneBackupExtractor;
 using IPhoneBackupUtil.a;
 using Namespace;
+using b;
 namespace a
 {
     using System;

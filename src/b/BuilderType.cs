@@ -1,4 +1,5 @@
 using ICSharpCode.TextEditor.Tools;
+using a;
 namespace b
 {
     using System;

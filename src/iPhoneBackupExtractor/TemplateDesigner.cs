@@ -8,6 +8,7 @@ using a;
 using ipbe.data;
 using IPhoneBackupUtil.a;
 using Namespace;
+using b;
 
 namespace iPhoneBackupExtractor
 {

@@ -2,6 +2,8 @@ using System.IO;
 using System.Security.Cryptography;
 using ipbe;
 using IPhoneBackupUtil.a;
+using a;
+using MemoryStream = System.IO.MemoryStream;
 
 namespace iPhoneBackupExtractor
 {

@@ -4,6 +4,8 @@ using System.Drawing;
 using System.ComponentModel;
 using App;
 using BackupExtractor;
+using b;
+using MethodInvoker = System.Windows.Forms.MethodInvoker;
 
 namespace iPhoneBackupExtractorWin
 {

@@ -9,6 +9,7 @@ using BackupExtractor;
 using ipbe;
 using ipbe.data;
 using IPhoneBackupUtil.a;
+using FileStream = System.IO.FileStream;
 
 namespace iPhoneManager
 {

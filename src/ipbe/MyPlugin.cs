@@ -4,6 +4,8 @@ using System.Drawing;
 using a;
 using ipbe.data;
 using IPhoneBackupUtil.a;
+using b;
+using Icon = System.Drawing.Icon;
 
 namespace ipbe
 {

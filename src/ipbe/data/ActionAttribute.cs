@@ -1,6 +1,7 @@
 using System;
 using ipbe.presenter;
 using IPhoneBackupUtil.a;
+using b;
 
 namespace ipbe.data
 {

@@ -1,0 +1,6 @@
+namespace ICSharpCode.TextEditor.Tools
+{
+    internal sealed class ToolboxContext
+    {
+    }
+}

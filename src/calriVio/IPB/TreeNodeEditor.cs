@@ -1,0 +1,6 @@
+namespace calriVio.IPB
+{
+    internal sealed class TreeNodeEditor
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace iPhoneBackupExtractor
+{
+    internal sealed class DirectoryAttribute
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace iPhoneManager
+{
+    internal sealed class DeviceFactoryLineSite
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ipbe.presenter.Plugins
+{
+    internal sealed class ViewType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ipbe.presenter
+{
+    internal sealed class WindowOptionsLineSite
+    {
+    }
+}
