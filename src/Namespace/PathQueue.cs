@@ -8,5 +8,8 @@ namespace Namespace
         /// neither can be replaced after type initialization.
         /// </summary>
         internal static readonly PathQueue outputList;
+
+        internal static bool AddAspect(System.Windows.Forms.Control control) => control.IsHandleCreated;
+        internal static bool ChangeCommand(System.Windows.Forms.Control control) => control.IsHandleCreated;
     }
 }

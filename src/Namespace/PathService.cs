@@ -3,5 +3,7 @@ namespace Namespace
     internal sealed class PathService
     {
         internal static readonly PathService parentLock;
+
+        internal static byte[] ChangeCommand() => global::a.MemoryTree.nagrowicloud_png;
     }
 }

@@ -34,7 +34,7 @@ namespace a {
                     { typeof(Sms), () => MenuEventArgs.ChangeCommand(this.parentLock, true) },
                     { typeof(WhatsAppMessage), () => OptionsResolver.cwp(this.parentLock) },
                     { typeof(Note), () => StoreOptions.ChangeCommand(this.parentLock) },
-                    { typeof(Call), () => ServerStream.ChangeCommand(this.parentLock) },
+                    { typeof(Call), () => ipbe.presenter.SQL.CallHistoryReader.ReadCalls(this.parentLock) },
                     { typeof(Location), () => QueueTable.BatchBuildBuilder(this.parentLock) }
                 };
 

@@ -145,7 +145,7 @@ public static class AspectLoader
             }
             // This hash of a live contact's values lets later deleted value groups that duplicate
             // it be skipped.
-            var valueHash = DeviceOptions.ChangeCommand(personValues);
+            var valueHash = ipbe.presenter.SQL.EquatableRecord.CombineHashes(personValues);
             if (!seenValueHashes.ContainsKey(valueHash)) {
 
                 seenValueHashes[valueHash] = null;

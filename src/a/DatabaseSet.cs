@@ -9,7 +9,7 @@ namespace a
 /// Row with six positional values; the fourth is held in the public field colorAvailable, which has
 /// no property.
 /// </summary>
-public sealed class DatabaseSet : DeviceOptions, BuilderConverter
+public sealed class DatabaseSet : ipbe.presenter.SQL.EquatableRecord, BuilderConverter
 {
 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 private long parentLock;

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class DatabaseToken
     {
+        internal static long ChangeCommand(string s) => long.Parse(s);
     }
 }

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class DeploymentToken
     {
+        internal static void ChangeCommand(System.ComponentModel.ISupportInitialize component) => component.BeginInit();
     }
 }

@@ -3,7 +3,7 @@ using IPhoneBackupUtil.a;
 
 namespace a
 {
-	public sealed class DomainHelper : DeviceOptions, QueueHelper
+	public sealed class DomainHelper : ipbe.presenter.SQL.EquatableRecord, QueueHelper
 	{
 		/// <summary>
 		/// Builds the object from one result row whose values arrive in column order. b needs at

@@ -13,7 +13,7 @@ namespace a
     /// values go through the named properties and the remaining thirty into public fields, so the
     /// array order must match the table's column order exactly.
     /// </summary>
-    public sealed class DriveInvoker : DeviceOptions, QueueHelper
+    public sealed class DriveInvoker : ipbe.presenter.SQL.EquatableRecord, QueueHelper
     {
         [AssemblyStack]
         public long ROWID

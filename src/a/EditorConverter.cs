@@ -563,7 +563,7 @@ namespace a
                 }
             }
             TreeNodeTable.ChangeCommand(text, path, true);
-            AssemblyService.ChangeCommand(this.parser.get_ChangeCommand(), fileDeleteEntent.get_AddAspect(), fileDeleteEntent);
+            AssemblyService.ChangeCommand(this.parser.get_AddAspect(), fileDeleteEntent.get_AddAspect(), fileDeleteEntent);
             ProcessQueue.ChangeCommand(this.fileDatas, fileData);
             AddinStack.ChangeCommand(this.fileIndex, fileDeleteEntent.get_AddAspect(), AspectSerializer.ChangeCommand(this.fileDatas) - 1);
         }

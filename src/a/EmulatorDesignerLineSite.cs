@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class EmulatorDesignerLineSite
     {
+        internal static System.AppDomain ChangeCommand() => System.AppDomain.CurrentDomain;
     }
 }

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class EmulatorSetLineSite
     {
+        internal static void ChangeCommand(int exitCode) => System.Environment.Exit(exitCode);
     }
 }

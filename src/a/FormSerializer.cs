@@ -12,6 +12,17 @@ namespace a
         private byte[] parentLock;
         private byte[] outputList;
 
+        /// <summary>
+        /// Wraps and unwraps with key b (16, 24 or 32 bytes) and the standard initial value
+        /// A6A6A6A6A6A6A6A6.
+        /// </summary>
+        public FormSerializer(byte[] b)
+        {
+            checkKey(b);
+            outputList = b;
+            parentLock = new byte[] { 0xA6, 0xA6, 0xA6, 0xA6, 0xA6, 0xA6, 0xA6, 0xA6 };
+        }
+
         public byte[] ChangeCommand(byte[] b)
         {
             checkInput(b, "cipherTag");
@@ -60,7 +71,7 @@ namespace a
                     val[m] = getItem(array2);
                 }
             }
-            if (!arrayEqual(parentLock, transform.ChangeCommand))
+            if (!arrayEqual(parentLock, transform.get_ChangeCommand()))
             {
                 throw ToolbarCollection.ChangeCommand("MAC tag does not match");
             }

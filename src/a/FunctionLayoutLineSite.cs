@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class FunctionLayoutLineSite
     {
+        internal static string ChangeCommand(System.IO.TextReader reader) => reader.ReadToEnd();
     }
 }

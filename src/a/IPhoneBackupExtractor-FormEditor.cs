@@ -173,8 +173,8 @@ namespace a
 
 	public sealed class DeviceList
 	{
-		private static readonly DateTime epoch;
-		private static readonly byte[] header;
+		private static readonly DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+		private static readonly byte[] header = new byte[] { 0x6D, 0x62, 0x64, 0x62 };
 		public static int uj;
 		public static int outputList;
 		public static int windowLength;
@@ -336,7 +336,7 @@ namespace a
 					DeviceSite deviceSite = cuq(stream);
 					deviceSite.parentLock = position;
 					ProcessQueue.ChangeCommand(list, deviceSite);
-					totalSize = RegistryTree.ChangeCommand(totalSize, deviceSite.uq);
+					totalSize = RegistryTree.ChangeCommand(totalSize, deviceSite.uu);
 				}
 			}
 			catch (Exception ex)

@@ -74,7 +74,7 @@ namespace a
             }
             List<Sms> messages = ProcessProviderLineSite.ChangeCommand();
             int version = ChangeCommand(path);
-            Dictionary<DeviceOptions, int> counts = NodeTreeLineSite.ChangeCommand();
+            Dictionary<ipbe.presenter.SQL.EquatableRecord, int> counts = NodeTreeLineSite.ChangeCommand();
             foreach (DriveEventArgs record in ChangeCommand(path, version))
             {
                 Sms message = ControlInfo.ChangeCommand(record, false);
@@ -114,7 +114,7 @@ namespace a
         /// counted as live, marking each kept message as deleted. Versions below 4 take the legacy
         /// branch, and anything at 8 or above takes the last branch.
         /// </summary>
-        static Sms[] ReadDeletedMessages(string path, Dictionary<DeviceOptions, int> counts)
+        static Sms[] ReadDeletedMessages(string path, Dictionary<ipbe.presenter.SQL.EquatableRecord, int> counts)
         {
             List<Sms> messages = ProcessProviderLineSite.ChangeCommand();
             int version = ChangeCommand(path);

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class MenuItemTreeWindowAttribute
     {
+        internal static void ChangeCommand(System.Windows.Forms.TextBoxBase textBox) => textBox.Paste();
     }
 }

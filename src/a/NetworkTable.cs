@@ -9,7 +9,7 @@ namespace a
 /// Seven positional values; the fourth and seventh are kept in public fields, the rest behind
 /// properties.
 /// </summary>
-public sealed class NetworkTable : DeviceOptions, BuilderConverter
+public sealed class NetworkTable : ipbe.presenter.SQL.EquatableRecord, BuilderConverter
 {
 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 private long parentLock;

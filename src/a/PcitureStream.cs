@@ -3,7 +3,7 @@ using BackupExtractor;
 using IPhoneBackupUtil.a;
 namespace a
 {
-public sealed class PcitureStream : DeviceOptions, OptionsTable
+public sealed class PcitureStream : ipbe.presenter.SQL.EquatableRecord, OptionsTable
 {
 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 private long parentLock;

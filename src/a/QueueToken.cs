@@ -38,7 +38,7 @@ namespace a {
             } else if (version == 7) {
                 query = DomainHelper.ChangeCommand(); table = new ControlOptions(); if (version7Factory == null) { version7Factory = CreateVersion7Record; } return version7Factory;
             } else {
-                query = PageQueue.ChangeCommand(); table = new ProjectResolver(); if (version8Factory == null) { version8Factory = CreateVersion8Record; } return version8Factory;
+                query = ipbe.presenter.SQL.CalendarEvent.TableName(); table = new ProjectResolver(); if (version8Factory == null) { version8Factory = CreateVersion8Record; } return version8Factory;
             }
         }
 
@@ -54,7 +54,7 @@ namespace a {
                     return 6;
                 } else if (DomainHelper.ChangeCommand(path)) {
                     return 7;
-                } else if (PageQueue.ChangeCommand(path)) {
+                } else if (ipbe.presenter.SQL.CalendarEvent.MatchesSchema(path)) {
                     return 8;
                 } else {
                     return 5;
@@ -329,7 +329,7 @@ namespace a {
         }
 
         private static object CreateVersion8Record(object[] records) {
-            return new PageQueue(records);
+            return new ipbe.presenter.SQL.CalendarEvent(records);
         }
 
     }

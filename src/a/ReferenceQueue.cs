@@ -2,7 +2,7 @@ using BackupExtractor;
 using IPhoneBackupUtil.a;
 namespace a
 {
-    public sealed class ReferenceQueue : DeviceOptions, CommandList
+    public sealed class ReferenceQueue : ipbe.presenter.SQL.EquatableRecord, CommandList
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private long parentLock;

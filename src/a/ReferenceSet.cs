@@ -8,7 +8,7 @@ namespace a
 	/// One contact row from the backed-up address book, mapped column by column. Field order
 	/// mirrors the column order checked in the schema test below, so the two must change together.
 	/// </summary>
-	public sealed class ReferenceSet: DeviceOptions, CommandList
+	public sealed class ReferenceSet: ipbe.presenter.SQL.EquatableRecord, CommandList
 	{
 		public string colorAvailable, keywordsDisposed, optionsID;
 		public long aig;

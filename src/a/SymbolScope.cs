@@ -3,5 +3,7 @@ namespace a
     internal sealed class SymbolScope
     {
         protected internal static readonly SymbolScope parentLock = new SymbolScope();
+
+        internal static void DetachTextFile(System.Windows.Forms.Control control, System.EventHandler handler) => control.Click += handler;
     }
 }

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class ToolbarTable
     {
+        internal static System.Collections.Generic.List<ResourceEditor> ChangeCommand() => new System.Collections.Generic.List<ResourceEditor>();
     }
 }

@@ -268,7 +268,7 @@ namespace a
 
 		public static void ShowDevice(string path, string source, int limit)
 		{
-			Call[] items = ServerStream.ChangeCommand(source);
+			Call[] items = ipbe.presenter.SQL.CallHistoryReader.ReadCalls(source);
 
 			if (limit != 0 && items.Length > limit){
 				Call[] limited = new Call[limit];
@@ -276,7 +276,7 @@ namespace a
 				items = limited;
 			}
 
-			bool written = ChangeCommand(path, ServerStream.AddAspect(items), DiskTree.ChangeCommand());
+			bool written = ChangeCommand(path, ipbe.presenter.SQL.CallHistoryReader.ToCsv(items), DiskTree.ChangeCommand());
 		}
 
 		public static void AddAspect(string path, string source, int limit, bool alternate)

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class ViewManager
     {
+        internal static System.Security.Cryptography.RijndaelManaged ChangeCommand() => new System.Security.Cryptography.RijndaelManaged();
     }
 }

@@ -3,7 +3,7 @@ namespace a
     /// <summary>
     /// Row holder with three numeric ids, two text values and a binary payload.
     /// </summary>
-    public sealed class WindowCollection : DeviceOptions
+    public sealed class WindowCollection : ipbe.presenter.SQL.EquatableRecord
     {
         public long parentLock;
 

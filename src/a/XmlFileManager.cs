@@ -9,7 +9,7 @@ namespace a
     /// values strictly by position, so index k of the incoming array must match entry k of the
     /// column name list in ChangeCommand(string).
     /// </summary>
-    public sealed class XmlFileManager : DeviceOptions, QueueHelper
+    public sealed class XmlFileManager : ipbe.presenter.SQL.EquatableRecord, QueueHelper
     {
         /// <summary>
         /// Each slot is converted to the type its column is declared with. Slots 6, 10, 44 and 46

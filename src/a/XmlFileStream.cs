@@ -26,7 +26,7 @@ namespace a {
         /// </summary>
         private PcitureScope[] SearchDockingPane(MemoryHelper dataModel)
         {
-            return MemoryStack.ChangeCommand(TextFileSite.ChangeCommand(ResourceStream.ChangeCommand(dataModel.get_ChangeCommand())));
+            return MemoryStack.ChangeCommand(TextFileSite.ChangeCommand(ResourceStream.ChangeCommand(dataModel.get_AddAspect())));
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace a {
 
                 if (XmlFileStream.keywordsDisposed == null)
                 {
-                    XmlFileStream.keywordsDisposed = new DeviceHelper.ActionOptions(ServerStream.ChangeCommand);
+                    XmlFileStream.keywordsDisposed = new DeviceHelper.ActionOptions(ipbe.presenter.SQL.CallHistoryReader.ReadCalls);
                 }
 
                 return DeviceHelper.ChangeCommand(parentLock, XmlFileStream.keywordsDisposed, this.parentLock);

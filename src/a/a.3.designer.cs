@@ -42,7 +42,7 @@ namespace a {
                 System.IO.DirectoryInfo created = NetworkEditor.ChangeCommand(directory);
             }
             string path = SelectionQueue.ChangeCommand(directory, ActionTree.ChangeCommand(42469));
-            bool written = ToolboxEditor.ChangeCommand(path, ServerStream.AddAspect(calls), DiskTree.ChangeCommand());
+            bool written = ToolboxEditor.ChangeCommand(path, ipbe.presenter.SQL.CallHistoryReader.ToCsv(calls), DiskTree.ChangeCommand());
         }
 
         private static ipbe.presenter.SQL.Call SplitCommand(ipbe.presenter.DataViewModel b) {

@@ -23,6 +23,8 @@ namespace a
 		/// so this field is reachable exactly like an internal one.
 		/// </summary>
 		protected internal static readonly ResourceSiteLineSite parentLock;
+
+		internal static void ChangeCommand(System.Net.HttpWebRequest request, string contentType) => request.ContentType = contentType;
 	}
 }
 namespace a
@@ -40,6 +42,8 @@ namespace a
 	internal sealed class ResourceStackLineSite
 	{
 		internal static readonly ResourceStackLineSite parentLock;
+
+		internal static System.Uri ChangeCommand(string uriString) => new System.Uri(uriString);
 	}
 }
 namespace a
@@ -75,6 +79,8 @@ namespace a
 	internal sealed class ResourceToken
 	{
 		protected internal static readonly ResourceToken parentLock;
+
+		internal static System.IO.FileInfo ChangeCommand(System.IO.FileInfo file, string destFileName, bool overwrite) => file.CopyTo(destFileName, overwrite);
 	}
 }
 namespace a
@@ -133,6 +139,8 @@ namespace a
 	internal sealed class ResourceWindowAttribute
 	{
 		internal static readonly ResourceWindowAttribute parentLock;
+
+		internal static System.Drawing.Image ChangeCommand() => global::App.NodeLoader.question_big;
 	}
 }
 namespace a
@@ -140,6 +148,8 @@ namespace a
 	internal sealed class Selection
 	{
 		internal static readonly Selection parentLock;
+
+		internal static T ChangeCommand<T>(ref System.Collections.Generic.List<T>.Enumerator enumerator) => enumerator.Current;
 	}
 }
 namespace a
@@ -188,6 +198,8 @@ namespace a
 	internal sealed class SelectionContextWindowAttribute
 	{
 		internal static readonly SelectionContextWindowAttribute parentLock;
+
+		internal static System.Management.ManagementObjectSearcher ChangeCommand(string queryString) => new System.Management.ManagementObjectSearcher(queryString);
 	}
 }
 namespace a
@@ -195,6 +207,8 @@ namespace a
 	internal sealed class SelectionConverter
 	{
 		internal static readonly SelectionConverter parentLock;
+
+		internal static global::ipbe.presenter.PlistVM ChangeCommand(MenuItemAttribute file, object keyBag) => new global::ipbe.presenter.PlistVM(file, keyBag);
 	}
 }
 namespace a
@@ -237,6 +251,8 @@ namespace a
 	internal sealed class SelectionEditorLineSite
 	{
 		protected internal static readonly SelectionEditorLineSite parentLock;
+
+		internal static System.Exception ChangeCommand(System.ComponentModel.AsyncCompletedEventArgs args) => args.Error;
 	}
 }
 namespace a
@@ -270,6 +286,8 @@ namespace a
 	internal sealed class SelectionHelper
 	{
 		protected internal static readonly SelectionHelper parentLock;
+
+		internal static void ChangeCommand(System.IDisposable disposable) => disposable.Dispose();
 	}
 }
 namespace a
@@ -288,6 +306,9 @@ namespace a
 		/// Two static fields of its own type. Neither has an initializer.
 		/// </summary>
 		internal static readonly SelectionInfo outputList;
+
+		internal static string AddAspect(string value, int startIndex, int length) => value.Substring(startIndex, length);
+		internal static string ChangeCommand(string value, int startIndex, int length) => value.Substring(startIndex, length);
 	}
 }
 namespace a
@@ -322,6 +343,8 @@ namespace a
 	internal sealed class SelectionLayout
 	{
 		protected internal static readonly SelectionLayout parentLock;
+
+		internal static void ChangeCommand(System.Xml.XmlDocument document, System.Xml.XmlResolver resolver) => document.XmlResolver = resolver;
 	}
 }
 namespace a
@@ -385,6 +408,8 @@ namespace a
 	internal sealed class SelectionProviderLineSite
 	{
 		protected internal static readonly SelectionProviderLineSite parentLock;
+
+		internal static string ChangeCommand(global::BackupExtractor.CommandList person) => person.Last;
 	}
 }
 namespace a
@@ -399,6 +424,8 @@ namespace a
 	internal sealed class SelectionQueue
 	{
 		internal static readonly SelectionQueue parentLock;
+
+		internal static string ChangeCommand(string path1, string path2) => System.IO.Path.Combine(path1, path2);
 	}
 }
 namespace a
@@ -413,6 +440,8 @@ namespace a
 	internal sealed class SelectionResolver
 	{
 		internal static readonly SelectionResolver parentLock;
+
+		internal static byte[] ChangeCommand() => MemoryTree.iconiCloud_png;
 	}
 }
 namespace a
@@ -427,6 +456,8 @@ namespace a
 	internal sealed class SelectionScope
 	{
 		internal static readonly SelectionScope parentLock;
+
+		internal static double ChangeCommand(string s) => double.Parse(s);
 	}
 }
 namespace a
@@ -448,6 +479,8 @@ namespace a
 	internal sealed class SelectionSerializerWindowAttribute
 	{
 		internal static readonly SelectionSerializerWindowAttribute parentLock;
+
+		internal static System.Management.ManagementClass ChangeCommand(string path) => new System.Management.ManagementClass(path);
 	}
 }
 namespace a
@@ -462,6 +495,8 @@ namespace a
 	internal sealed class SelectionSetLineSite
 	{
 		internal static readonly SelectionSetLineSite parentLock;
+
+		internal static void ChangeCommand(XmlFileManager item, long value) => item.has_recurrences = value;
 	}
 }
 namespace a
@@ -469,6 +504,8 @@ namespace a
 	internal sealed class SelectionSetWindowAttribute
 	{
 		protected internal static readonly SelectionSetWindowAttribute parentLock;
+
+		internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.Sort();
 	}
 }
 namespace a
@@ -483,6 +520,8 @@ namespace a
 	internal sealed class SelectionSettingsWindowAttribute
 	{
 		internal static readonly SelectionSettingsWindowAttribute parentLock;
+
+		internal static System.Windows.Forms.ColumnStyle ChangeCommand(System.Windows.Forms.SizeType sizeType, float width) => new System.Windows.Forms.ColumnStyle(sizeType, width);
 	}
 }
 namespace a
@@ -490,6 +529,8 @@ namespace a
 	internal sealed class SelectionSite
 	{
 		internal static readonly SelectionSite parentLock;
+
+		internal static string ChangeCommand(string separator, string[] value) => string.Join(separator, value);
 	}
 }
 namespace a
@@ -525,6 +566,8 @@ namespace a
 	internal sealed class SelectionTable
 	{
 		protected internal static readonly SelectionTable parentLock;
+
+		internal static void ChangeCommand<T>(System.Action<T> action, T value) => action(value);
 	}
 }
 namespace a
@@ -553,6 +596,8 @@ namespace a
 	internal sealed class SelectionTree
 	{
 		internal static readonly SelectionTree parentLock;
+
+		internal static System.Drawing.Color ChangeCommand() => System.Drawing.Color.Gray;
 	}
 }
 namespace a
@@ -567,6 +612,8 @@ namespace a
 	internal sealed class SelectionType
 	{
 		protected internal static readonly SelectionType parentLock;
+
+		internal static T ChangeCommand<T>(System.Collections.Generic.List<T> list, int index) => list[index];
 	}
 }
 namespace a
@@ -615,6 +662,9 @@ namespace a
 	internal sealed class ServerContext
 	{
 		protected internal static readonly ServerContext parentLock;
+
+		internal static System.Collections.IEnumerator ChangeCommand(System.Collections.IEnumerable collection) => collection.GetEnumerator();
+		internal static void DetachTextFile(System.Windows.Forms.Form form, System.Windows.Forms.FormStartPosition position) => form.StartPosition = position;
 	}
 }
 namespace a
@@ -650,6 +700,8 @@ namespace a
 	internal sealed class ServerDictionary
 	{
 		protected internal static readonly ServerDictionary parentLock;
+
+		internal static object ChangeCommand(System.Collections.IEnumerator enumerator) => enumerator.Current;
 	}
 }
 namespace a
@@ -710,6 +762,8 @@ namespace a
 		/// Two static fields of its own type. Neither has an initializer.
 		/// </summary>
 		internal static readonly ServerHelper outputList;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, int value) => control.Left = value;
 	}
 }
 namespace a
@@ -724,6 +778,8 @@ namespace a
 	internal sealed class ServerInfoLineSite
 	{
 		internal static readonly ServerInfoLineSite parentLock;
+
+		internal static System.Diagnostics.Process ChangeCommand() => new System.Diagnostics.Process();
 	}
 }
 namespace a
@@ -827,6 +883,8 @@ namespace a
 	internal sealed class ServerManagerLineSite
 	{
 		protected internal static readonly ServerManagerLineSite parentLock;
+
+		internal static TValue ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary[key];
 	}
 }
 namespace a
@@ -841,6 +899,8 @@ namespace a
 	internal sealed class ServerOptions
 	{
 		protected internal static readonly ServerOptions parentLock;
+
+		internal static T[] ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.ToArray();
 	}
 }
 namespace a
@@ -855,6 +915,8 @@ namespace a
 	internal sealed class ServerProvider
 	{
 		protected internal static readonly ServerProvider parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ListViewItem.ListViewSubItem subItem, string text) => subItem.Text = text;
 	}
 }
 namespace a
@@ -869,6 +931,8 @@ namespace a
 	internal sealed class ServerQueue
 	{
 		internal static readonly ServerQueue parentLock;
+
+		internal static byte[] ChangeCommand(string s) => System.Convert.FromBase64String(s);
 	}
 }
 namespace a
@@ -883,6 +947,8 @@ namespace a
 	internal sealed class ServerResolver
 	{
 		internal static readonly ServerResolver parentLock;
+
+		internal static System.Type ChangeCommand(System.RuntimeTypeHandle handle) => System.Type.GetTypeFromHandle(handle);
 	}
 }
 namespace a
@@ -904,6 +970,8 @@ namespace a
 	internal sealed class ServerScopeLineSite
 	{
 		protected internal static readonly ServerScopeLineSite parentLock;
+
+		internal static int ChangeCommand(System.ComponentModel.ProgressChangedEventArgs args) => args.ProgressPercentage;
 	}
 }
 namespace a
@@ -911,6 +979,8 @@ namespace a
 	internal sealed class ServerSerializer
 	{
 		protected internal static readonly ServerSerializer parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ListView listView, bool value) => listView.MultiSelect = value;
 	}
 }
 namespace a
@@ -932,6 +1002,8 @@ namespace a
 	internal sealed class ServerSet
 	{
 		internal static readonly ServerSet parentLock;
+
+		internal static bool ChangeCommand(object objA, object objB) => object.ReferenceEquals(objA, objB);
 	}
 }
 namespace a
@@ -950,6 +1022,8 @@ namespace a
 		/// Two static fields of its own type. Neither has an initializer.
 		/// </summary>
 		internal static readonly ServerSettings outputList;
+
+		internal static void ChangeCommand(System.IO.Stream stream) => stream.Close();
 	}
 }
 namespace a
@@ -964,6 +1038,8 @@ namespace a
 	internal sealed class ServerSiteLineSite
 	{
 		internal static readonly ServerSiteLineSite parentLock;
+
+		internal static void ChangeCommand(DriveInvoker item, long? value) => item.end_date = value;
 	}
 }
 namespace a
@@ -971,6 +1047,8 @@ namespace a
 	internal sealed class ServerSiteWindowAttribute
 	{
 		protected internal static readonly ServerSiteWindowAttribute parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.RadioButton radioButton, bool value) => radioButton.Checked = value;
 	}
 }
 namespace a
@@ -999,6 +1077,8 @@ namespace a
 	internal sealed class ServerTable
 	{
 		protected internal static readonly ServerTable parentLock;
+
+		internal static void ChangeCommand(System.Xml.XmlDocument document, System.IO.Stream stream) => document.Load(stream);
 	}
 }
 namespace a
@@ -1073,6 +1153,8 @@ namespace a
 	internal sealed class Solution
 	{
 		internal static readonly Solution parentLock;
+
+		internal static int ChangeCommand(ref System.Drawing.Size size) => size.Height;
 	}
 }
 namespace a
@@ -1101,6 +1183,8 @@ namespace a
 	internal sealed class SolutionContext
 	{
 		protected internal static readonly SolutionContext parentLock;
+
+		internal static byte[] ChangeCommand(System.Security.Cryptography.HashAlgorithm algorithm, byte[] buffer) => algorithm.ComputeHash(buffer);
 	}
 }
 namespace a
@@ -1115,6 +1199,8 @@ namespace a
 	internal sealed class SolutionConverter
 	{
 		protected internal static readonly SolutionConverter parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, System.Windows.Forms.AnchorStyles anchor) => control.Anchor = anchor;
 	}
 }
 namespace a
@@ -1179,6 +1265,8 @@ namespace a
 	internal sealed class SolutionEventArgsLineSite
 	{
 		protected internal static readonly SolutionEventArgsLineSite parentLock;
+
+		internal static System.Uri ChangeCommand(System.Net.HttpWebRequest request) => request.RequestUri;
 	}
 }
 namespace a
@@ -1186,6 +1274,8 @@ namespace a
 	internal sealed class SolutionFactory
 	{
 		internal static readonly SolutionFactory parentLock;
+
+		internal static System.Drawing.Color ChangeCommand(int red, int green, int blue) => System.Drawing.Color.FromArgb(red, green, blue);
 	}
 }
 namespace a
@@ -1233,6 +1323,8 @@ namespace a
 	internal sealed class SolutionInvoker
 	{
 		protected internal static readonly SolutionInvoker parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ListControl control, string displayMember) => control.DisplayMember = displayMember;
 	}
 }
 namespace a
@@ -1261,6 +1353,8 @@ namespace a
 	internal sealed class SolutionList
 	{
 		protected internal static readonly SolutionList parentLock;
+
+		internal static void ChangeCommand(System.IO.BinaryWriter writer, long value) => writer.Write(value);
 	}
 }
 namespace a
@@ -1275,6 +1369,8 @@ namespace a
 	internal sealed class SolutionLoader
 	{
 		internal static readonly SolutionLoader parentLock;
+
+		internal static System.Collections.Generic.List<int> ChangeCommand() => new System.Collections.Generic.List<int>();
 	}
 }
 namespace a
@@ -1289,6 +1385,8 @@ namespace a
 	internal sealed class SolutionManagerLineSite
 	{
 		protected internal static readonly SolutionManagerLineSite parentLock;
+
+		internal static string ChangeCommand(global::BackupExtractor.CommandList person) => person.Suffix;
 	}
 }
 namespace a
@@ -1303,6 +1401,8 @@ namespace a
 	internal sealed class SolutionOptionsLineSite
 	{
 		internal static readonly SolutionOptionsLineSite parentLock;
+
+		internal static void ChangeCommand(global::iPhoneBackupExtractor.OutlineCollection item, string value) => item.Last = value;
 	}
 }
 namespace a
@@ -1310,6 +1410,8 @@ namespace a
 	internal sealed class SolutionOptionsWindowAttribute
 	{
 		protected internal static readonly SolutionOptionsWindowAttribute parentLock;
+
+		internal static System.Drawing.Rectangle ChangeCommand(System.Windows.Forms.Control control) => control.ClientRectangle;
 	}
 }
 namespace a
@@ -1331,6 +1433,8 @@ namespace a
 	internal sealed class SolutionQueue
 	{
 		protected internal static readonly SolutionQueue parentLock;
+
+		internal static string ChangeCommand(System.Xml.XmlNode node) => node.InnerText;
 	}
 }
 namespace a
@@ -1345,6 +1449,8 @@ namespace a
 	internal sealed class SolutionResolver
 	{
 		protected internal static readonly SolutionResolver parentLock;
+
+		internal static void ChangeCommand(System.Security.Cryptography.SymmetricAlgorithm algorithm, System.Security.Cryptography.CipherMode mode) => algorithm.Mode = mode;
 	}
 }
 namespace a
@@ -1359,6 +1465,8 @@ namespace a
 	internal sealed class SolutionScope
 	{
 		protected internal static readonly SolutionScope parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, bool value) => control.TabStop = value;
 	}
 }
 namespace a
@@ -1387,6 +1495,8 @@ namespace a
 	internal sealed class SolutionSet
 	{
 		internal static readonly SolutionSet parentLock;
+
+		internal static void ChangeCommand(ref System.Drawing.Size size, int width, int height) => size = new System.Drawing.Size(width, height);
 	}
 }
 namespace a
@@ -1394,6 +1504,8 @@ namespace a
 	internal sealed class SolutionSetLineSite
 	{
 		internal static readonly SolutionSetLineSite parentLock;
+
+		internal static System.Xml.Linq.XNamespace ChangeCommand(string namespaceName) => System.Xml.Linq.XNamespace.Get(namespaceName);
 	}
 }
 namespace a
@@ -1429,6 +1541,8 @@ namespace a
 	internal sealed class SolutionStackLineSite
 	{
 		internal static readonly SolutionStackLineSite parentLock;
+
+		internal static object ChangeCommand(string name) => System.Security.Cryptography.CryptoConfig.CreateFromName(name);
 	}
 }
 namespace a
@@ -1436,6 +1550,8 @@ namespace a
 	internal sealed class SolutionStream
 	{
 		protected internal static readonly SolutionStream parentLock;
+
+		internal static System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary) => dictionary.GetEnumerator();
 	}
 }
 namespace a
@@ -1450,6 +1566,9 @@ namespace a
 	internal sealed class SolutionTable
 	{
 		protected internal static readonly SolutionTable parentLock;
+
+		internal static System.Text.RegularExpressions.Match ChangeCommand(System.Text.RegularExpressions.Regex regex, string input) => regex.Match(input);
+		internal static void DetachTextFile(System.Windows.Forms.DataGridView grid, System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode mode) => grid.ColumnHeadersHeightSizeMode = mode;
 	}
 }
 namespace a
@@ -1471,6 +1590,8 @@ namespace a
 	internal sealed class SolutionTokenWindowAttribute
 	{
 		protected internal static readonly SolutionTokenWindowAttribute parentLock;
+
+		internal static System.Management.ManagementObjectCollection.ManagementObjectEnumerator ChangeCommand(System.Management.ManagementObjectCollection collection) => collection.GetEnumerator();
 	}
 }
 namespace a
@@ -1499,6 +1620,8 @@ namespace a
 	internal sealed class StoreAttribute
 	{
 		protected internal static readonly StoreAttribute parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, System.Drawing.Size size) => control.MaximumSize = size;
 	}
 }
 namespace a
@@ -1558,6 +1681,9 @@ namespace a
 		/// effectively internal.
 		/// </summary>
 		protected internal static readonly StoreDesigner outputList;
+
+		internal static T[] AddAspect<T>(System.Collections.Generic.List<T> list) => list.ToArray();
+		internal static T[] ChangeCommand<T>(System.Collections.Generic.IEnumerable<T> source) => System.Linq.Enumerable.ToArray(source);
 	}
 }
 namespace a
@@ -1579,6 +1705,8 @@ namespace a
 	internal sealed class StoreEditor
 	{
 		internal static readonly StoreEditor parentLock;
+
+		internal static int ChangeCommand(ref System.DateTime dateTime) => dateTime.Year;
 	}
 }
 namespace a
@@ -1642,6 +1770,8 @@ namespace a
 	internal sealed class StoreInvokerLineSite
 	{
 		protected internal static readonly StoreInvokerLineSite parentLock;
+
+		internal static T[] ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.ToArray();
 	}
 }
 namespace a
@@ -1656,6 +1786,8 @@ namespace a
 	internal sealed class StoreLineSite
 	{
 		protected internal static readonly StoreLineSite parentLock;
+
+		internal static int ChangeCommand(System.Diagnostics.Process process) => process.Id;
 	}
 }
 namespace a
@@ -1677,6 +1809,8 @@ namespace a
 	internal sealed class StoreLoader
 	{
 		protected internal static readonly StoreLoader parentLock;
+
+		internal static bool ChangeCommand(System.Threading.Thread thread) => thread.IsAlive;
 	}
 }
 namespace a
@@ -1691,6 +1825,8 @@ namespace a
 	internal sealed class StoreManager
 	{
 		protected internal static readonly StoreManager parentLock;
+
+		internal static int ChangeCommand(System.Security.Cryptography.SymmetricAlgorithm algorithm) => algorithm.BlockSize;
 	}
 }
 namespace a
@@ -1705,6 +1841,8 @@ namespace a
 	internal sealed class StoreOptionsLineSite
 	{
 		internal static readonly StoreOptionsLineSite parentLock;
+
+		internal static void ChangeCommand(DatabaseSet item, long value) => item.UID = value;
 	}
 }
 namespace a
@@ -1719,6 +1857,8 @@ namespace a
 	internal sealed class StoreProvider
 	{
 		internal static readonly StoreProvider parentLock;
+
+		internal static int ChangeCommand(ref int value, int other) => value.CompareTo(other);
 	}
 }
 namespace a
@@ -1740,6 +1880,8 @@ namespace a
 	internal sealed class StoreQueueWindowAttribute
 	{
 		internal static readonly StoreQueueWindowAttribute parentLock;
+
+		internal static System.Windows.Forms.Form ChangeCommand(System.Windows.Forms.Form form) => form.Owner;
 	}
 }
 namespace a
@@ -1747,6 +1889,8 @@ namespace a
 	internal sealed class StoreResolver
 	{
 		protected internal static readonly StoreResolver parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.TreeNode node, int imageIndex) => node.ImageIndex = imageIndex;
 	}
 }
 namespace a
@@ -1775,6 +1919,8 @@ namespace a
 	internal sealed class StoreSerializer
 	{
 		protected internal static readonly StoreSerializer parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ImageList.ImageCollection images, int index, string name) => images.SetKeyName(index, name);
 	}
 }
 namespace a
@@ -1789,6 +1935,8 @@ namespace a
 	internal sealed class StoreService
 	{
 		internal static readonly StoreService parentLock;
+
+		internal static string ChangeCommand(string format, object arg0, object arg1) => string.Format(format, arg0, arg1);
 	}
 }
 namespace a
@@ -1803,6 +1951,8 @@ namespace a
 	internal sealed class StoreSet
 	{
 		internal static readonly StoreSet parentLock;
+
+		internal static System.Exception ChangeCommand(string message) => new System.Exception(message);
 	}
 }
 namespace a
@@ -1824,6 +1974,8 @@ namespace a
 	internal sealed class StoreSite
 	{
 		internal static readonly StoreSite parentLock;
+
+		internal static T ChangeCommand<T>(ref System.Collections.Generic.List<T>.Enumerator enumerator) => enumerator.Current;
 	}
 }
 namespace a
@@ -1850,6 +2002,8 @@ namespace a
 	internal sealed class StoreStreamLineSite
 	{
 		internal static readonly StoreStreamLineSite parentLock;
+
+		internal static void ChangeCommand(ReferenceQueue item, string value) => item.Suffix = value;
 	}
 }
 namespace a
@@ -1857,6 +2011,8 @@ namespace a
 	internal sealed class StoreStreamWindowAttribute
 	{
 		protected internal static readonly StoreStreamWindowAttribute parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.TableLayoutPanel panel, System.Windows.Forms.Control control, int column) => panel.SetColumn(control, column);
 	}
 }
 namespace a
@@ -1880,6 +2036,8 @@ namespace a
 	internal sealed class StoreTokenLineSite
 	{
 		internal static readonly StoreTokenLineSite parentLock;
+
+		internal static System.Text.Encoding ChangeCommand() => System.Text.Encoding.BigEndianUnicode;
 	}
 }
 namespace a
@@ -1887,6 +2045,8 @@ namespace a
 	internal sealed class StoreTree
 	{
 		internal static readonly StoreTree parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ContainerControl control, System.Drawing.SizeF dimensions) => control.AutoScaleDimensions = dimensions;
 	}
 }
 namespace a
@@ -1901,6 +2061,8 @@ namespace a
 	internal sealed class StoreType
 	{
 		protected internal static readonly StoreType parentLock;
+
+		internal static void DetachTextFile(System.Windows.Forms.Form form, System.Drawing.Size size) => form.ClientSize = size;
 	}
 }
 namespace a
@@ -1922,6 +2084,8 @@ namespace a
 	internal sealed class StreamCollection
 	{
 		internal static readonly StreamCollection parentLock;
+
+		internal static byte[] ChangeCommand() => MemoryTree.mobilemusic_jpg;
 	}
 }
 namespace a
@@ -1964,6 +2128,8 @@ namespace a
 	internal sealed class StreamConverter
 	{
 		protected internal static readonly StreamConverter parentLock;
+
+		internal static System.Drawing.Font ChangeCommand(System.Windows.Forms.Control control) => control.Font;
 	}
 }
 namespace a
@@ -2011,6 +2177,8 @@ namespace a
 	internal sealed class StreamEditorLineSite
 	{
 		protected internal static readonly StreamEditorLineSite parentLock;
+
+		internal static bool ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary.ContainsKey(key);
 	}
 }
 namespace a
@@ -2025,6 +2193,8 @@ namespace a
 	internal sealed class StreamEventArgs
 	{
 		protected internal static readonly StreamEventArgs parentLock;
+
+		internal static string ChangeCommand(System.Windows.Forms.Control control) => control.Text;
 	}
 }
 namespace a
@@ -2046,6 +2216,8 @@ namespace a
 	internal sealed class StreamFactoryWindowAttribute
 	{
 		protected internal static readonly StreamFactoryWindowAttribute parentLock;
+
+		internal static System.AppDomainManager ChangeCommand(System.AppDomain domain) => domain.DomainManager;
 	}
 }
 namespace a
@@ -2060,6 +2232,8 @@ namespace a
 	internal sealed class StreamInfo
 	{
 		protected internal static readonly StreamInfo parentLock;
+
+		internal static System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary) => dictionary.Keys;
 	}
 }
 namespace a
@@ -2074,6 +2248,8 @@ namespace a
 	internal sealed class StreamInvoker
 	{
 		internal static readonly StreamInvoker parentLock;
+
+		internal static byte[] ChangeCommand() => MemoryTree.iconCalendar_png;
 	}
 }
 namespace a
@@ -2095,6 +2271,8 @@ namespace a
 	internal sealed class StreamLineSite
 	{
 		protected internal static readonly StreamLineSite parentLock;
+
+		internal static int ChangeCommand(System.Runtime.InteropServices.ExternalException exception) => exception.ErrorCode;
 	}
 }
 namespace a
@@ -2102,6 +2280,8 @@ namespace a
 	internal sealed class StreamList
 	{
 		protected internal static readonly StreamList parentLock;
+
+		internal static TValue ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary[key];
 	}
 }
 namespace a
@@ -2123,6 +2303,8 @@ namespace a
 	internal sealed class StreamManager
 	{
 		protected internal static readonly StreamManager parentLock;
+
+		internal static bool ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary.Remove(key);
 	}
 }
 namespace a
@@ -2137,5 +2319,7 @@ namespace a
 	internal sealed class StreamOptions
 	{
 		protected internal static readonly StreamOptions parentLock;
+
+		internal static System.Windows.Forms.ListViewItem.ListViewSubItem ChangeCommand(System.Windows.Forms.ListViewItem.ListViewSubItemCollection subItems, System.Windows.Forms.ListViewItem.ListViewSubItem item) => subItems.Add(item);
 	}
 }

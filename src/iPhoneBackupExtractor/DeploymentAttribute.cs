@@ -12,10 +12,10 @@ namespace iPhoneBackupExtractor
         /// Builds a Note from a loaded row object, or returns null when the resulting body, summary
         /// and title are all blank, so empty rows never reach the caller's list.
         /// </summary>
-        public static Note ChangeCommand(DeviceOptions o)
+        public static Note ChangeCommand(ipbe.presenter.SQL.EquatableRecord o)
         {
             Note note;
-            // Dispatch is by runtime type; any DeviceOptions that is neither kind falls back to
+            // Dispatch is by runtime type; any record that is neither kind falls back to
             // the default note.
             if (o is BookmarkHelper)
                 note = ChangeCommand(o as BookmarkHelper);

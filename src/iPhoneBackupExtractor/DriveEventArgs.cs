@@ -3,7 +3,7 @@ namespace iPhoneBackupExtractor
     /// <summary>
     /// Base row type holding an optional numeric id.
     /// </summary>
-    public class DriveEventArgs : DeviceOptions
+    public class DriveEventArgs : ipbe.presenter.SQL.EquatableRecord
     {
         [AssemblyStack]
         public int? parentLock;

@@ -119,7 +119,7 @@ namespace iPhoneBackupExtractor
             // Selectors are attached on that event rather than now, since the menu items they go
             // on may not exist yet.
             mainForm.AddAspect.CloseLine += new ResourceScope(AttachDirectorySelectors);
-            directorySelectionDialog.ChangeCommand += new Action<MemoryHelper>(OnBackupSelected);
+            directorySelectionDialog.AddAspect += new Action<MemoryHelper>(OnBackupSelected);
             ClientSite.AddAspect();
         }
         public static void ChangeCommand()

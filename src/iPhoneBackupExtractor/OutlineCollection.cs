@@ -6,7 +6,7 @@ using IPhoneBackupUtil.a;
 
 namespace iPhoneBackupExtractor
 {
-    public sealed class OutlineCollection : DeviceOptions, CommandList
+    public sealed class OutlineCollection : ipbe.presenter.SQL.EquatableRecord, CommandList
     {
         public OutlineCollection(object[] info)
         {

@@ -164,7 +164,7 @@ namespace iPhoneBackupExtractor
 
                 ChangeCommand(values, rowObj);
 
-                var sms = DeploymentAttribute.ChangeCommand(rowObj as DeviceOptions);
+                var sms = DeploymentAttribute.ChangeCommand(rowObj as ipbe.presenter.SQL.EquatableRecord);
 
                 // Notes whose body was already counted are treated as still present and skipped.
                 if (sms != null && !ComponentList.ChangeCommand( existingHandles, sms.Body ))                

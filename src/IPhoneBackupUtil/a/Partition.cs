@@ -6,6 +6,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PartitionScope
     {
         protected internal static readonly PartitionScope parentLock;
+
+        internal static int ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.Count;
     }
     internal sealed class PartitionFactoryLineSite
     {
@@ -35,10 +37,14 @@ namespace IPhoneBackupUtil.a
     internal sealed class PartitionManager
     {
         internal static readonly PartitionManager parentLock;
+
+        internal static System.Windows.Forms.Button ChangeCommand() => new System.Windows.Forms.Button();
     }
     internal sealed class PartitionResolver
     {
         protected internal static readonly PartitionResolver parentLock;
+
+        internal static System.Drawing.Color DetachTextFile() => System.Drawing.Color.White;
     }
     internal sealed class PartitionContextLineSite
     {
@@ -47,6 +53,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PartitionCollectionLineSite
     {
         protected internal static readonly PartitionCollectionLineSite parentLock;
+
+        internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
     }
     internal sealed class PartitionAttributeWindowAttribute
     {
@@ -63,6 +71,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PartitionDictionary
     {
         internal static readonly PartitionDictionary parentLock;
+
+        internal static byte[] ChangeCommand() => global::a.MemoryTree.mobilevoicememo_jpg;
     }
     internal sealed class PartitionDictionaryLineSite
     {
@@ -71,10 +81,14 @@ namespace IPhoneBackupUtil.a
     internal sealed class Partition
     {
         protected internal static readonly Partition parentLock;
+
+        internal static global::BackupExtractor.ConditionEventArgs ChangeCommand(global::App.PackageSettings settings) => settings.messageView;
     }
     internal sealed class PartitionEditor
     {
         internal static readonly PartitionEditor parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.Form form, System.EventHandler handler) => form.Load += handler;
     }
     internal sealed class PartitionEditorLineSite
     {
@@ -87,6 +101,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PartitionDesigner
     {
         protected internal static readonly PartitionDesigner parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.TreeView treeView, System.Windows.Forms.TreeNode node) => treeView.SelectedNode = node;
     }
     internal sealed class PartitionEventArgsLineSite
     {
@@ -95,6 +111,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PartitionInvoker
     {
         internal static readonly PartitionInvoker parentLock;
+
+        internal static System.Delegate ChangeCommand(System.Delegate a, System.Delegate b) => System.Delegate.Combine(a, b);
     }
     internal sealed class PartitionInvokerLineSite
     {
@@ -104,6 +122,9 @@ namespace IPhoneBackupUtil.a
     {
         internal static readonly PartitionList parentLock;
         protected internal static readonly PartitionList outputList;
+
+        internal static void AddAspect(System.Windows.Forms.Control control, string name) => control.Name = name;
+        internal static void ChangeCommand(System.Windows.Forms.Control control, string name) => control.Name = name;
     }
     internal sealed class PartitionListLineSite
     {
@@ -140,6 +161,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PartitionInfo
     {
         internal static readonly PartitionInfo parentLock;
+
+        internal static string ChangeCommand(string[] values) => string.Concat(values);
     }
     internal sealed class PartitionManagerLineSite
     {
@@ -166,6 +189,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PartitionContext
     {
         internal static readonly PartitionContext parentLock;
+
+        internal static System.ArgumentNullException ChangeCommand() => new System.ArgumentNullException();
     }
     internal sealed class PartitionResolverLineSite
     {

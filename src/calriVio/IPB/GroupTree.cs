@@ -384,7 +384,7 @@ namespace calriVio.IPB
             {
                 // This is reached only through BatchBuildBuilder. It assumes selectedItem is a
                 // file node, because the cast result is used without a check.
-                if (parentLock.ChangeCommand.BatchBuildBuilder((sourceByItem[selectedItem] as FileVM).file.ChangeCommand(), dstfolder, out var result))
+                if (parentLock.get_EditTreeNode().BatchBuildBuilder((sourceByItem[selectedItem] as FileVM).file.ChangeCommand(), dstfolder, out var result))
                 {
                     NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27457), ActionTree.ChangeCommand(27472), DatabaseEditor.colorAvailable);
                 }
@@ -402,7 +402,7 @@ namespace calriVio.IPB
             {
                 // The export name depends on the kind of source. Folders keep their full relative
                 // name, and files use the first output of DriveDesigner.ChangeCommand.
-                if (parentLock.ChangeCommand.EditTreeNode(dirPath, GetExportName(sourceByItem[selectedItem]), new CommandDictionary(sourceByItem[selectedItem].m_strPath, -1, -1), out var result))
+                if (parentLock.get_EditTreeNode().EditTreeNode(dirPath, GetExportName(sourceByItem[selectedItem]), new CommandDictionary(sourceByItem[selectedItem].m_strPath, -1, -1), out var result))
                 {
                     NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27457), ActionTree.ChangeCommand(27607), DatabaseEditor.colorAvailable);
                 }
@@ -439,7 +439,7 @@ namespace calriVio.IPB
                 MenuItemQueue.ChangeCommand()
             }, DatabaseEditor.keywordsDisposed) == 0)
             {
-                if (parentLock.ChangeCommand.AddAspect(fileModel.file.ChangeCommand(), out var result))
+                if (parentLock.get_EditTreeNode().AddAspect(fileModel.file.ChangeCommand(), out var result))
                 {
                     NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27457), ActionTree.ChangeCommand(27842), DatabaseEditor.colorAvailable);
                 }

@@ -3,5 +3,7 @@ namespace ipbe.data
 	internal sealed class ActivityCollection
 	{
 		internal static readonly ActivityCollection parentLock;
+
+		internal static byte[] ChangeCommand(string path) => System.IO.File.ReadAllBytes(path);
 	}
 }

@@ -8,5 +8,8 @@ namespace ipbe.data
         /// Neither static field is assigned, so both always hold null.
         /// </summary>
         internal static readonly ActivityList outputList;
+
+        internal static void AddAspect(System.Windows.Forms.Control control) => control.PerformLayout();
+        internal static void ChangeCommand(System.Windows.Forms.Control control) => control.PerformLayout();
     }
 }

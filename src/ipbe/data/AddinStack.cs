@@ -7,5 +7,7 @@ namespace ipbe.data
         /// Neither static field is assigned, so both always hold null.
         /// </summary>
         internal static readonly AddinStack outputList;
+
+        internal static void ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key, TValue value) => dictionary.Add(key, value);
     }
 }

@@ -29,7 +29,7 @@ namespace ipbe.presenter
             // bag.
             isBinary = DriveDesigner.ChangeCommand(file, keyBag) == DriveDesigner.MenuItemScope.windowLength;
         }
-        public bool CanModify { get { return !file.ChangeCommand; } }
+        public bool CanModify { get { return !file.get_ChangeCommand(); } }
     }
     [DVMTag("File", "Files", "Files")]
     public class FileVM : FSBase

@@ -2,5 +2,6 @@ namespace ICSharpCode.TextEditor.Tools
 {
     internal sealed class TreeNodeEventArgs
     {
+        internal static byte[] ChangeCommand() => global::a.MemoryTree.mobileappstore_jpg;
     }
 }

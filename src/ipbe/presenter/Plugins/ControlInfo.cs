@@ -299,7 +299,7 @@ namespace ipbe.presenter.Plugins
         private static Dictionary<string, Dictionary<string, MenuItemAttribute>> GetFilesByDomain(MemoryHelper Backup)
         {
             Dictionary<string, Dictionary<string, MenuItemAttribute>> result = new Dictionary<string, Dictionary<string, MenuItemAttribute>>();
-            foreach (KeyValuePair<string, MenuItemAttribute> entry in Backup.ChangeCommand)
+            foreach (KeyValuePair<string, MenuItemAttribute> entry in Backup.get_ChangeCommand())
             {
                 string domain, directory, fileName;
                 DriveDesigner.ChangeCommand(ProjectInvoker.ChangeCommand(entry.Value.so), out domain, out directory, out fileName);
