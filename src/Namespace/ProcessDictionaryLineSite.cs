@@ -3,7 +3,5 @@ namespace Namespace
     internal sealed class ProcessDictionaryLineSite
     {
         internal static readonly ProcessDictionaryLineSite parentLock;
-
-        internal static long ChangeCommand(global::BackupExtractor.CommandList person) => person.ROWID;
     }
 }

@@ -18,6 +18,7 @@ using iPhoneBackupExtractor;
 using IPhoneBackupUtil.a;
 using Namespace;
 using EditorAttribute = ipbe.EditorAttribute;
+using Newtonsoft.Json.Linq;
 
 namespace a
 {
@@ -29,7 +30,7 @@ namespace a
 			NameValueCollection parameters = TextFileHelperLineSite.ChangeCommand();
 			XmlFileAttributeLineSite.ChangeCommand(parameters, ActionTree.ChangeCommand(182116), licenseKey);
 			XmlFileAttributeLineSite.ChangeCommand(parameters, ActionTree.ChangeCommand(115147), email);
-			ActivatorSite response = ClientSite.ChangeCommand(ClientSite.RegistrationUrl, parameters, true);
+			JObject response = ClientSite.ChangeCommand(ClientSite.RegistrationUrl, parameters, true);
 			if (response == null)
 			{
 				return false;
@@ -53,19 +54,19 @@ namespace a
 			XmlFileAttributeLineSite.ChangeCommand(parameters, ActionTree.ChangeCommand(182157), productId);
 			XmlFileAttributeLineSite.ChangeCommand(parameters, ActionTree.ChangeCommand(23287), ClientSite.CloseLine());
 			XmlFileAttributeLineSite.ChangeCommand(parameters, ActionTree.ChangeCommand(182164), computerName);
-			ActivatorSite response = ClientSite.ChangeCommand(ClientSite.TokenUrl, parameters, true);
+			JObject response = ClientSite.ChangeCommand(ClientSite.TokenUrl, parameters, true);
 			if (response == null)
 			{
 				return null;
 			}
 			token.parentLock = TemplateStream.ChangeCommand(OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182116)));
-			XmlFileLayout<XmlFileFactory> machineNodes = OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182181)).ExitProject();
-			IEnumerator<XmlFileFactory> machineEnumerator = TemplateSerializerLineSite.ChangeCommand(ref machineNodes);
+			JEnumerable<JToken> machineNodes = OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182181)).Children();
+			IEnumerator<JToken> machineEnumerator = TemplateSerializerLineSite.ChangeCommand(ref machineNodes);
 			try
 			{
 				while (ClientInvoker.ChangeCommand(machineEnumerator))
 				{
-					XmlFileFactory node = DialogInvoker.ChangeCommand(machineEnumerator);
+					JToken node = DialogInvoker.ChangeCommand(machineEnumerator);
 					BuilderLoader.ChangeCommand(token.cez, ToolbarServiceLineSite.ChangeCommand(TemplateStream.ChangeCommand(node)));
 				}
 			}
@@ -76,13 +77,13 @@ namespace a
 					DriveLayout.ChangeCommand(machineEnumerator);
 				}
 			}
-			XmlFileLayout<XmlFileFactory> keyNodes = OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182190)).ExitProject();
-			IEnumerator<XmlFileFactory> keyEnumerator = TemplateSerializerLineSite.ChangeCommand(ref keyNodes);
+			JEnumerable<JToken> keyNodes = OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182190)).Children();
+			IEnumerator<JToken> keyEnumerator = TemplateSerializerLineSite.ChangeCommand(ref keyNodes);
 			try
 			{
 				while (ClientInvoker.ChangeCommand(keyEnumerator))
 				{
-					XmlFileFactory node = DialogInvoker.ChangeCommand(keyEnumerator);
+					JToken node = DialogInvoker.ChangeCommand(keyEnumerator);
 					BuilderLoader.ChangeCommand(token.outputList, ClientSite.AddAspect(TemplateStream.ChangeCommand(node)));
 				}
 			}
@@ -93,13 +94,13 @@ namespace a
 					DriveLayout.ChangeCommand(keyEnumerator);
 				}
 			}
-			XmlFileLayout<XmlFileFactory> ownerNodes = OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182199)).ExitProject();
-			IEnumerator<XmlFileFactory> ownerEnumerator = TemplateSerializerLineSite.ChangeCommand(ref ownerNodes);
+			JEnumerable<JToken> ownerNodes = OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182199)).Children();
+			IEnumerator<JToken> ownerEnumerator = TemplateSerializerLineSite.ChangeCommand(ref ownerNodes);
 			try
 			{
 				while (ClientInvoker.ChangeCommand(ownerEnumerator))
 				{
-					XmlFileFactory node = DialogInvoker.ChangeCommand(ownerEnumerator);
+					JToken node = DialogInvoker.ChangeCommand(ownerEnumerator);
 					BuilderLoader.ChangeCommand(token.windowLength, TemplateStream.ChangeCommand(node));
 				}
 			}
@@ -110,10 +111,10 @@ namespace a
 					DriveLayout.ChangeCommand(ownerEnumerator);
 				}
 			}
-			XmlFileFactory countNode = OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182210));
-			token.cfb = countNode == null ? 0 : countNode.LoadPackage<int>();
-			XmlFileFactory daysNode = OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182239));
-			int days = daysNode == null ? 0 : daysNode.LoadPackage<int>();
+			JToken countNode = OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182210));
+			token.cfb = countNode == null ? 0 : countNode.Value<int>();
+			JToken daysNode = OutlineResolver.ChangeCommand(response, ActionTree.ChangeCommand(182239));
+			int days = daysNode == null ? 0 : daysNode.Value<int>();
 			DateTime now = ClientLoaderLineSite.ChangeCommand();
 			token.cfa = SymbolSettingsLineSite.ChangeCommand(ref now, days);
 			return token;
@@ -235,7 +236,7 @@ namespace a
 			NameValueCollection parameters = TextFileHelperLineSite.ChangeCommand();
 			XmlFileAttributeLineSite.ChangeCommand(parameters, ActionTree.ChangeCommand(182289), licenseKey);
 			XmlFileAttributeLineSite.ChangeCommand(parameters, ActionTree.ChangeCommand(182157), ClientSite.cag.windowLength);
-			ActivatorSite response = ClientSite.ChangeCommand(ClientSite.DeactivationUrl, parameters, true);
+			JObject response = ClientSite.ChangeCommand(ClientSite.DeactivationUrl, parameters, true);
 			if (response == null)
 			{
 				return false;
@@ -1183,7 +1184,7 @@ namespace a
 			return true;
 		}
 
-		public static ActivatorSite ChangeCommand(string fileName, NameValueCollection parameters, bool showMessage)
+		public static JObject ChangeCommand(string fileName, NameValueCollection parameters, bool showMessage)
 		{
 			ComponentInfoLineSite.ChangeCommand(new RemoteCertificateValidationCallback(ClientSite.ChangeCommand));
 			DomainSerializerLineSite.ChangeCommand(false);
@@ -1231,13 +1232,13 @@ namespace a
 				}
 				return null;
 			}
-			ActivatorSite result = ActivatorSite.dbx(responseText);
-			XmlFileFactory errorNode;
+			JObject result = JObject.Parse(responseText);
+			JToken errorNode;
 			if (!EmulatorSite.ChangeCommand(result, ActionTree.ChangeCommand(28687), out errorNode))
 			{
 				return result;
 			}
-			XmlFileFactory messageNode;
+			JToken messageNode;
 			EmulatorSite.ChangeCommand(result, ActionTree.ChangeCommand(24824), out messageNode);
 			if (showMessage)
 			{
@@ -1503,7 +1504,7 @@ namespace a
 			{
 				return;
 			}
-			XmlFileFactory xmlFileFactory;
+			JToken xmlFileFactory;
 			if (!EmulatorSite.ChangeCommand(ClientSite.updateInfo, ActionTree.ChangeCommand(187342), out xmlFileFactory) || !EmulatorSite.ChangeCommand(ClientSite.updateInfo, ActionTree.ChangeCommand(21267), out xmlFileFactory) || !EmulatorSite.ChangeCommand(ClientSite.updateInfo, ActionTree.ChangeCommand(48693), out xmlFileFactory) || !EmulatorSite.ChangeCommand(ClientSite.updateInfo, ActionTree.ChangeCommand(24824), out xmlFileFactory))
 			{
 				ClientSite.dgm(ActionTree.ChangeCommand(187355));
@@ -1771,7 +1772,7 @@ namespace a
 
 		private static string machineId = null;
 
-		private static ActivatorSite updateInfo = null;
+		private static JObject updateInfo = null;
 
 		public static bool cay = false;
 	}

@@ -13,6 +13,7 @@ using IPhoneBackupUtil.a;
 using Namespace;
 using Path = System.IO.Path;
 using b;
+using Newtonsoft.Json.Linq;
 
 namespace a
 {
@@ -65,12 +66,12 @@ namespace a
 			// formatted message.
 			if (result < 0)
 			{
-				ActivatorSite activatorSite = ActivatorSite.dbx(this.ub);
+				JObject activatorSite = JObject.Parse(this.ub);
 				// The message is shown only when both flags on the progress handler are set during
 				// the call.
 				if (progressHandler.tu.get_ChangeCommand() && progressHandler.parentLock)
 				{
-					PcitureInvoker.ChangeCommand(activatorSite, ActionTree.ChangeCommand(24994), XmlFileFactory.DisableOutline(ActionTree.ChangeCommand(25019)));
+					PcitureInvoker.ChangeCommand(activatorSite, ActionTree.ChangeCommand(24994), new JValue(ActionTree.ChangeCommand(25019)));
 				}
 				this.ub = TemplateStream.ChangeCommand(activatorSite);
 			}

@@ -2,6 +2,5 @@ namespace a
 {
     internal sealed class TreeNodeSetLineSite
     {
-        internal static global::ipbe.presenter.SQL.Contact ChangeCommand(string title, string forename, string middleName, string surname, string suffix, string nickname, string company, string department, string jobTitle, string note, System.DateTime? birthday, string[] categories) => new global::ipbe.presenter.SQL.Contact(title, forename, middleName, surname, suffix, nickname, company, department, jobTitle, note, birthday, categories);
     }
 }

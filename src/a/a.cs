@@ -207,8 +207,6 @@ namespace a
 	internal sealed class SelectionConverter
 	{
 		internal static readonly SelectionConverter parentLock;
-
-		internal static global::ipbe.presenter.PlistVM ChangeCommand(MenuItemAttribute file, object keyBag) => new global::ipbe.presenter.PlistVM(file, keyBag);
 	}
 }
 namespace a
@@ -408,8 +406,6 @@ namespace a
 	internal sealed class SelectionProviderLineSite
 	{
 		protected internal static readonly SelectionProviderLineSite parentLock;
-
-		internal static string ChangeCommand(global::BackupExtractor.CommandList person) => person.Last;
 	}
 }
 namespace a
@@ -495,8 +491,6 @@ namespace a
 	internal sealed class SelectionSetLineSite
 	{
 		internal static readonly SelectionSetLineSite parentLock;
-
-		internal static void ChangeCommand(XmlFileManager item, long value) => item.has_recurrences = value;
 	}
 }
 namespace a
@@ -1038,8 +1032,6 @@ namespace a
 	internal sealed class ServerSiteLineSite
 	{
 		internal static readonly ServerSiteLineSite parentLock;
-
-		internal static void ChangeCommand(DriveInvoker item, long? value) => item.end_date = value;
 	}
 }
 namespace a
@@ -1385,8 +1377,6 @@ namespace a
 	internal sealed class SolutionManagerLineSite
 	{
 		protected internal static readonly SolutionManagerLineSite parentLock;
-
-		internal static string ChangeCommand(global::BackupExtractor.CommandList person) => person.Suffix;
 	}
 }
 namespace a
@@ -1401,8 +1391,6 @@ namespace a
 	internal sealed class SolutionOptionsLineSite
 	{
 		internal static readonly SolutionOptionsLineSite parentLock;
-
-		internal static void ChangeCommand(global::iPhoneBackupExtractor.OutlineCollection item, string value) => item.Last = value;
 	}
 }
 namespace a
@@ -1841,8 +1829,6 @@ namespace a
 	internal sealed class StoreOptionsLineSite
 	{
 		internal static readonly StoreOptionsLineSite parentLock;
-
-		internal static void ChangeCommand(DatabaseSet item, long value) => item.UID = value;
 	}
 }
 namespace a
@@ -2002,8 +1988,6 @@ namespace a
 	internal sealed class StoreStreamLineSite
 	{
 		internal static readonly StoreStreamLineSite parentLock;
-
-		internal static void ChangeCommand(ReferenceQueue item, string value) => item.Suffix = value;
 	}
 }
 namespace a

@@ -1,6 +1,0 @@
-namespace a
-{
-    internal sealed class XmlFileFactory
-    {
-    }
-}
