@@ -1,5 +1,6 @@
 using ipbe;
 using ipbe.data;
+using iPhoneBackupExtractor;
 namespace a {
     using System;
     using System.Collections.Generic;

@@ -9,7 +9,6 @@ using ipbe;
 using ipbe.data;
 using IPhoneBackupUtil.a;
 using Namespace;
-using b;
 
 namespace a {
 	/// <summary>

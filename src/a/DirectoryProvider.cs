@@ -5,7 +5,6 @@ using BackupExtractor;
 using ipbe;
 using iPhoneBackupExtractorWin;
 using IPhoneBackupUtil.a;
-using b;
 
 namespace a
 {

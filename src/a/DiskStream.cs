@@ -7,7 +7,6 @@ using ipbe;
 using ipbe.data;
 using iPhoneBackupExtractor;
 using IPhoneBackupUtil.a;
-using b;
 
 namespace a
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using IPhoneBackupUtil.a;
+using ipbe.presenter.SQL;
 
 namespace a
 {
@@ -76,7 +77,7 @@ namespace a
 		/// ROWID is the only member carrying this attribute, which marks it apart from the other
 		/// columns.
 		/// </summary>
-		[AssemblyStack]
+		[EqualityIgnore]
 		public long ROWID { get; set; }
 
 		public string summary { get; set; }

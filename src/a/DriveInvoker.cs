@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using BackupExtractor;
 using ipbe.data;
 using IPhoneBackupUtil.a;
+using ipbe.presenter.SQL;
 
 namespace a
 {
@@ -15,7 +16,7 @@ namespace a
     /// </summary>
     public sealed class DriveInvoker : ipbe.presenter.SQL.EquatableRecord, QueueHelper
     {
-        [AssemblyStack]
+        [EqualityIgnore]
         public long ROWID
         {
             get

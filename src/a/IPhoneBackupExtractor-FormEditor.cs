@@ -12,7 +12,6 @@ using ipbe.presenter;
 using IPhoneBackupUtil.a;
 using Namespace;
 using Path = System.IO.Path;
-using b;
 using Newtonsoft.Json.Linq;
 
 namespace a

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ns34;
 using App;
 using BackupExtractor;
 using ipbe;
@@ -62,7 +61,7 @@ namespace a
 
         public System.Action<ResourceDictionary> action
         {
-            private get
+            internal get
             {
                 return this.resourceHandler;
             }

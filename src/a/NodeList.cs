@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using ns34;
 using App;
 
 namespace a
@@ -28,6 +27,7 @@ namespace a
             HidePage(new MethodInvoker(delegate
             {
                 this.dialog = new MenuLoader();
+                this.dialog.action = this.action;
                 // The dialog is owned by this host window before it is shown.
                 ReferenceAttributeWindowAttribute.ChangeCommand(this.dialog, ConnectionCollectionWindowAttribute.ChangeCommand(this));
                 this.dialog.ChangeCommand(caption, icon, name);

@@ -1,5 +1,6 @@
 using BackupExtractor;
 using IPhoneBackupUtil.a;
+using ipbe.presenter.SQL;
 namespace a
 {
     public sealed class ReferenceQueue : ipbe.presenter.SQL.EquatableRecord, CommandList
@@ -7,7 +8,7 @@ namespace a
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private long parentLock;
 
-        [AssemblyStack]
+        [EqualityIgnore]
         public long ROWID
         {
             get

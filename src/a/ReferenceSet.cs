@@ -1,5 +1,6 @@
 using BackupExtractor;
 using IPhoneBackupUtil.a;
+using ipbe.presenter.SQL;
 namespace a
 {
 	using System.Collections.Generic;
@@ -70,7 +71,7 @@ namespace a
 			aio = DriveDesigner.AssistantList.ChangeCommand<long>(elementNamed[33]);
 		}
 
-		[AssemblyStack]
+		[EqualityIgnore]
 		public long ROWID { get; set; }
 
 		public string First { get; set; }

@@ -7,7 +7,6 @@ using BackupExtractor;
 using ICSharpCode.TextEditor.Tools;
 using iPhoneBackupExtractor;
 using IPhoneBackupUtil.a;
-using b;
 
 namespace a
 {

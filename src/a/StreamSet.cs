@@ -1,4 +1,3 @@
-using b;
 namespace a
 {
     /// <summary>

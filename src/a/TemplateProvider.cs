@@ -5,7 +5,6 @@ using ipbe.data;
 using iPhoneBackupExtractor;
 using IPhoneBackupUtil.a;
 using Namespace;
-using b;
 namespace a
 {
     using System;

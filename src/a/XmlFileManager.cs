@@ -2,6 +2,7 @@ using System.Diagnostics;
 using BackupExtractor;
 using ipbe.data;
 using IPhoneBackupUtil.a;
+using ipbe.presenter.SQL;
 namespace a
 {
     /// <summary>
@@ -84,7 +85,7 @@ namespace a
         /// This property carries the attribute that sets it apart from the other columns. Its value
         /// sits in the parentLock field.
         /// </summary>
-        [AssemblyStack]
+        [EqualityIgnore]
         public long ROWID { get { return parentLock; } set { parentLock = value; } }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

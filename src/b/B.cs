@@ -7,7 +7,6 @@ namespace b
     using System;
     using System.Runtime.InteropServices;
     using System.Security;
-    using ns1;
 
     /// <summary>
     /// Each class of this shape is sealed and holds a single shared instance in a static readonly
@@ -313,7 +312,7 @@ namespace b
         /// and p7 instead, with p5 null.
         /// </summary>
         [DllImport("sqlite3", EntryPoint="sqlite3_create_function", CallingConvention=CallingConvention.Cdecl)]
-        internal static extern int DetachTextFile(IntPtr p0, byte[] p1, int p2, int p3, IntPtr p4, QueueStack p5, QueueStack p6, LineService p7);
+        internal static extern int DetachTextFile(IntPtr p0, byte[] p1, int p2, int p3, IntPtr p4, QueueStack p5, QueueStack p6, CommandFactory p7);
         [DllImport("sqlite3", EntryPoint="sqlite3_finalize", CallingConvention=CallingConvention.Cdecl)]
         internal static extern int ProcessContext(IntPtr p0);
         /// <summary>
@@ -491,11 +490,11 @@ namespace b
         [DllImport("sqlite3", EntryPoint="sqlite3_column_bytes", CallingConvention=CallingConvention.Cdecl)]
         internal static extern int GetColumnBytes(IntPtr p0, int p1);
         /// <summary>
-        /// The return value is marshalled directly into MemoryTable, so that enum's underlying
+        /// The return value is marshalled directly into ActivatorInfo, so that enum's underlying
         /// values must match the engine's fundamental type codes.
         /// </summary>
         [DllImport("sqlite3", EntryPoint="sqlite3_column_type", CallingConvention=CallingConvention.Cdecl)]
-        internal static extern MemoryTable GetColumnType(IntPtr p0, int p1);
+        internal static extern ipbe.data.ActivatorInfo GetColumnType(IntPtr p0, int p1);
         /// <summary>
         /// Registers a collation under the zero-terminated name in p1. p2 is the text encoding the
         /// comparer receives. The comparer delegate must stay referenced while the collation is in
@@ -523,7 +522,7 @@ namespace b
         /// types.
         /// </summary>
         [DllImport("sqlite3", EntryPoint="sqlite3_value_type", CallingConvention=CallingConvention.Cdecl)]
-        internal static extern MemoryTable GetValueType(IntPtr p0);
+        internal static extern ipbe.data.ActivatorInfo GetValueType(IntPtr p0);
         [DllImport("sqlite3", EntryPoint="sqlite3_result_blob", CallingConvention=CallingConvention.Cdecl)]
         internal static extern void DetachTextFile(IntPtr p0, byte[] p1, int p2, IntPtr p3);
         [DllImport("sqlite3", EntryPoint="sqlite3_result_double", CallingConvention=CallingConvention.Cdecl)]
@@ -586,7 +585,7 @@ namespace b
         /// create_function and create_collation.
         /// </summary>
         [DllImport("sqlite3", EntryPoint="sqlite3_update_hook", CallingConvention=CallingConvention.Cdecl)]
-        internal static extern IntPtr DetachTextFile(IntPtr p0, CommandContext p1, IntPtr p2);
+        internal static extern IntPtr DetachTextFile(IntPtr p0, LineProvider p1, IntPtr p2);
         /// <summary>
         /// Commit hook. A non-zero return from the callback turns the commit into a rollback.
         /// </summary>
@@ -690,6 +689,8 @@ namespace b
     internal sealed class EmulatorOptions
     {
         protected internal static readonly EmulatorOptions rootReason = new EmulatorOptions();
+
+        internal static T ChangeCommand<T>(System.Collections.Generic.IEnumerator<T> enumerator) => enumerator.Current;
     }
 
     internal sealed class EmulatorProvider

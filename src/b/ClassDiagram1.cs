@@ -368,6 +368,8 @@ namespace b
     internal sealed class AssemblyEventArgs
     {
         internal static readonly AssemblyEventArgs rootReason;
+
+        internal static System.Drawing.Color DetachTextFile() => System.Drawing.SystemColors.Highlight;
     }
 
     internal sealed class AssemblyEventArgsTreeNodeTree
@@ -746,6 +748,8 @@ namespace b
     internal sealed class BuilderEventArgsTreeNodeTree
     {
         protected internal static readonly BuilderEventArgsTreeNodeTree rootReason;
+
+        internal static bool DetachTextFile(System.IO.Stream stream) => stream.CanRead;
     }
 
     internal sealed class BuilderHelperTreeNodeTree

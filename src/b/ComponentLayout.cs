@@ -7,17 +7,18 @@ using ICSharpCode.TextEditor.Tools;
 using ipbe.data;
 using ipbe.presenter;
 using Namespace;
+using Ionic.Zlib;
 
 namespace b
 {
     /// <summary>
-    /// Stream that runs data through the PathSite codec in one direction only. For the gzip flavor
+    /// Stream that runs data through the ZlibCodec in one direction only. For the gzip flavor
     /// it also reads or writes the gzip header and trailer around the codec's data.
     /// </summary>
     internal sealed class ComponentLayout : Stream
     {
-        protected internal PathSite rootReason;
-        protected internal AssemblyDictionary bba = AssemblyDictionary.rootReason;
+        protected internal ZlibCodec rootReason;
+        protected internal FlushType bba = FlushType.None;
 
         /// <summary>
         /// The first Read or Write call fixes the direction; see ImageStream.
@@ -28,9 +29,9 @@ namespace b
 
         protected internal Stream bbh;
         
-        protected internal FormManager bbc;
+        protected internal CompressionMode bbc;
 
-        protected internal PageLayout bbd;
+        protected internal CompressionLevel bbd;
 
         protected internal bool bbe;
 
@@ -42,7 +43,7 @@ namespace b
 
         protected internal byte[] bbf;
 
-        protected internal EmulatorConverter bbi;
+        protected internal CompressionStrategy bbi;
 
         /// <summary>
         /// One-byte scratch buffer, so header strings are read without taking bytes past their
@@ -50,7 +51,7 @@ namespace b
         /// </summary>
         protected internal byte[] urlLength = new byte[1];
 
-        private OutlineLoader crc;
+        private Ionic.Crc.CRC32 crc;
 
         protected internal string bbk;
         protected internal string bbl;
@@ -59,7 +60,7 @@ namespace b
         protected internal int bbn;
         private bool noMoreInput;
 
-        public ComponentLayout(Stream stream, FormManager mode, PageLayout level, DialogInfo flavor, bool leaveOpen)
+        public ComponentLayout(Stream stream, CompressionMode mode, CompressionLevel level, DialogInfo flavor, bool leaveOpen)
         {
 
             this.bbh = stream;
@@ -69,7 +70,7 @@ namespace b
             this.bbd = level;
 
             // Only the gzip flavor keeps a running CRC; Crc32 reports 0 for every other flavor.
-            if (flavor == DialogInfo.firstVersion) this.crc = new OutlineLoader();
+            if (flavor == DialogInfo.firstVersion) this.crc = new Ionic.Crc.CRC32();
         }
 
        internal int Crc32
@@ -77,12 +78,12 @@ namespace b
             get
             {
                 if (this.crc == null) return 0;
-                return this.crc.DetachTextFile;
+                return this.crc.Crc32Result;
             }
         }
         protected internal bool WantCompress
         {
-            get { return this.bbc == FormManager.rootReason; }
+            get { return this.bbc == CompressionMode.Compress; }
         }
 
 
@@ -90,23 +91,23 @@ namespace b
         /// Created on first use. The codec writes its own header only for the DialogInfo.rootReason
         /// flavor; for gzip, this class handles the header.
         /// </summary>
-        private PathSite Codec
+        private ZlibCodec Codec
         {
             get
             {
                 if (this.rootReason == null)
                 {
                     bool header = (this.bbb == DialogInfo.rootReason);
-                    this.rootReason = new PathSite();
+                    this.rootReason = new ZlibCodec();
 
-                    if (this.bbc == FormManager.urlLength)
+                    if (this.bbc == CompressionMode.Decompress)
                     {
-                        this.rootReason.DetachTextFile(header);
+                        this.rootReason.InitializeInflate(header);
                     }
                     else
                     {
-                        this.rootReason.awx = bbi;
-                        this.rootReason.DetachTextFile(this.bbd, header);
+                        this.rootReason.Strategy = bbi;
+                        this.rootReason.InitializeDeflate(this.bbd, header);
                     }
                 }
                 return this.rootReason;
@@ -129,21 +130,21 @@ namespace b
         public override void Write(byte[] buffer, int offset, int count)
         {
             if (this.crc != null)
-                this.crc.DetachTextFile(buffer, offset, count);
+                this.crc.SlurpBlock(buffer, offset, count);
 
             // The first call fixes the direction, so a Write after a Read throws.
             if (baz == ImageStream.firstVersion)
                 baz = ImageStream.rootReason;
 
             else if (this.baz != ImageStream.rootReason)
-                throw new TextFileService(DomainProvider.DetachTextFile(157572));
+                throw new ZlibException(DomainProvider.DetachTextFile(157572));
 
             // A zero-length write still fixes the direction but feeds nothing to the codec.
             if (count == 0) return;
 
-            this.Codec.rootReason = buffer;
-            this.rootReason.awo = offset;
-            this.rootReason.urlLength = count;
+            this.Codec.InputBuffer = buffer;
+            this.rootReason.NextIn = offset;
+            this.rootReason.AvailableBytesIn = count;
 
             bool processOutput = false;
 
@@ -152,25 +153,25 @@ namespace b
             do
             {
 
-                this.rootReason.awq = this.WorkingBuffer;
-                this.rootReason.firstVersion = 0;
-                this.rootReason.windowList = this.bbf.Length;
-                int rc = this.WantCompress ? this.rootReason.ProcessContext(this.bba) : this.rootReason.DetachTextFile(this.bba);
+                this.rootReason.OutputBuffer = this.WorkingBuffer;
+                this.rootReason.NextOut = 0;
+                this.rootReason.AvailableBytesOut = this.bbf.Length;
+                int rc = this.WantCompress ? this.rootReason.Deflate(this.bba) : this.rootReason.Inflate(this.bba);
                 // Codes 0 and 1 count as progress; any other code is an error.
                 if (rc != 0 && rc != 1)
-                    throw new TextFileService(TemplateSerializer.DetachTextFile(this.WantCompress ? DomainProvider.DetachTextFile(157632) : DomainProvider.DetachTextFile(157627), DomainProvider.DetachTextFile(157637), this.rootReason.aws));
+                    throw new ZlibException(TemplateSerializer.DetachTextFile(this.WantCompress ? DomainProvider.DetachTextFile(157632) : DomainProvider.DetachTextFile(157627), DomainProvider.DetachTextFile(157637), this.rootReason.Message));
 
                 // windowList is the space left in bbf, so this writes only the bytes produced in
                 // this pass. Example: 16384 minus 1000 left gives 15384 bytes.
-                DeploymentContext.DetachTextFile(this.bbh, this.bbf, 0, this.bbf.Length - this.rootReason.windowList);
-                processOutput = this.rootReason.urlLength == 0 && this.rootReason.windowList != 0;
+                DeploymentContext.DetachTextFile(this.bbh, this.bbf, 0, this.bbf.Length - this.rootReason.AvailableBytesOut);
+                processOutput = this.rootReason.AvailableBytesIn == 0 && this.rootReason.AvailableBytesOut != 0;
 
                 // When gzip data is decompressed through Write, the last 8 input bytes are the
                 // trailer, not compressed data, so the loop stops with them unconsumed.
                 if (this.bbb == DialogInfo.firstVersion)
                 {
                     if (!this.WantCompress)
-                        processOutput = this.rootReason.urlLength == 8 && this.rootReason.windowList != 0;
+                        processOutput = this.rootReason.AvailableBytesIn == 8 && this.rootReason.AvailableBytesOut != 0;
                 }
             }
             while (!processOutput);
@@ -193,30 +194,30 @@ namespace b
                 do
                 {
 
-                    this.rootReason.awq = this.WorkingBuffer;
-                    this.rootReason.firstVersion = 0;
-                    this.rootReason.windowList = this.bbf.Length;
+                    this.rootReason.OutputBuffer = this.WorkingBuffer;
+                    this.rootReason.NextOut = 0;
+                    this.rootReason.AvailableBytesOut = this.bbf.Length;
 
                     // Same drain loop as in Write, but with the finishing flush mode so the codec
                     // emits everything it still holds.
-                    int rc = this.WantCompress ? this.rootReason.ProcessContext(AssemblyDictionary.previousOutput) : this.rootReason.DetachTextFile(AssemblyDictionary.previousOutput);
+                    int rc = this.WantCompress ? this.rootReason.Deflate(FlushType.Finish) : this.rootReason.Inflate(FlushType.Finish);
                     if (rc != 1 && rc != 0)
                     {
                         string message = MemoryStream.DetachTextFile(this.WantCompress ? DomainProvider.DetachTextFile(157632) : DomainProvider.DetachTextFile(157627), DomainProvider.DetachTextFile(157656));
-                        if (this.rootReason.aws == null)
-                            throw new TextFileService(String.Format(DomainProvider.DetachTextFile(157671), message, rc));
-                        throw new TextFileService(TemplateSerializer.DetachTextFile(message, DomainProvider.DetachTextFile(36667), this.rootReason.aws));
+                        if (this.rootReason.Message == null)
+                            throw new ZlibException(String.Format(DomainProvider.DetachTextFile(157671), message, rc));
+                        throw new ZlibException(TemplateSerializer.DetachTextFile(message, DomainProvider.DetachTextFile(36667), this.rootReason.Message));
                     }
 
-                    if (this.bbf.Length - this.rootReason.windowList > 0)
-                        DeploymentContext.DetachTextFile(this.bbh, this.bbf, 0, (this.bbf.Length - this.rootReason.windowList));
+                    if (this.bbf.Length - this.rootReason.AvailableBytesOut > 0)
+                        DeploymentContext.DetachTextFile(this.bbh, this.bbf, 0, (this.bbf.Length - this.rootReason.AvailableBytesOut));
 
-                    processOutput = this.rootReason.urlLength == 0 && this.rootReason.windowList != 0;
+                    processOutput = this.rootReason.AvailableBytesIn == 0 && this.rootReason.AvailableBytesOut != 0;
 
                     if (this.bbb == DialogInfo.firstVersion)
                     {
                         if (!this.WantCompress)
-                            processOutput = this.rootReason.urlLength == 8 && this.rootReason.windowList != 0;
+                            processOutput = this.rootReason.AvailableBytesIn == 8 && this.rootReason.AvailableBytesOut != 0;
                     }
                 }
                 while (!processOutput);
@@ -227,13 +228,13 @@ namespace b
                 {
                     if (this.WantCompress)
                     {
-                        int c = (int)this.crc.DetachTextFile;
+                        int c = (int)this.crc.Crc32Result;
                         DeploymentContext.DetachTextFile(this.bbh, TextFileSettings.DetachTextFile(c), 0, 4);
-                        int a = (int)(this.crc.DetachTextFile & 0xffffffffL);
+                        int a = (int)(this.crc.TotalBytesRead & 0xffffffffL);
                         DeploymentContext.DetachTextFile(this.bbh, TextFileSettings.DetachTextFile(a), 0, 4);
                     }
                     else
-                        throw new TextFileService(DomainProvider.DetachTextFile(157702));
+                        throw new ZlibException(DomainProvider.DetachTextFile(157702));
                 }
             }
             else if (this.baz == ImageStream.urlLength)
@@ -243,41 +244,41 @@ namespace b
                     if (!this.WantCompress)
                     {
                         // Nothing was decompressed, so there is no trailer to check.
-                        if (this.rootReason.awr == 0) return;
+                        if (this.rootReason.TotalBytesOut == 0) return;
 
                         byte[] b = new byte[8];
                         int allRead;
                         int n;
                         // Part of the trailer may still sit in the input buffer. Example: with 3
                         // bytes left there, 5 more are read from bbh, and a short read throws.
-                        if (this.rootReason.urlLength < 8)
+                        if (this.rootReason.AvailableBytesIn < 8)
                         {
-                            RegistryTable.DetachTextFile(this.rootReason.rootReason, this.rootReason.awo, b, 0, this.rootReason.urlLength);
-                            allRead = 8 - this.rootReason.urlLength;
-                            n = FileResolver.DetachTextFile(this.bbh, b, this.rootReason.urlLength, allRead);
+                            RegistryTable.DetachTextFile(this.rootReason.InputBuffer, this.rootReason.NextIn, b, 0, this.rootReason.AvailableBytesIn);
+                            allRead = 8 - this.rootReason.AvailableBytesIn;
+                            n = FileResolver.DetachTextFile(this.bbh, b, this.rootReason.AvailableBytesIn, allRead);
                             if (allRead != n)
-                                throw new TextFileService(String.Format(DomainProvider.DetachTextFile(157791), this.rootReason.urlLength + n));
+                                throw new ZlibException(String.Format(DomainProvider.DetachTextFile(157791), this.rootReason.AvailableBytesIn + n));
                         }
                         else
                         {
-                            RegistryTable.DetachTextFile(this.rootReason.rootReason, this.rootReason.awo, b, 0, b.Length);
+                            RegistryTable.DetachTextFile(this.rootReason.InputBuffer, this.rootReason.NextIn, b, 0, b.Length);
                         }
                         // Trailer layout: the CRC at offset 0 and the uncompressed size at offset
                         // 4.
                         int crc32Result = DatabaseSettings.DetachTextFile(b, 0);
-                        int crc32Expected = this.crc.DetachTextFile;
+                        int crc32Expected = this.crc.Crc32Result;
                         int streamSizeExpected = DatabaseSettings.DetachTextFile(b, 4);
                         // Only the low 32 bits of the output count are compared, because the
                         // trailer's size field holds 4 bytes.
-                        int streamSizeActual = (int)(this.rootReason.awr & 0xffffffffL);
+                        int streamSizeActual = (int)(this.rootReason.TotalBytesOut & 0xffffffffL);
                         if (crc32Expected != crc32Result)
-                            throw new TextFileService(String.Format(DomainProvider.DetachTextFile(157916), crc32Expected, crc32Result));
+                            throw new ZlibException(String.Format(DomainProvider.DetachTextFile(157916), crc32Expected, crc32Result));
 
                         if (streamSizeActual != streamSizeExpected)
-                            throw new TextFileService(String.Format(DomainProvider.DetachTextFile(158039), streamSizeActual, streamSizeExpected));
+                            throw new ZlibException(String.Format(DomainProvider.DetachTextFile(158039), streamSizeActual, streamSizeExpected));
                     }
                     else
-                        throw new TextFileService(DomainProvider.DetachTextFile(158148));
+                        throw new ZlibException(DomainProvider.DetachTextFile(158148));
                 }
             }
         }
@@ -292,10 +293,10 @@ namespace b
             if (this.Codec == null) return;
 
             if (this.WantCompress)
-                this.rootReason.ReduceVector();
+                this.rootReason.EndDeflate();
 
             else
-                this.rootReason.ViewQueue();
+                this.rootReason.EndInflate();
 
             this.rootReason = null;
         }
@@ -354,7 +355,7 @@ namespace b
             {
                 n = FileResolver.DetachTextFile(this.bbh, urlLength, 0, 1);
                 if (n != 1)
-                    throw new TextFileService(DomainProvider.DetachTextFile(158233));
+                    throw new ZlibException(DomainProvider.DetachTextFile(158233));
                 if (this.urlLength[0] == 0)
                     done = true;
                 else
@@ -364,7 +365,7 @@ namespace b
             while (!done);
 
             byte[] a = AssemblyTable.DetachTextFile(list);
-            return ToolbarOptions.DetachTextFile(LineLoader.aue, a, 0, a.Length);
+            return ToolbarOptions.DetachTextFile(Encoding.GetEncoding(28591), a, 0, a.Length);
         }
 
         /// <summary>
@@ -379,15 +380,15 @@ namespace b
             int n = FileResolver.DetachTextFile(this.bbh, buffer, 0, buffer.Length);
             if (n == 0) return 0;
             if (n != 10)
-                throw new TextFileService(DomainProvider.DetachTextFile(158304));
+                throw new ZlibException(DomainProvider.DetachTextFile(158304));
 
             // Gzip magic bytes plus compression method 8; any other value is rejected.
             if (buffer[0] != 0x1f || buffer[1] != 0x8b || buffer[2] != 0x08)
-                throw new TextFileService(DomainProvider.DetachTextFile(158353));
+                throw new ZlibException(DomainProvider.DetachTextFile(158353));
 
-            // The modification time is stored as seconds added to LineLoader.aud.
+            // The modification time is stored as seconds since 1970-01-01 00:00 UTC.
             int timet = DatabaseSettings.DetachTextFile(buffer, 4);
-            DateTime epoch = LineLoader.aud;
+            DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             this.bbm = DomainStream.DetachTextFile(ref epoch, timet);
             allRead += n;
 
@@ -401,7 +402,7 @@ namespace b
                 byte[] extra = new byte[length];
                 n = FileResolver.DetachTextFile(this.bbh, extra, 0, extra.Length);
                 if (n != length)
-                    throw new TextFileService(DomainProvider.DetachTextFile(158386));
+                    throw new ZlibException(DomainProvider.DetachTextFile(158386));
                 allRead += n;
             }
 
@@ -429,10 +430,10 @@ namespace b
             if (this.baz == ImageStream.firstVersion)
             {
                 if (!BuilderEventArgsTreeNodeTree.DetachTextFile(this.bbh))
-                    throw new TextFileService(DomainProvider.DetachTextFile(158473));
+                    throw new ZlibException(DomainProvider.DetachTextFile(158473));
 
                 this.baz = ImageStream.urlLength;
-                this.Codec.urlLength = 0;
+                this.Codec.AvailableBytesIn = 0;
 
                 if (this.bbb == DialogInfo.firstVersion)
                 {
@@ -443,7 +444,7 @@ namespace b
             }
 
             if (this.baz != ImageStream.urlLength)
-                throw new TextFileService(DomainProvider.DetachTextFile(158528));
+                throw new ZlibException(DomainProvider.DetachTextFile(158528));
 
             if (count == 0)
                 return 0;
@@ -468,64 +469,64 @@ namespace b
                 throw VectorList.DetachTextFile(DomainProvider.DetachTextFile(105366));
 
             int rc = 0;
-            this.rootReason.awq = buffer;
-            this.rootReason.firstVersion = offset;
-            this.rootReason.windowList = count;
+            this.rootReason.OutputBuffer = buffer;
+            this.rootReason.NextOut = offset;
+            this.rootReason.AvailableBytesOut = count;
             // In reading mode, bbf is the codec's input buffer.
-            this.rootReason.rootReason = this.WorkingBuffer;
+            this.rootReason.InputBuffer = this.WorkingBuffer;
             do
             {
                 // Refills only after the codec has consumed all its input. A read returning 0
                 // marks the end of input.
-                if (this.rootReason.urlLength == 0)
+                if (this.rootReason.AvailableBytesIn == 0)
                 {
                     if (!this.noMoreInput)
                     {
-                        this.rootReason.awo = 0;
-                        this.rootReason.urlLength = FileResolver.DetachTextFile(this.bbh, this.bbf, 0, this.bbf.Length);
-                        if (this.rootReason.urlLength == 0)  // nothing more to read
+                        this.rootReason.NextIn = 0;
+                        this.rootReason.AvailableBytesIn = FileResolver.DetachTextFile(this.bbh, this.bbf, 0, this.bbf.Length);
+                        if (this.rootReason.AvailableBytesIn == 0)  // nothing more to read
                             this.noMoreInput = true;
                     }
                 }
 
-                rc = this.WantCompress ? this.rootReason.ProcessContext(this.bba) : this.rootReason.DetachTextFile(this.bba);
+                rc = this.WantCompress ? this.rootReason.Deflate(this.bba) : this.rootReason.Inflate(this.bba);
 
                 // If we effectively aren't reading anymore, we need to return immediately.
                 if (this.noMoreInput && rc == -5)
                     return 0;
 
                 if (rc != 0 && rc != 1)
-                    throw new TextFileService(String.Format(DomainProvider.DetachTextFile(158581), this.WantCompress ? DomainProvider.DetachTextFile(157632) : DomainProvider.DetachTextFile(157627), rc, this.rootReason.aws));
+                    throw new ZlibException(String.Format(DomainProvider.DetachTextFile(158581), this.WantCompress ? DomainProvider.DetachTextFile(157632) : DomainProvider.DetachTextFile(157627), rc, this.rootReason.Message));
 
                 // Stops when input has ended or the codec reported end of stream, and nothing was
                 // written to the caller.
-                if ((this.noMoreInput || rc == 1) && this.rootReason.windowList == count)
+                if ((this.noMoreInput || rc == 1) && this.rootReason.AvailableBytesOut == count)
                     break; // nothing more to read
 
-            } while (this.rootReason.windowList > 0 && !this.noMoreInput && rc == 0);
+            } while (this.rootReason.AvailableBytesOut > 0 && !this.noMoreInput && rc == 0);
 
             // With input exhausted and room left, compress mode forces out the codec's remaining
             // output.
-            if (this.rootReason.windowList > 0)
+            if (this.rootReason.AvailableBytesOut > 0)
             {
                 if (this.noMoreInput)
                 {
                     if (this.WantCompress)
                     {
-                        rc = this.rootReason.ProcessContext(AssemblyDictionary.previousOutput);
+                        rc = this.rootReason.Deflate(FlushType.Finish);
                         if (rc != 0 && rc != 1)
-                            throw new TextFileService(String.Format(DomainProvider.DetachTextFile(158638), rc, this.rootReason.aws));
+                            throw new ZlibException(String.Format(DomainProvider.DetachTextFile(158638), rc, this.rootReason.Message));
                     }
                 }
             }
 
             // windowList is the unused space, so this gives the number of bytes produced. Example:
             // count 4096 with 1096 left gives 3096.
-            count = count - (int)this.rootReason.windowList;
+            count = count - (int)this.rootReason.AvailableBytesOut;
             // The CRC covers the bytes handed to the caller, which is what the trailer check in
             // Finish compares against.
             if (this.crc != null)
-                this.crc.DetachTextFile(buffer, offset, count);
+                this.crc.SlurpBlock(buffer, offset, count);
 
             return count;
 

@@ -2,5 +2,6 @@ namespace b
 {
     internal sealed class DirectoryEditor
     {
+        internal static int DetachTextFile(string value) => value.Length;
     }
 }

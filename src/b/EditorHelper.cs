@@ -2,5 +2,6 @@ namespace b
 {
     internal sealed class EditorHelper
     {
+        internal static string DetachTextFile(string format, object[] args) => string.Format(format, args);
     }
 }

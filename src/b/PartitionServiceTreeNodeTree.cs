@@ -2,5 +2,6 @@ namespace b
 {
     internal sealed class PartitionServiceTreeNodeTree
     {
+        internal static bool DetachTextFile(System.IO.Stream stream) => stream.CanSeek;
     }
 }

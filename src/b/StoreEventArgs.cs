@@ -2,5 +2,6 @@ namespace b
 {
     internal sealed class StoreEventArgs
     {
+        internal static string DetachTextFile(string value) => value.Trim();
     }
 }

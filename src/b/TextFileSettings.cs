@@ -2,5 +2,6 @@ namespace b
 {
     internal sealed class TextFileSettings
     {
+        internal static byte[] DetachTextFile(int value) => System.BitConverter.GetBytes(value);
     }
 }

@@ -2,5 +2,6 @@ namespace b
 {
     internal sealed class XmlFileContext
     {
+        internal static void ProcessContext(System.Windows.Forms.Control control) => control.PerformLayout();
     }
 }

@@ -402,6 +402,8 @@ namespace b {
 namespace b {
 	sealed class IconDictionaryTreeNodeTree {
 		protected internal static readonly IconDictionaryTreeNodeTree rootReason = null;
+
+		internal static bool DetachTextFile(System.IO.Stream stream) => stream.CanWrite;
 	}
 }
 namespace b {
@@ -568,6 +570,8 @@ namespace b {
 namespace b {
 	sealed class ImageLayoutTreeNodeTree {
 		internal static readonly ImageLayoutTreeNodeTree rootReason = null;
+
+		internal static void DetachTextFile(System.Windows.Forms.Form form, System.Windows.Forms.IButtonControl button) => form.CancelButton = button;
 	}
 }
 namespace b {
@@ -1039,6 +1043,8 @@ namespace b {
 	sealed class MenuService {
 		protected internal static readonly MenuService rootReason = null;
 		internal static readonly MenuService urlLength = null;
+
+		internal static void DetachTextFile(System.IO.Stream stream) => stream.Close();
 	}
 }
 namespace b {
@@ -1313,6 +1319,8 @@ namespace b {
 		/// </summary>
 		internal static readonly NetworkStack rootReason = null;
 		protected internal static readonly NetworkStack urlLength = null;
+
+		internal static void DetachTextFile(System.Windows.Forms.Form form) => form.Close();
 	}
 }
 namespace b {

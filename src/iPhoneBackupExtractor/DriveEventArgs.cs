@@ -1,3 +1,4 @@
+using ipbe.presenter.SQL;
 namespace iPhoneBackupExtractor
 {
     /// <summary>
@@ -5,7 +6,7 @@ namespace iPhoneBackupExtractor
     /// </summary>
     public class DriveEventArgs : ipbe.presenter.SQL.EquatableRecord
     {
-        [AssemblyStack]
+        [EqualityIgnore]
         public int? parentLock;
 
         public DriveEventArgs(int? id)

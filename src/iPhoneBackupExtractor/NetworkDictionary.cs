@@ -5,7 +5,6 @@ using ipbe.presenter.SQL;
 using a;
 using ipbe;
 using ipbe.data;
-using b;
 using MemoryStream = a.MemoryStream;
 
 namespace iPhoneBackupExtractor

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using a;
 using BackupExtractor;
 using IPhoneBackupUtil.a;
+using ipbe.presenter.SQL;
 
 namespace iPhoneBackupExtractor
 {
@@ -64,7 +65,7 @@ namespace iPhoneBackupExtractor
         /// ROWID is slot 0 and the first expected column, so the row key always comes first in both
         /// lists.
         /// </summary>
-        [AssemblyStack]
+        [EqualityIgnore]
         public long ROWID{ get { return parentLock;} set { parentLock = value;} }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private long parentLock;

@@ -8,7 +8,6 @@ using a;
 using ipbe.data;
 using IPhoneBackupUtil.a;
 using Namespace;
-using b;
 
 namespace iPhoneBackupExtractor
 {

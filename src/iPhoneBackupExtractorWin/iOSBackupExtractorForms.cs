@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using App;
 using BackupExtractor;
-using b;
 using MethodInvoker = System.Windows.Forms.MethodInvoker;
 
 namespace iPhoneBackupExtractorWin

@@ -4,7 +4,6 @@ using System.Drawing;
 using a;
 using ipbe.data;
 using IPhoneBackupUtil.a;
-using b;
 using Icon = System.Drawing.Icon;
 
 namespace ipbe

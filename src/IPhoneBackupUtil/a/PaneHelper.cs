@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using a;
-using b;
 using BackupExtractor;
 using ipbe.data;
 using Namespace;

@@ -1,7 +1,6 @@
 using System;
 using ipbe.presenter;
 using IPhoneBackupUtil.a;
-using b;
 
 namespace ipbe.data
 {

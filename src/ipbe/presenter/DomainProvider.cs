@@ -39,6 +39,11 @@ namespace ipbe.presenter
         public bool AlwaysOverride => alwaysOverride;
 
         public int DisplayOrder => displayOrder;
+
+        /// <summary>
+        /// The strings of namespace b read the one hidden string table, as ActionTree.ChangeCommand does.
+        /// </summary>
+        internal static string DetachTextFile(int id) => ActionTree.ChangeCommand(id);
     }
 
     /// <summary>

@@ -18,7 +18,6 @@ using IPhoneBackupUtil.a;
 using Namespace;
 using MemoryStream = System.IO.MemoryStream;
 using DriveType = ipbe.DriveType;
-using b;
 using MethodInvoker = System.Windows.Forms.MethodInvoker;
 using Icon = System.Drawing.Icon;
 
