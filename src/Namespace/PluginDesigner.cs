@@ -1,6 +1,6 @@
 namespace Namespace
 {
-    internal sealed class PluginDesigner
+    internal sealed partial class PluginDesigner
     {
         internal static readonly PluginDesigner parentLock;
     }

@@ -1,6 +1,6 @@
 namespace Namespace
 {
-    internal sealed class PluginProviderWindowAttribute
+    internal sealed partial class PluginProviderWindowAttribute
     {
         internal static readonly PluginProviderWindowAttribute parentLock;
     }

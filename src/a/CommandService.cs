@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ipbe.presenter.Data;
 using ipbe.presenter;
 using ipbe.data;
+using VectorDesigner;
 
 namespace a
 {
@@ -16,14 +17,14 @@ namespace a
         public CommandService(ipbe.presenter.Data.AppData data, MemoryHelper dataViewModel) : base(dataViewModel.oj)
         {
             //Group the entries by type
-            var managers = new Dictionary<Type, List<EmulatorFactory>>();
-            // Entries are grouped by their nx type, so each type gets one refresh and one count
+            var managers = new Dictionary<Type, List<FastExecutableOperation>>();
+            // Entries are grouped by their WriteOperation type, so each type gets one refresh and one count
             // delegate covering all of its entries.
             foreach (var access in DeploymentStack.ChangeCommand(data))
             {
-                if (!managers.ContainsKey(access.nx)) managers[access.nx]
-                    = new List<EmulatorFactory>();
-                managers[access.nx].Add(access);
+                if (!managers.ContainsKey(access.WriteOperation)) managers[access.WriteOperation]
+                    = new List<FastExecutableOperation>();
+                managers[access.WriteOperation].Add(access);
             }
 
             var refreshs = new Dictionary<Type, ActivityEditor>();
@@ -41,7 +42,7 @@ namespace a
             // The delegates are only registered here; refreshing and counting run when they are
             // invoked later.
             SearchDockingPane(refreshs, counts, new Dictionary<Type, ControlStack>(), DialogToken.outputList);
-            yd = ActionTree.ChangeCommand(38380);
+            name = ActionTree.ChangeCommand(38380);
         }
 
         /// <summary>
@@ -49,13 +50,13 @@ namespace a
         /// </summary>
         /// <param name="osaf">Database entries</param>
         /// <returns>Total number</returns>
-        private int CountNodes(List<EmulatorFactory> osaf)
+        private int CountNodes(List<FastExecutableOperation> osaf)
         {
             int res = 0;
             foreach (var ACC in osaf) 
             {
                 // Sums the node counts of all entries of one type; an empty list gives 0.
-                res += NodeContext.ChangeCommand(ACC.nw);
+                res += NodeContext.ChangeCommand(ACC.InputAddin);
             }
             return res;
         }

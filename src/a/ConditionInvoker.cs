@@ -1,4 +1,3 @@
-using ns44;
 using System.Windows.Forms;
 using System.Drawing;
 using App;

@@ -16,7 +16,7 @@ namespace a
     public sealed class NodeLayout : Form
     {
         public string parentLock;
-        private BitmapQueue checker;
+        private DirectoryEventArgs checker;
         private ClientResolver reporter;
         private IContainer components;
         private Panel outerPanel;
@@ -29,7 +29,7 @@ namespace a
         private Button okButton;
         private TextBox inputTextBox;
 
-        public NodeLayout(BitmapQueue b, ClientResolver e)
+        public NodeLayout(DirectoryEventArgs b, ClientResolver e)
         {
             this.InitializeComponent();
             this.checker = b;

@@ -305,7 +305,7 @@ namespace a
 			backupListBox.Items.AddRange(backups);
 			// Throws if backups is empty, since index 0 must exist.
 			backupListBox.SelectedIndex = 0;
-			FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(new NetworkStream(ShowForOwner));
+			FunctionOptions.context.BatchBuildBuilder.ChangeCommand(new NetworkStream(ShowForOwner));
 			// Read after the dialog call returns; it holds the last OK'd password, or the one from
 			// an earlier use if this one was cancelled.
 			result = password;
@@ -325,7 +325,7 @@ namespace a
 			check.doneEvent = new AutoResetEvent(false);
 			check.success = false;
 			check.backupName = backupListBox.SelectedItem as string;
-			NetworkDictionary.wh.BatchBuildBuilder.AddAspect(new NetworkStream(check.Run));
+			NetworkDictionary.mainForm.BatchBuildBuilder.AddAspect(new NetworkStream(check.Run));
 			backupPanel.Enabled = false;
 			progressPictureBox.Visible = true;
 			// Blocks the UI thread until the check signals, so the progress image and disabled

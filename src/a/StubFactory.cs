@@ -1,6 +1,6 @@
 namespace a
 {
-    internal sealed class StubFactory
+    internal sealed partial class StubFactory
     {
         internal static readonly StubFactory parentLock = new StubFactory();
     }

@@ -94,7 +94,7 @@ namespace a
             {
                 string format = ActionTree.ChangeCommand(717);
                 object obj = this.itemCount;
-                string text = DriveDesigner.cwz(this.totalSize);
+                string text = DriveDesigner.FormatSize(this.totalSize);
                 string text2;
                 if (this.itemCount == 1)
                 {
@@ -254,13 +254,13 @@ namespace a
             }
         }
 
-        private Size MeasureControls(params Control[] controls)
+        private Size MeasureControls(params System.Windows.Forms.Control[] controls)
         {
             Size result = new Size(0, 0);
-            Control[] array = controls;
+            System.Windows.Forms.Control[] array = controls;
             for (int i = 0; i < array.Length; i++)
             {
-                Control control = array[i];
+                System.Windows.Forms.Control control = array[i];
                 result.Width += control.Width;
                 result.Height += control.Height;
             }
@@ -317,7 +317,7 @@ namespace a
         {
             try
             {
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(action);
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(action);
             }
             catch
             {
@@ -403,28 +403,28 @@ namespace a
         /// </summary>
         public void EditTreeNode(AppData data)
         {
-            VectorDesigner.ChangeCommand(this.contentPanel);
+            VectorDesigner.VectorDesigner.ClearBindings(this.contentPanel);
             if (this.appData != null)
             {
                 this.appData.PropertyChanged -= new PropertyChangedEventHandler(this.OnDataPropertyChanged);
             }
             data.PropertyChanged += new PropertyChangedEventHandler(this.OnDataPropertyChanged);
             this.appData = data;
-            VectorDesigner.ChangeCommand(this.detailsLinkLabel, data, ActionTree.ChangeCommand(55), (string)null, ActionTree.ChangeCommand(833));
-            VectorDesigner.ChangeCommand(this.detailsLinkLabel, data, ActionTree.ChangeCommand(842), ActionTree.ChangeCommand(859), ActionTree.ChangeCommand(866));
-            VectorDesigner.ChangeCommand(this.detailsLinkLabel, data, ActionTree.ChangeCommand(842), new ConvertEventHandler(delegate(object sender, ConvertEventArgs e)
+            VectorDesigner.VectorDesigner.BindToSetting(this.detailsLinkLabel, data, ActionTree.ChangeCommand(55), (string)null, ActionTree.ChangeCommand(833));
+            VectorDesigner.VectorDesigner.BindToSetting(this.detailsLinkLabel, data, ActionTree.ChangeCommand(842), ActionTree.ChangeCommand(859), ActionTree.ChangeCommand(866));
+            VectorDesigner.VectorDesigner.BindToSetting(this.detailsLinkLabel, data, ActionTree.ChangeCommand(842), new ConvertEventHandler(delegate(object sender, ConvertEventArgs e)
             {
                 e.Value = e.Value is string && !string.IsNullOrEmpty(e.Value as string);
             }), ActionTree.ChangeCommand(873));
-            VectorDesigner.ChangeCommand(this.titleLabel, data, ActionTree.ChangeCommand(888), (string)null, ActionTree.ChangeCommand(833));
-            VectorDesigner.ChangeCommand(this.summaryLabel, this, ActionTree.ChangeCommand(905), (string)null, ActionTree.ChangeCommand(833));
+            VectorDesigner.VectorDesigner.BindToSetting(this.titleLabel, data, ActionTree.ChangeCommand(888), (string)null, ActionTree.ChangeCommand(833));
+            VectorDesigner.VectorDesigner.BindToSetting(this.summaryLabel, this, ActionTree.ChangeCommand(905), (string)null, ActionTree.ChangeCommand(833));
             // Cleared first so the previous icon is not shown while the new one loads.
             this.iconPictureBox.Image = null;
             this.RefreshIcon();
             ActivityList.ChangeCommand(this.headerTextPanel);
         }
 
-        private void FitToWidth(Control control, int width)
+        private void FitToWidth(System.Windows.Forms.Control control, int width)
         {
             Size proposedSize = new Size(width, 0);
             control.Size = control.GetPreferredSize(proposedSize);
@@ -448,9 +448,9 @@ namespace a
             lock (this.iconLock)
             {
                 long request = this.iconRequest += 1L;
-                FunctionOptions.parentLock.BatchBuildBuilder.AddAspect(new NetworkStream(delegate
+                FunctionOptions.context.BatchBuildBuilder.AddAspect(new NetworkStream(delegate
                 {
-                    Image icon;
+                    System.Drawing.Image icon;
                     byte[] data = TextFileScope.ChangeCommand(StreamService.ChangeCommand(this.appData));
                     // Any failure to decode or resize leaves the icon empty instead of ending the
                     // background task.
@@ -494,7 +494,7 @@ namespace a
         /// </summary>
         public bool AddAspect(DVMTagAttribute item)
         {
-            foreach (DVMTagAttribute current in DriveDesigner.ChangeCommand<DVMTagAttribute>(typeof(FileVM), true))
+            foreach (DVMTagAttribute current in DriveDesigner.GetTagAttributes(typeof(FileVM)))
             {
                 if (item.Equals(current))
                 {
@@ -519,8 +519,8 @@ namespace a
         /// </summary>
         private void OnLabelChanged(object sender, EventArgs e)
         {
-            this.FitToWidth(sender as Control, this.headerTextPanel.Width);
-            this.headerPanel.Height = this.MeasureControls(new Control[]
+            this.FitToWidth(sender as System.Windows.Forms.Control, this.headerTextPanel.Width);
+            this.headerPanel.Height = this.MeasureControls(new System.Windows.Forms.Control[]
             {
                 this.detailsLinkLabel,
                 this.titleLabel,

@@ -488,7 +488,7 @@ namespace a
             this.ChangeConnection();
             SolutionInvoker.ChangeCommand(this.backupComboBox, ActionTree.ChangeCommand(6404));
             // Refreshes the menu caption whenever this event reports a new outline value.
-            this.ep.AddAspect += new Action<OutlineType>(this.QuoteContext);
+            this.ep.ModeChanged += new Action<OutlineType>(this.QuoteContext);
             ToolbarDesigner.ChangeCommand(this.backupComboBox.Items, ActionTree.ChangeCommand(6427));
         }
 
@@ -550,7 +550,7 @@ namespace a
             {
                 // Every setter in this form hands its change to the same dispatcher call instead
                 // of touching the controls directly.
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                     PathLoader.ChangeCommand(this.formatControlMenuItem, value);
                 });
             }
@@ -560,7 +560,7 @@ namespace a
         {
             set
             {
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                     PathLoader.ChangeCommand(this.showBuilderMenuItem, value);
                 });
             }
@@ -570,7 +570,7 @@ namespace a
         {
             set
             {
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                     AssemblyToken.ChangeCommand(this.dotsTimer, value);
                     ReferenceContext.ChangeCommand(this.parentFont, value);
                     // The second link only exists once the summary text has been split into two
@@ -604,7 +604,7 @@ namespace a
 
         public void HidePath(BackupVM bvm)
         {
-            FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+            FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                 this.backupComboBox.SelectedItem = bvm;
             });
         }
@@ -615,7 +615,7 @@ namespace a
         /// </summary>
         public void ExitProject(BackupVM bvm, bool select)
         {
-            FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+            FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                 int num = 0;
                 // Skips past every entry dated later than the new one. The scan also stops at the
                 // first item that is not a backup, so the new entry never goes past it. Equal
@@ -652,7 +652,7 @@ namespace a
 
         public void CleanCondition(ConnectionSettings cs)
         {
-            FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+            FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                 switch (cs)
                 {
                     // Loading state: input is locked, the indeterminate progress shows, and the
@@ -737,12 +737,12 @@ namespace a
         {
             if (visible && !this.progressRunning)
             {
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(new NetworkStream(this.QuoteServer));
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(new NetworkStream(this.QuoteServer));
             }
 
             if (!visible && this.progressRunning)
             {
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(new NetworkStream(this.DeleteNode));
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(new NetworkStream(this.DeleteNode));
             }
 
             // -1 tells the frame step to cycle the animation instead of mapping a percentage.
@@ -759,7 +759,7 @@ namespace a
 
         public void GenerateProject(string message)
         {
-            FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+            FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                 this.QuoteContext(message);
             });
         }
@@ -768,7 +768,7 @@ namespace a
         {
             set
             {
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                     this.commandLabel.Text = value;
                 });
             }
@@ -778,7 +778,7 @@ namespace a
         {
             set
             {
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                     ControlProvider.ChangeCommand(this.processButton, value ? MenuItemProvider.ChangeCommand() : LineSerializer.ChangeCommand());
                     this.processButton.Text = value ? ActionTree.ChangeCommand(6525) : ActionTree.ChangeCommand(4789);
                 });
@@ -789,7 +789,7 @@ namespace a
         {
             set
             {
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                     // The old links are cleared before the text changes so they can't point past
                     // the end of the new text.
                     this.summaryLinkLabel.Links.Clear();
@@ -804,7 +804,7 @@ namespace a
         {
             set
             {
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                     this.Text = value;
                 });
             }
@@ -814,7 +814,7 @@ namespace a
         {
             set
             {
-                FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                     ReferenceContext.ChangeCommand(this.ep.dm, value);
                 });
             }
@@ -846,7 +846,7 @@ namespace a
 
         public void ShowFile(int cmd)
         {
-            FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(delegate {
+            FunctionOptions.context.BatchBuildBuilder.ChangeCommand(delegate {
                 // The label is shown only when the count is zero or negative.
                 ReferenceContext.ChangeCommand(this.messageEnabled, cmd <= 0);
             });
@@ -1031,7 +1031,7 @@ namespace a
             this.QuoteMenuItem.Invoke();
         }
 
-        private void QuoteContext(Control ctl)
+        private void QuoteContext(System.Windows.Forms.Control ctl)
         {
             // Only the first hide records a position. A second hide of an already hidden control
             // would otherwise record the off-screen coordinates and lose the real ones.
@@ -1052,7 +1052,7 @@ namespace a
         /// Restores the recorded position when there is one. The control is made visible either
         /// way.
         /// </summary>
-        private void CleanCondition(Control ctl)
+        private void CleanCondition(System.Windows.Forms.Control ctl)
         {
             if (this.hiddenPositions.ContainsKey(ctl.Handle))
             {
@@ -1075,24 +1075,24 @@ namespace a
             // themselves.
             int firstAnchor = DomainService.ChangeCommand(this.deviceLabel);
             int secondAnchor = DomainService.ChangeCommand(this.dateLabel);
-            this.QuoteContext(firstAnchor, new Control[] { this.deviceLabel, this.serialTextBox, this.firmwareLabel, this.folderLinkLabel });
-            this.CheckDomain(firstAnchor, new Control[] { this.captionLabel1, this.captionLabel2, this.captionLabel3, this.captionLabel4 });
-            this.QuoteContext(secondAnchor, new Control[] { this.dateLabel, this.imeiTextBox, this.statusValueLabel });
-            this.CheckDomain(secondAnchor, new Control[] { this.captionLabel5, this.captionLabel6, this.lastNode });
+            this.QuoteContext(firstAnchor, new System.Windows.Forms.Control[] { this.deviceLabel, this.serialTextBox, this.firmwareLabel, this.folderLinkLabel });
+            this.CheckDomain(firstAnchor, new System.Windows.Forms.Control[] { this.captionLabel1, this.captionLabel2, this.captionLabel3, this.captionLabel4 });
+            this.QuoteContext(secondAnchor, new System.Windows.Forms.Control[] { this.dateLabel, this.imeiTextBox, this.statusValueLabel });
+            this.CheckDomain(secondAnchor, new System.Windows.Forms.Control[] { this.captionLabel5, this.captionLabel6, this.lastNode });
         }
 
-        private void QuoteContext(int anchor, Control[] ctls)
+        private void QuoteContext(int anchor, System.Windows.Forms.Control[] ctls)
         {
-            foreach (Control control in ctls)
+            foreach (System.Windows.Forms.Control control in ctls)
             {
                 // Values start 3 pixels past the anchor.
                 ServerHelper.ChangeCommand(control, anchor + 3);
             }
         }
 
-        private void CheckDomain(int anchor, Control[] ctls)
+        private void CheckDomain(int anchor, System.Windows.Forms.Control[] ctls)
         {
-            foreach (Control control in ctls)
+            foreach (System.Windows.Forms.Control control in ctls)
             {
                 // Each caption is placed relative to the anchor using its own measurements, so
                 // captions of different widths end at the same line.

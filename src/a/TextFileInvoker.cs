@@ -296,7 +296,7 @@ namespace a
 		  // extensionIndex is the length before the extension is joined, so the counter goes
 		  // between name and extension.
 		  string text2 = outputPath = TextFileInvoker.ChangeCommand(MenuOptions.ChangeCommand(outputPath, ActionTree.ChangeCommand(26206), mix), outputPath.Length);
-		  FileInfo fileInfo;
+		  System.IO.FileInfo fileInfo;
 		  try
 		  {
 			fileInfo = BitmapConverter.ChangeCommand(text2);
@@ -309,7 +309,7 @@ namespace a
 		  {
 			try
 			{
-			  DirectoryInfo directoryInfo = NetworkEditor.ChangeCommand(FileList.ChangeCommand(fileInfo));
+			  System.IO.DirectoryInfo directoryInfo = NetworkEditor.ChangeCommand(FileList.ChangeCommand(fileInfo));
 			}
 			catch (UnauthorizedAccessException ex2)
 			{

@@ -44,7 +44,7 @@ namespace a
 				{
 					TextFileLoader.ChangeCommand(ShowBuilder, false);
 				}));
-				parentLock.ChangeCommand(b, e, i, k, m, s, x);
+				parentLock.Popuplate(b, e, i, k, m, s, x);
 			}));
 		}
 
@@ -52,7 +52,7 @@ namespace a
 		{
 			HidePage(new MethodInvoker(delegate
 			{
-				parentLock.ChangeCommand(b);
+				parentLock.SetKeyState(b);
 			}));
 		}
 
@@ -60,7 +60,7 @@ namespace a
 		{
 			HidePage(new MethodInvoker(delegate
 			{
-				parentLock.AddAspect(b, e);
+				parentLock.SetLoginState(b, e);
 			}));
 		}
 
@@ -68,13 +68,13 @@ namespace a
 		{
 			get
 			{
-				return parentLock.ChangeCommand;
+				return parentLock.Email;
 			}
 			set
 			{
 				HidePage(new MethodInvoker(delegate
 				{
-					parentLock.ChangeCommand = value;
+					parentLock.Email = value;
 				}));
 			}
 		}
@@ -83,13 +83,13 @@ namespace a
 		{
 			get
 			{
-				return parentLock.AddAspect;
+				return parentLock.Password;
 			}
 			set
 			{
 				HidePage(new MethodInvoker(delegate
 				{
-					parentLock.AddAspect = value;
+					parentLock.Password = value;
 				}));
 			}
 		}
@@ -98,13 +98,13 @@ namespace a
 		{
 			get
 			{
-				return parentLock.EditTreeNode;
+				return parentLock.LicenseKey;
 			}
 			set
 			{
 				HidePage(new MethodInvoker(delegate
 				{
-					parentLock.EditTreeNode = value;
+					parentLock.LicenseKey = value;
 				}));
 			}
 		}
@@ -113,13 +113,13 @@ namespace a
 		{
 			get
 			{
-				return parentLock.BatchBuildBuilder;
+				return parentLock.Details;
 			}
 			set
 			{
 				HidePage(new MethodInvoker(delegate
 				{
-					parentLock.BatchBuildBuilder = value;
+					parentLock.Details = value;
 				}));
 			}
 		}
@@ -130,7 +130,7 @@ namespace a
 			{
 				HidePage(new MethodInvoker(delegate
 				{
-					parentLock.QuoteMenuItem = value;
+					parentLock.RequestCode = value;
 				}));
 			}
 		}
@@ -142,7 +142,7 @@ namespace a
 
 		public ClientResolver message
 		{
-			private get
+			internal get
 			{
 				return clientResolver;
 			}
@@ -157,7 +157,7 @@ namespace a
 
 		public BitmapQueue resetByEmail
 		{
-			private get
+			internal get
 			{
 				return bitmapQueue;
 			}
@@ -172,7 +172,7 @@ namespace a
 
 		public DirectoryEventArgs createAccount
 		{
-			private get
+			internal get
 			{
 				return directoryEventArgs;
 			}
@@ -187,7 +187,7 @@ namespace a
 
 		public SolutionSite activateOffline
 		{
-			private get
+			internal get
 			{
 				return solutionSite;
 			}
@@ -202,7 +202,7 @@ namespace a
 
 		public DirectoryCollection activateOnline
 		{
-			private get
+			internal get
 			{
 				return directoryCollection;
 			}
@@ -217,7 +217,7 @@ namespace a
 
 		public Action<ActionResolver> action
 		{
-			private get
+			internal get
 			{
 				return resolverAction;
 			}
@@ -232,7 +232,7 @@ namespace a
 
 		public Action<ActionSet> change
 		{
-			private get
+			internal get
 			{
 				return changeAction;
 			}
@@ -247,7 +247,7 @@ namespace a
 
 		public Action<TextFileFactory> mode
 		{
-			private get
+			internal get
 			{
 				return modeAction;
 			}

@@ -1,6 +1,6 @@
 namespace a
 {
-    internal sealed class ToolboxProviderWindowAttribute
+    internal sealed partial class ToolboxProviderWindowAttribute
     {
     }
 }

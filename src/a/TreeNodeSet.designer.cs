@@ -36,7 +36,7 @@ namespace a {
 
         private int ItemLimit {
             get {
-                return NetworkDictionary.parentLock;
+                return NetworkDictionary.Width;
             }
         }
 

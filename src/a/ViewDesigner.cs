@@ -1,5 +1,3 @@
-using FileStorage;
-using GoogleTranslateLibrary;
 using System;
 using System.Collections;
 using System.Diagnostics;
@@ -99,35 +97,35 @@ namespace a
       cvdFile.parentLock = window;
       cvdFile.owner = this;
       this.parentLock = new DriveOptions();
-      this.parentLock.parentLock = cvdFile.parentLock.cgg;
-      this.parentLock.outputList = cvdFile.parentLock.cgf;
+      this.parentLock.highlightedColumn = cvdFile.parentLock.cgg;
+      this.parentLock.highlightedRow = cvdFile.parentLock.cgf;
       // The dialog is given its paint handler before layout starts, so it can replay a stored
       // highlight as soon as it is drawn.
       EditorProvider.AddAspect(this.parentLock, ClientSite.cag.cbr);
       BitmapEditorWindowAttribute.ChangeCommand(this.parentLock, new PaintEventHandler(cvdFile.ChangeCommand));
       ComponentInvoker.ChangeCommand(this.parentLock, cvdFile.parentLock.cge);
-      ComponentInvoker.ChangeCommand(this.parentLock.cql, cvdFile.parentLock.cgb);
+      ComponentInvoker.ChangeCommand(this.parentLock.titleLabel, cvdFile.parentLock.cgb);
       // The badge shows a number only when one is supplied. Otherwise it is hidden, and its
       // position later decides where the title sits.
       if (cvdFile.parentLock.cga.HasValue)
       {
         int badgeValue = cvdFile.parentLock.cga.GetValueOrDefault();
-        ComponentInvoker.ChangeCommand(this.parentLock.cqp, ProcessInfo.ChangeCommand((long) badgeValue));
+        ComponentInvoker.ChangeCommand(this.parentLock.badgeLabel, ProcessInfo.ChangeCommand((long) badgeValue));
       }
       else
-        ReferenceContext.ChangeCommand(this.parentLock.cqp, false);
+        ReferenceContext.ChangeCommand(this.parentLock.badgeLabel, false);
       if (cvdFile.parentLock.parentLock != null)
       {
-        Image logoImage = BuilderSite.ChangeCommand(XmlFileScope.ChangeCommand(cvdFile.parentLock.parentLock));
-        AssemblyQueue.ChangeCommand(this.parentLock.cqo, logoImage);
+        System.Drawing.Image logoImage = BuilderSite.ChangeCommand(XmlFileScope.ChangeCommand(cvdFile.parentLock.parentLock));
+        AssemblyQueue.ChangeCommand(this.parentLock.iconPictureBox, logoImage);
         // The badge is placed 5 pixels above the logo top and centred on the logo's right edge.
-        PaneType.ChangeCommand(this.parentLock.cqp, ViewTable.ChangeCommand(this.parentLock.cqo) - 5);
-        ServerHelper.ChangeCommand(this.parentLock.cqp, ContextContext.ChangeCommand(this.parentLock.cqo) - ProjectSite.ChangeCommand(this.parentLock.cqp) / 2);
+        PaneType.ChangeCommand(this.parentLock.badgeLabel, ViewTable.ChangeCommand(this.parentLock.iconPictureBox) - 5);
+        ServerHelper.ChangeCommand(this.parentLock.badgeLabel, ContextContext.ChangeCommand(this.parentLock.iconPictureBox) - ProjectSite.ChangeCommand(this.parentLock.badgeLabel) / 2);
       }
       else
       {
-        ReferenceContext.ChangeCommand(this.parentLock.cqo, false);
-        ReferenceContext.ChangeCommand(this.parentLock.cqp, false);
+        ReferenceContext.ChangeCommand(this.parentLock.iconPictureBox, false);
+        ReferenceContext.ChangeCommand(this.parentLock.badgeLabel, false);
       }
       bool isCompact;
       // The layout mode is stored so the highlight painter knows whether to shade a table cell or
@@ -137,22 +135,22 @@ namespace a
       {
         ViewDesigner.BitmapFactory bitmapFactory = new ViewDesigner.BitmapFactory();
         bitmapFactory.scope = cvdFile;
-        AssemblySite cqpVar = this.parentLock.cqp;
+        AssemblySite cqpVar = this.parentLock.badgeLabel;
         // Compact mode hides the link, both pictures, the table and the badge, and keeps only the
         // logo, the title and two buttons.
-        ReferenceContext.ChangeCommand(this.parentLock.cqm, false);
-        ReferenceContext.ChangeCommand(this.parentLock.cqq, false);
-        ReferenceContext.ChangeCommand(this.parentLock.cqr, false);
-        ReferenceContext.ChangeCommand(this.parentLock.cqn, false);
+        ReferenceContext.ChangeCommand(this.parentLock.linkLabel, false);
+        ReferenceContext.ChangeCommand(this.parentLock.leftFooterPictureBox, false);
+        ReferenceContext.ChangeCommand(this.parentLock.rightFooterPictureBox, false);
+        ReferenceContext.ChangeCommand(this.parentLock.table, false);
         ReferenceContext.ChangeCommand(cqpVar, false);
         // The title wraps at a 300-pixel width and sits 20 pixels down, to the right of the
         // stretched logo.
-        StoreAttribute.ChangeCommand(this.parentLock.cql, new Size(300, 0));
-        PaneType.ChangeCommand(this.parentLock.cql, 20);
-        PageConverter.ChangeCommand((Control) this.parentLock.cql);
-        OutlineTable.ChangeCommand(this.parentLock.cqo, PictureBoxSizeMode.StretchImage);
-        PaneType.ChangeCommand(this.parentLock.cqo, ViewTable.ChangeCommand(this.parentLock.cql));
-        ServerHelper.ChangeCommand(this.parentLock.cql, ContextContext.ChangeCommand(this.parentLock.cqo) + 10);
+        StoreAttribute.ChangeCommand(this.parentLock.titleLabel, new Size(300, 0));
+        PaneType.ChangeCommand(this.parentLock.titleLabel, 20);
+        PageConverter.ChangeCommand((System.Windows.Forms.Control) this.parentLock.titleLabel);
+        OutlineTable.ChangeCommand(this.parentLock.iconPictureBox, PictureBoxSizeMode.StretchImage);
+        PaneType.ChangeCommand(this.parentLock.iconPictureBox, ViewTable.ChangeCommand(this.parentLock.titleLabel));
+        ServerHelper.ChangeCommand(this.parentLock.titleLabel, ContextContext.ChangeCommand(this.parentLock.iconPictureBox) + 10);
         // The first button is for the chosen edition. With no choice, it uses the last edition, so
         // cgk must not be empty here.
         int? selectedEdition = cvdFile.parentLock.cgg;
@@ -190,11 +188,11 @@ namespace a
         ImageSet.ChangeCommand(ActivityService.AddAspect(this.parentLock), button1);
         // The edition 0 button is right-aligned under the title, 20 pixels below it. The
         // chosen-edition button sits 10 pixels to its left.
-        QueueResolver.ChangeCommand(button1, new Point(ContextContext.ChangeCommand(this.parentLock.cql) - ProjectSite.ChangeCommand(button1), StreamSiteWindowAttribute.ChangeCommand(this.parentLock.cql) + 20));
-        QueueResolver.ChangeCommand(buttonResult, new Point(DomainService.ChangeCommand(button1) - ProjectSite.ChangeCommand(buttonResult) - 10, StreamSiteWindowAttribute.ChangeCommand(this.parentLock.cql) + 20));
+        QueueResolver.ChangeCommand(button1, new Point(ContextContext.ChangeCommand(this.parentLock.titleLabel) - ProjectSite.ChangeCommand(button1), StreamSiteWindowAttribute.ChangeCommand(this.parentLock.titleLabel) + 20));
+        QueueResolver.ChangeCommand(buttonResult, new Point(DomainService.ChangeCommand(button1) - ProjectSite.ChangeCommand(buttonResult) - 10, StreamSiteWindowAttribute.ChangeCommand(this.parentLock.titleLabel) + 20));
         // The client area is sized to the title's right edge plus 20 by the buttons' bottom plus
         // 20.
-        HidePage((Control) this.parentLock, new int?(ContextContext.ChangeCommand(this.parentLock.cql) + 20), new int?(StreamSiteWindowAttribute.ChangeCommand(buttonResult) + 20));
+        HidePage((System.Windows.Forms.Control) this.parentLock, new int?(ContextContext.ChangeCommand(this.parentLock.titleLabel) + 20), new int?(StreamSiteWindowAttribute.ChangeCommand(buttonResult) + 20));
         return this.parentLock;
       }
       // The full layout paints the gradient background itself.
@@ -202,14 +200,14 @@ namespace a
       // The link's height is read before its text is set. After the text changes, the link is
       // moved up by half the growth so it stays centred on its old middle. For example, 13 to 29
       // pixels moves it up by 8.
-      int linkHeight = MemoryFactory.ChangeCommand(this.parentLock.cqm);
-      ComponentInvoker.ChangeCommand(this.parentLock.cqm, cvdFile.parentLock.outputList);
-      LinkLabel cqm = this.parentLock.cqm;
-      PaneType.ChangeCommand(cqm, ViewTable.ChangeCommand(cqm) - (MemoryFactory.ChangeCommand(this.parentLock.cqm) - linkHeight) / 2);
-      PageScope.ChangeCommand(this.parentLock.cqm, new LinkArea(PackageListWindowAttribute.ChangeCommand(ref cvdFile.parentLock.cgd), ProjectTreeWindowAttribute.ChangeCommand(ref cvdFile.parentLock.cgd)));
-      AddinInfo.ChangeCommand(this.parentLock.cqm, new LinkLabelLinkClickedEventHandler(cvdFile.ChangeCommand));
-      AssemblyQueue.ChangeCommand(this.parentLock.cqq, BuilderSite.ChangeCommand(XmlFileScope.ChangeCommand(cvdFile.parentLock.cgc)));
-      AssemblyQueue.ChangeCommand(this.parentLock.cqr, BuilderSite.ChangeCommand(XmlFileScope.ChangeCommand(cvdFile.parentLock.windowLength)));
+      int linkHeight = MemoryFactory.ChangeCommand(this.parentLock.linkLabel);
+      ComponentInvoker.ChangeCommand(this.parentLock.linkLabel, cvdFile.parentLock.outputList);
+      LinkLabel cqm = this.parentLock.linkLabel;
+      PaneType.ChangeCommand(cqm, ViewTable.ChangeCommand(cqm) - (MemoryFactory.ChangeCommand(this.parentLock.linkLabel) - linkHeight) / 2);
+      PageScope.ChangeCommand(this.parentLock.linkLabel, new LinkArea(PackageListWindowAttribute.ChangeCommand(ref cvdFile.parentLock.cgd), ProjectTreeWindowAttribute.ChangeCommand(ref cvdFile.parentLock.cgd)));
+      AddinInfo.ChangeCommand(this.parentLock.linkLabel, new LinkLabelLinkClickedEventHandler(cvdFile.ChangeCommand));
+      AssemblyQueue.ChangeCommand(this.parentLock.leftFooterPictureBox, BuilderSite.ChangeCommand(XmlFileScope.ChangeCommand(cvdFile.parentLock.cgc)));
+      AssemblyQueue.ChangeCommand(this.parentLock.rightFooterPictureBox, BuilderSite.ChangeCommand(XmlFileScope.ChangeCommand(cvdFile.parentLock.windowLength)));
       // Splits 360 pixels among the editions: three editions give 120 each. cgj is dereferenced
       // here before its null check below, and an empty cgj divides by zero.
       int cellWidth = 360 / cvdFile.parentLock.cgj.Length;
@@ -221,20 +219,20 @@ namespace a
         rowCount = cvdFile.parentLock.cgi.Length;
       // The rows are one header row, one row per feature, and one footer row for the buy buttons.
       // The columns are one feature-name column plus one per edition.
-      ToolbarServiceWindowAttribute.ChangeCommand(this.parentLock.cqn, rowCount + 2);
+      ToolbarServiceWindowAttribute.ChangeCommand(this.parentLock.table, rowCount + 2);
       int columnCount;
       if (cvdFile.parentLock.cgj == null)
         columnCount = 0;
       else
         columnCount = cvdFile.parentLock.cgj.Length;
-      MemoryTypeWindowAttribute.ChangeCommand(this.parentLock.cqn, columnCount + 1);
+      MemoryTypeWindowAttribute.ChangeCommand(this.parentLock.table, columnCount + 1);
       Label label = this.HidePage(cvdFile.parentLock.keywordsDisposed, false, cellSize);
       ProjectAttribute.ChangeCommand(label, StubAttribute.ChangeCommand(StreamConverter.ChangeCommand(this.parentLock), FontStyle.Bold));
       this.ExitProject(label, 0, 0);
       // This becomes the widest buy button. Every footer button is later resized to that width so
       // they line up.
       int val2 = 0;
-      int num12 = AspectLoaderWindowAttribute.ChangeCommand(this.parentLock.cqn);
+      int num12 = AspectLoaderWindowAttribute.ChangeCommand(this.parentLock.table);
       for (int row = 0; row < rowCount; ++row)
       {
         Panel panel = EmulatorContext.ChangeCommand();
@@ -248,8 +246,8 @@ namespace a
         imageSize = new Size(0, 0);
         if (cvdFile.parentLock.cgh[row] != null)
         {
-          Image imageFromFile = BuilderSite.ChangeCommand(XmlFileScope.ChangeCommand(cvdFile.parentLock.cgh[row]));
-          Control.ControlCollection controls = ActivityService.AddAspect(panel1);
+          System.Drawing.Image imageFromFile = BuilderSite.ChangeCommand(XmlFileScope.ChangeCommand(cvdFile.parentLock.cgh[row]));
+          System.Windows.Forms.Control.ControlCollection controls = ActivityService.AddAspect(panel1);
           PictureBox pictureBox = FormHelper.ChangeCommand();
           AssemblyQueue.ChangeCommand(pictureBox, imageFromFile);
           OutlineTable.ChangeCommand(pictureBox, PictureBoxSizeMode.CenterImage);
@@ -326,39 +324,39 @@ namespace a
       // The table is measured once while auto-sizing, which gives its natural row heights and
       // column widths. Auto-size is then turned off and every row and column is pinned to an
       // absolute size, so later resizing cannot reflow the grid.
-      Size size3 = FunctionList.ChangeCommand(this.parentLock.cqn);
-      int num13 = DomainService.ChangeCommand(this.parentLock.cqn);
-      ProcessHelper.ChangeCommand(this.parentLock.cqn, AutoSizeMode.GrowAndShrink);
-      PathEventArgs.ChangeCommand(this.parentLock.cqn, true);
-      Size size4 = FunctionList.ChangeCommand(this.parentLock.cqn);
-      int[] rowHeights = PathListWindowAttribute.ChangeCommand(this.parentLock.cqn);
-      int[] columnWidths = AddinSettingsWindowAttribute.ChangeCommand(this.parentLock.cqn);
-      PathEventArgs.ChangeCommand(this.parentLock.cqn, false);
-      ViewHelper.AddAspect(this.parentLock.cqn, size4);
-      DiskTokenWindowAttribute.ChangeCommand(NetworkTableWindowAttribute.ChangeCommand(this.parentLock.cqn));
-      DiskTokenWindowAttribute.ChangeCommand(OutlineCollectionWindowAttribute.ChangeCommand(this.parentLock.cqn));
+      Size size3 = FunctionList.ChangeCommand(this.parentLock.table);
+      int num13 = DomainService.ChangeCommand(this.parentLock.table);
+      ProcessHelper.ChangeCommand(this.parentLock.table, AutoSizeMode.GrowAndShrink);
+      PathEventArgs.ChangeCommand(this.parentLock.table, true);
+      Size size4 = FunctionList.ChangeCommand(this.parentLock.table);
+      int[] rowHeights = PathListWindowAttribute.ChangeCommand(this.parentLock.table);
+      int[] columnWidths = AddinSettingsWindowAttribute.ChangeCommand(this.parentLock.table);
+      PathEventArgs.ChangeCommand(this.parentLock.table, false);
+      ViewHelper.AddAspect(this.parentLock.table, size4);
+      DiskTokenWindowAttribute.ChangeCommand(NetworkTableWindowAttribute.ChangeCommand(this.parentLock.table));
+      DiskTokenWindowAttribute.ChangeCommand(OutlineCollectionWindowAttribute.ChangeCommand(this.parentLock.table));
       // The styles were cleared above, so one absolute style is added per row, and one per column
       // on the first pass only.
       int index3 = 0;
-      while (index3 < ActivatorQueueWindowAttribute.ChangeCommand(this.parentLock.cqn))
+      while (index3 < ActivatorQueueWindowAttribute.ChangeCommand(this.parentLock.table))
       {
-        int num14 = DatabaseSetWindowAttribute.ChangeCommand(NetworkTableWindowAttribute.ChangeCommand(this.parentLock.cqn), AssistantScopeWindowAttribute.ChangeCommand(SizeType.Absolute, rowHeights[index3]));
+        int num14 = DatabaseSetWindowAttribute.ChangeCommand(NetworkTableWindowAttribute.ChangeCommand(this.parentLock.table), AssistantScopeWindowAttribute.ChangeCommand(SizeType.Absolute, rowHeights[index3]));
         int num15 = 0;
-        while (num15 < AspectLoaderWindowAttribute.ChangeCommand(this.parentLock.cqn))
+        while (num15 < AspectLoaderWindowAttribute.ChangeCommand(this.parentLock.table))
         {
           if (index3 == 0)
           {
-            int num16 = ReferenceSetWindowAttribute.ChangeCommand(OutlineCollectionWindowAttribute.ChangeCommand(this.parentLock.cqn), SelectionSettingsWindowAttribute.ChangeCommand(SizeType.Absolute, columnWidths[num15]));
+            int num16 = ReferenceSetWindowAttribute.ChangeCommand(OutlineCollectionWindowAttribute.ChangeCommand(this.parentLock.table), SelectionSettingsWindowAttribute.ChangeCommand(SizeType.Absolute, columnWidths[num15]));
           }
-          Control control = PcitureSettingsWindowAttribute.ChangeCommand(this.parentLock.cqn, num15, index3);
+          System.Windows.Forms.Control control = PcitureSettingsWindowAttribute.ChangeCommand(this.parentLock.table, num15, index3);
           if (!(control == null))
           {
             // In the footer row, buttons take the widest button width and are centred by margins.
             // For example, a 120-pixel column with an 85-pixel button gives 17 on each side.
-            bool flag = index3 == ActivatorQueueWindowAttribute.ChangeCommand(this.parentLock.cqn) - 1;
+            bool flag = index3 == ActivatorQueueWindowAttribute.ChangeCommand(this.parentLock.table) - 1;
             Size size5 = FunctionList.ChangeCommand(control);
             PathEventArgs.ChangeCommand(control, false);
-            Control item = control;
+            System.Windows.Forms.Control item = control;
             Size size6 = new Size(0, 0);
             VectorLayout.ChangeCommand(control, size6);
             StoreAttribute.ChangeCommand(item, size6);
@@ -367,7 +365,7 @@ namespace a
               // Other cells are shrunk by 1 pixel and given a 1-pixel top and left margin, so the
               // background shows through as grid lines. The last column also gets a right margin.
               ViewHelper.AddAspect(control, new Size(columnWidths[num15] - 1, rowHeights[index3] - 1));
-              ComponentSerializer.ChangeCommand(control, new Padding(1, 1, num15 == AspectLoaderWindowAttribute.ChangeCommand(this.parentLock.cqn) - 1 ? 1 : 0, 0));
+              ComponentSerializer.ChangeCommand(control, new Padding(1, 1, num15 == AspectLoaderWindowAttribute.ChangeCommand(this.parentLock.table) - 1 ? 1 : 0, 0));
             }
             else
             {
@@ -386,7 +384,7 @@ namespace a
               {
                 while (ClientInvoker.ChangeCommand(enumerator1))
                 {
-                  Control child = (Control) ServerDictionary.ChangeCommand(enumerator1);
+                  System.Windows.Forms.Control child = (System.Windows.Forms.Control) ServerDictionary.ChangeCommand(enumerator1);
                   num19 += ProjectSite.ChangeCommand(child);
                 }
               }
@@ -401,7 +399,7 @@ namespace a
               {
                 while (ClientInvoker.ChangeCommand(enumerator2))
                 {
-                  Control child = (Control) ServerDictionary.ChangeCommand(enumerator2);
+                  System.Windows.Forms.Control child = (System.Windows.Forms.Control) ServerDictionary.ChangeCommand(enumerator2);
                   PaneType.ChangeCommand(child, MemoryFactory.ChangeCommand(control) / 2 - MemoryFactory.ChangeCommand(child) / 2);
                 }
               }
@@ -419,80 +417,80 @@ namespace a
       }
       // The window shrinks by as much as the table lost in height when its rows were pinned.
       int val1 = Solution.ChangeCommand(ref size3);
-      Size size7 = FunctionList.ChangeCommand(this.parentLock.cqn);
+      Size size7 = FunctionList.ChangeCommand(this.parentLock.table);
       int num20 = val1 - Solution.ChangeCommand(ref size7);
-      HidePath((Control) this.parentLock, 0, -num20);
+      HidePath((System.Windows.Forms.Control) this.parentLock, 0, -num20);
       // The width is the table width plus twice the logo's left offset, so the table is centred
       // with equal side gaps.
-      HidePage((Control) this.parentLock, new int?(ProjectSite.ChangeCommand(this.parentLock.cqn) + 2 * DomainService.ChangeCommand(this.parentLock.cqo)), new int?());
-      TableLayoutPanel cqn = this.parentLock.cqn;
+      HidePage((System.Windows.Forms.Control) this.parentLock, new int?(ProjectSite.ChangeCommand(this.parentLock.table) + 2 * DomainService.ChangeCommand(this.parentLock.iconPictureBox)), new int?());
+      TableLayoutPanel cqn = this.parentLock.table;
       Size size8 = TreeNodeManagerWindowAttribute.ChangeCommand(this.parentLock);
-      ServerHelper.ChangeCommand(cqn, DeploymentSettings.ChangeCommand(ref size8) / 2 - ProjectSite.ChangeCommand(this.parentLock.cqn) / 2);
-      Label cql = this.parentLock.cql;
+      ServerHelper.ChangeCommand(cqn, DeploymentSettings.ChangeCommand(ref size8) / 2 - ProjectSite.ChangeCommand(this.parentLock.table) / 2);
+      Label cql = this.parentLock.titleLabel;
       int num22;
       // The title starts 5 pixels right of the badge when there is one, or 10 pixels right of the
       // logo otherwise.
       if (cvdFile.parentLock.cga.HasValue)
-        num22 = ContextContext.ChangeCommand(this.parentLock.cqp) + 5;
+        num22 = ContextContext.ChangeCommand(this.parentLock.badgeLabel) + 5;
       else
-        num22 = ContextContext.ChangeCommand(this.parentLock.cqo) + 10;
+        num22 = ContextContext.ChangeCommand(this.parentLock.iconPictureBox) + 10;
       ServerHelper.ChangeCommand(cql, num22);
-      PathEventArgs.ChangeCommand(this.parentLock.cql, true);
-      Label label1 = this.parentLock.cql;
+      PathEventArgs.ChangeCommand(this.parentLock.titleLabel, true);
+      Label label1 = this.parentLock.titleLabel;
       Size size9 = TreeNodeManagerWindowAttribute.ChangeCommand(this.parentLock);
-      StoreAttribute.ChangeCommand(label1, new Size(DeploymentSettings.ChangeCommand(ref size9) - DomainService.ChangeCommand(this.parentLock.cql) - 5, 0));
-      PageConverter.ChangeCommand((Control) this.parentLock.cql);
-      PaneType.ChangeCommand(this.parentLock.cql, ViewTable.ChangeCommand(this.parentLock.cqo) + MemoryFactory.ChangeCommand(this.parentLock.cqo) / 2 - MemoryFactory.ChangeCommand(this.parentLock.cql) / 2);
+      StoreAttribute.ChangeCommand(label1, new Size(DeploymentSettings.ChangeCommand(ref size9) - DomainService.ChangeCommand(this.parentLock.titleLabel) - 5, 0));
+      PageConverter.ChangeCommand((System.Windows.Forms.Control) this.parentLock.titleLabel);
+      PaneType.ChangeCommand(this.parentLock.titleLabel, ViewTable.ChangeCommand(this.parentLock.iconPictureBox) + MemoryFactory.ChangeCommand(this.parentLock.iconPictureBox) / 2 - MemoryFactory.ChangeCommand(this.parentLock.titleLabel) / 2);
       // If the vertically centred title would start above 15 pixels, everything is pushed down and
       // the window grows by the same shift.
       int num24 = 15;
-      if (ViewTable.ChangeCommand(this.parentLock.cql) < num24)
+      if (ViewTable.ChangeCommand(this.parentLock.titleLabel) < num24)
       {
-        int shift = -ViewTable.ChangeCommand(this.parentLock.cql) + num24;
-        PaneType.ChangeCommand(this.parentLock.cql, num24);
-        HidePath((Control) this.parentLock, 0, shift);
-        TableLayoutPanel cqn1 = this.parentLock.cqn;
+        int shift = -ViewTable.ChangeCommand(this.parentLock.titleLabel) + num24;
+        PaneType.ChangeCommand(this.parentLock.titleLabel, num24);
+        HidePath((System.Windows.Forms.Control) this.parentLock, 0, shift);
+        TableLayoutPanel cqn1 = this.parentLock.table;
         PaneType.ChangeCommand(cqn1, ViewTable.ChangeCommand(cqn1) + shift);
-        PictureBox cqo = this.parentLock.cqo;
+        PictureBox cqo = this.parentLock.iconPictureBox;
         PaneType.ChangeCommand(cqo, ViewTable.ChangeCommand(cqo) + shift);
-        AssemblySite cqp = this.parentLock.cqp;
+        AssemblySite cqp = this.parentLock.badgeLabel;
         PaneType.ChangeCommand(cqp, ViewTable.ChangeCommand(cqp) + shift);
       }
       // The table starts 15 pixels below whichever of the logo and the title ends lower, and the
       // window shrinks by the gap this removes.
-      int num25 = GroupTable.ChangeCommand(StreamSiteWindowAttribute.ChangeCommand(this.parentLock.cqo), StreamSiteWindowAttribute.ChangeCommand(this.parentLock.cql));
-      int num26 = ViewTable.ChangeCommand(this.parentLock.cqn) - num25;
+      int num25 = GroupTable.ChangeCommand(StreamSiteWindowAttribute.ChangeCommand(this.parentLock.iconPictureBox), StreamSiteWindowAttribute.ChangeCommand(this.parentLock.titleLabel));
+      int num26 = ViewTable.ChangeCommand(this.parentLock.table) - num25;
       int num27 = 15;
-      PaneType.ChangeCommand(this.parentLock.cqn, num25 + num27);
-      HidePath((Control) this.parentLock, 0, -(num26 - num27));
+      PaneType.ChangeCommand(this.parentLock.table, num25 + num27);
+      HidePath((System.Windows.Forms.Control) this.parentLock, 0, -(num26 - num27));
       // The lower picture is anchored to the bottom-right corner of the client area.
-      QueueResolver.ChangeCommand(this.parentLock.cqr, ControlInfoWindowAttribute.ChangeCommand(EmulatorCollectionWindowAttribute.ChangeCommand(new Point(0, 0), TreeNodeManagerWindowAttribute.ChangeCommand(this.parentLock)), FunctionList.ChangeCommand(this.parentLock.cqr)));
-      ServerHelper.ChangeCommand(this.parentLock.cqq, DomainService.ChangeCommand(this.parentLock.cqo));
-      ServerHelper.ChangeCommand(this.parentLock.cqm, ContextContext.ChangeCommand(this.parentLock.cqq) + 10);
+      QueueResolver.ChangeCommand(this.parentLock.rightFooterPictureBox, ControlInfoWindowAttribute.ChangeCommand(EmulatorCollectionWindowAttribute.ChangeCommand(new Point(0, 0), TreeNodeManagerWindowAttribute.ChangeCommand(this.parentLock)), FunctionList.ChangeCommand(this.parentLock.rightFooterPictureBox)));
+      ServerHelper.ChangeCommand(this.parentLock.leftFooterPictureBox, DomainService.ChangeCommand(this.parentLock.iconPictureBox));
+      ServerHelper.ChangeCommand(this.parentLock.linkLabel, ContextContext.ChangeCommand(this.parentLock.leftFooterPictureBox) + 10);
       // The link and the small picture share one line 10 pixels above the bottom. The taller of
       // the two sets that line and the other is centred on it.
-      if (MemoryFactory.ChangeCommand(this.parentLock.cqm) > MemoryFactory.ChangeCommand(this.parentLock.cqq))
+      if (MemoryFactory.ChangeCommand(this.parentLock.linkLabel) > MemoryFactory.ChangeCommand(this.parentLock.leftFooterPictureBox))
       {
-        LinkLabel cqm1 = this.parentLock.cqm;
+        LinkLabel cqm1 = this.parentLock.linkLabel;
         Size size13 = TreeNodeManagerWindowAttribute.ChangeCommand(this.parentLock);
-        PaneType.ChangeCommand(cqm1, Solution.ChangeCommand(ref size13) - MemoryFactory.ChangeCommand(this.parentLock.cqm) - 10);
-        PaneType.ChangeCommand(this.parentLock.cqq, ViewTable.ChangeCommand(this.parentLock.cqm) + MemoryFactory.ChangeCommand(this.parentLock.cqm) / 2 - MemoryFactory.ChangeCommand(this.parentLock.cqq) / 2);
+        PaneType.ChangeCommand(cqm1, Solution.ChangeCommand(ref size13) - MemoryFactory.ChangeCommand(this.parentLock.linkLabel) - 10);
+        PaneType.ChangeCommand(this.parentLock.leftFooterPictureBox, ViewTable.ChangeCommand(this.parentLock.linkLabel) + MemoryFactory.ChangeCommand(this.parentLock.linkLabel) / 2 - MemoryFactory.ChangeCommand(this.parentLock.leftFooterPictureBox) / 2);
       }
       else
       {
-        PictureBox cqq = this.parentLock.cqq;
+        PictureBox cqq = this.parentLock.leftFooterPictureBox;
         Size size13 = TreeNodeManagerWindowAttribute.ChangeCommand(this.parentLock);
-        PaneType.ChangeCommand(cqq, Solution.ChangeCommand(ref size13) - MemoryFactory.ChangeCommand(this.parentLock.cqq) - 10);
-        PaneType.ChangeCommand(this.parentLock.cqm, ViewTable.ChangeCommand(this.parentLock.cqq) + MemoryFactory.ChangeCommand(this.parentLock.cqq) / 2 - MemoryFactory.ChangeCommand(this.parentLock.cqm) / 2);
+        PaneType.ChangeCommand(cqq, Solution.ChangeCommand(ref size13) - MemoryFactory.ChangeCommand(this.parentLock.leftFooterPictureBox) - 10);
+        PaneType.ChangeCommand(this.parentLock.linkLabel, ViewTable.ChangeCommand(this.parentLock.leftFooterPictureBox) + MemoryFactory.ChangeCommand(this.parentLock.leftFooterPictureBox) / 2 - MemoryFactory.ChangeCommand(this.parentLock.linkLabel) / 2);
       }
       // The window is trimmed so the gap between the table's bottom and the highest footer item is
       // 15 pixels.
-      int val2_1 = MemoryEventArgs.ChangeCommand(MemoryEventArgs.ChangeCommand(ViewTable.ChangeCommand(this.parentLock.cqm), ViewTable.ChangeCommand(this.parentLock.cqq)), ViewTable.ChangeCommand(this.parentLock.cqr));
-      int num28 = val2_1 - StreamSiteWindowAttribute.ChangeCommand(this.parentLock.cqn);
+      int val2_1 = MemoryEventArgs.ChangeCommand(MemoryEventArgs.ChangeCommand(ViewTable.ChangeCommand(this.parentLock.linkLabel), ViewTable.ChangeCommand(this.parentLock.leftFooterPictureBox)), ViewTable.ChangeCommand(this.parentLock.rightFooterPictureBox));
+      int num28 = val2_1 - StreamSiteWindowAttribute.ChangeCommand(this.parentLock.table);
       DriveOptions cvdWindow = this.parentLock;
       MethodLoader.ChangeCommand(cvdWindow, MemoryFactory.ChangeCommand(cvdWindow) - (num28 - 15));
       // The table paints its own highlight and footer shading after the window does.
-      BitmapEditorWindowAttribute.ChangeCommand(this.parentLock.cqn, new PaintEventHandler(this.HidePage));
+      BitmapEditorWindowAttribute.ChangeCommand(this.parentLock.table, new PaintEventHandler(this.HidePage));
       return this.parentLock;
     }
 
@@ -524,7 +522,7 @@ namespace a
     /// <summary>
     /// Sets the client size, keeping the current width or height wherever null is passed.
     /// </summary>
-    private static void HidePage(Control control, int? wd, int? hg)
+    private static void HidePage(System.Windows.Forms.Control control, int? wd, int? hg)
     {
       int width1;
       if (wd.HasValue)
@@ -552,9 +550,9 @@ namespace a
     /// <summary>
     /// Grows or shrinks the client size by the given deltas. A negative value shrinks it.
     /// </summary>
-    private static void HidePath(Control control, int cx, int cy)
+    private static void HidePath(System.Windows.Forms.Control control, int cx, int cy)
     {
-      Control control1 = control;
+      System.Windows.Forms.Control control1 = control;
       Size size1 = QueueType.ChangeCommand(control);
       int width1 = DeploymentSettings.ChangeCommand(ref size1) + cx;
       Size size2 = QueueType.ChangeCommand(control);
@@ -607,18 +605,18 @@ namespace a
         align = 16;
       PaneAttribute.ChangeCommand(label, (ContentAlignment) align);
       ToolboxEditorWindowAttribute.ChangeCommand(label, true);
-      Control control = PageConverter.ChangeCommand((Control) label);
+      System.Windows.Forms.Control control = PageConverter.ChangeCommand((System.Windows.Forms.Control) label);
       return label;
     }
 
     /// <summary>
     /// Adds the control to the table and places it at the given row and column.
     /// </summary>
-    private void ExitProject(Control control, int row, int col)
+    private void ExitProject(System.Windows.Forms.Control control, int row, int col)
     {
-      ImageSet.ChangeCommand(IconEventArgsWindowAttribute.ChangeCommand(parentLock.cqn), control);
-      ProjectStreamWindowAttribute.ChangeCommand(parentLock.cqn, control, row);
-      StoreStreamWindowAttribute.ChangeCommand(parentLock.cqn, control, col);
+      ImageSet.ChangeCommand(IconEventArgsWindowAttribute.ChangeCommand(parentLock.table), control);
+      ProjectStreamWindowAttribute.ChangeCommand(parentLock.table, control, row);
+      StoreStreamWindowAttribute.ChangeCommand(parentLock.table, control, col);
     }
 
     /// <summary>
@@ -787,27 +785,27 @@ namespace a
             return;
           if (!this.owner.compactLayout)
           {
-            int[] rowHeights = PathListWindowAttribute.ChangeCommand(this.owner.parentLock.cqn);
-            int[] columnWidths = AddinSettingsWindowAttribute.ChangeCommand(this.owner.parentLock.cqn);
+            int[] rowHeights = PathListWindowAttribute.ChangeCommand(this.owner.parentLock.table);
+            int[] columnWidths = AddinSettingsWindowAttribute.ChangeCommand(this.owner.parentLock.table);
             int top = 0;
             int index = 0;
             // Adds up every row height except the last, which gives the footer row's top edge.
-            while (index < ActivatorQueueWindowAttribute.ChangeCommand(this.owner.parentLock.cqn) - 1)
+            while (index < ActivatorQueueWindowAttribute.ChangeCommand(this.owner.parentLock.table) - 1)
             {
               top += rowHeights[index];
               ++index;
             }
             OptionsResolverWindowAttribute.ChangeCommand(ref headerRect, 1, top + 1, columnWidths[0] - 1, rowHeights[rowHeights.Length - 1] - 2);
-            Graphics graphics = TextFileInvokerWindowAttribute.AddAspect(this.owner.parentLock.cqn);
+            Graphics graphics = TextFileInvokerWindowAttribute.AddAspect(this.owner.parentLock.table);
             try
             {
               Graphics g = graphics;
               // The gradient is offset by the table's top, so the shaded cell matches the window
               // background behind it.
-              Point location = new Point(0, -ViewTable.ChangeCommand(this.owner.parentLock.cqn));
+              Point location = new Point(0, -ViewTable.ChangeCommand(this.owner.parentLock.table));
               int left = 0;
               Rectangle clientRect = SolutionOptionsWindowAttribute.ChangeCommand(this.owner.parentLock);
-              DatabaseDictionaryWindowAttribute.ChangeCommand(g, AssistantDesignerWindowAttribute.ChangeCommand(location, new Point(left, WindowSetWindowAttribute.ChangeCommand(ref clientRect) - ViewTable.ChangeCommand(this.owner.parentLock.cqn)), this.owner.gradientTop, this.owner.gradientBottom), headerRect);
+              DatabaseDictionaryWindowAttribute.ChangeCommand(g, AssistantDesignerWindowAttribute.ChangeCommand(location, new Point(left, WindowSetWindowAttribute.ChangeCommand(ref clientRect) - ViewTable.ChangeCommand(this.owner.parentLock.table)), this.owner.gradientTop, this.owner.gradientBottom), headerRect);
               if (this.parentLock.HasValue)
               {
                 Font font = StubAttribute.ChangeCommand(StreamConverter.ChangeCommand(this.owner.parentLock), FontStyle.Bold);
@@ -824,16 +822,16 @@ namespace a
               // states[i] sets the footer button in column i+1, so states should not be longer
               // than the number of editions.
               for (int index1 = 0; index1 < this.states.Length; ++index1)
-                DirectoryDesigner.ChangeCommand(PcitureSettingsWindowAttribute.ChangeCommand(this.owner.parentLock.cqn, index1 + 1, ActivatorQueueWindowAttribute.ChangeCommand(this.owner.parentLock.cqn) - 1), this.states[index1]);
+                DirectoryDesigner.ChangeCommand(PcitureSettingsWindowAttribute.ChangeCommand(this.owner.parentLock.table, index1 + 1, ActivatorQueueWindowAttribute.ChangeCommand(this.owner.parentLock.table) - 1), this.states[index1]);
             }
           }
           else
           {
-            int left = DomainService.ChangeCommand(this.owner.parentLock.cqo);
-            int top = StreamSiteWindowAttribute.ChangeCommand(this.owner.parentLock.cqo) + 5;
+            int left = DomainService.ChangeCommand(this.owner.parentLock.iconPictureBox);
+            int top = StreamSiteWindowAttribute.ChangeCommand(this.owner.parentLock.iconPictureBox) + 5;
             int width = 120;
             Size clientSize = TreeNodeManagerWindowAttribute.ChangeCommand(this.owner.parentLock);
-            OptionsResolverWindowAttribute.ChangeCommand(ref sideRect, left, top, width, Solution.ChangeCommand(ref clientSize) - 5 - StreamSiteWindowAttribute.ChangeCommand(this.owner.parentLock.cqo));
+            OptionsResolverWindowAttribute.ChangeCommand(ref sideRect, left, top, width, Solution.ChangeCommand(ref clientSize) - 5 - StreamSiteWindowAttribute.ChangeCommand(this.owner.parentLock.iconPictureBox));
             Graphics graphics = TextFileInvokerWindowAttribute.AddAspect(this.owner.parentLock);
             try
             {
@@ -856,7 +854,7 @@ namespace a
               {
                 while (ClientInvoker.ChangeCommand(enumerator))
                 {
-                  Control current = (Control) ServerDictionary.ChangeCommand(enumerator);
+                  System.Windows.Forms.Control current = (System.Windows.Forms.Control) ServerDictionary.ChangeCommand(enumerator);
                   if (current is Button)
                     DirectoryDesigner.ChangeCommand(current, this.states[(int) DiskLoader.ChangeCommand(current)]);
                 }

@@ -4,10 +4,8 @@ using Namespace;
 namespace a {
     using ipbe.presenter;
     using ipbe.presenter.Data;
-    using i18n;
     using System;
     using System.Collections.Generic;
-    using ipbe.presenter.Helpers;
 
     /// <summary>Class XmlFileStream.</summary>
     /// <seealso cref="ActionSite" />
@@ -84,17 +82,17 @@ namespace a {
 
             internal IEnumerable<DataViewModel> EditTreeNode()
             {
-                return DriveDesigner.ChangeCommand<DataViewModel, MenuItemAttribute>(parentLock.crx(), new DriveDesigner.RegistryStream<DataViewModel, MenuItemAttribute>(this.AddAspect));
+                return DriveDesigner.ChangeCommand<DataViewModel, MenuItemAttribute>(System.Linq.Enumerable.ToArray(parentLock.crx()), new DriveDesigner.RegistryStream<DataViewModel, MenuItemAttribute>(this.AddAspect));
             }
 
             internal IEnumerable<DataViewModel> BatchBuildBuilder()
             {
-                return DriveDesigner.ChangeCommand<DataViewModel, MenuItemAttribute>(parentLock.csq(), new DriveDesigner.RegistryStream<DataViewModel, MenuItemAttribute>(this.EditTreeNode));
+                return DriveDesigner.ChangeCommand<DataViewModel, MenuItemAttribute>(System.Linq.Enumerable.ToArray(parentLock.csq()), new DriveDesigner.RegistryStream<DataViewModel, MenuItemAttribute>(this.EditTreeNode));
             }
 
             internal IEnumerable<DataViewModel> QuoteMenuItem()
             {
-                return DriveDesigner.ChangeCommand<DataViewModel, MenuItemAttribute>(parentLock.csi(), new DriveDesigner.RegistryStream<DataViewModel, MenuItemAttribute>(this.BatchBuildBuilder));
+                return DriveDesigner.ChangeCommand<DataViewModel, MenuItemAttribute>(System.Linq.Enumerable.ToArray(parentLock.csi()), new DriveDesigner.RegistryStream<DataViewModel, MenuItemAttribute>(this.BatchBuildBuilder));
             }
 
             /// <summary>

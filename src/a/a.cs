@@ -51,6 +51,8 @@ namespace a
 	internal sealed class ResourceStream
 	{
 		protected internal static readonly ResourceStream parentLock;
+
+		internal static System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary) => dictionary.Values;
 	}
 }
 namespace a
@@ -491,6 +493,8 @@ namespace a
 	internal sealed class SelectionSetLineSite
 	{
 		internal static readonly SelectionSetLineSite parentLock;
+
+		internal static void ChangeCommand(XmlFileManager record, long value) => record.has_recurrences = value;
 	}
 }
 namespace a
@@ -710,6 +714,8 @@ namespace a
 	internal sealed class ServerEditor
 	{
 		internal static readonly ServerEditor parentLock;
+
+		internal static void ChangeCommand(ipbe.views.WinForms.Controls.WFAppData appData, string propertyName) => appData.OnPropertyChanged(propertyName);
 	}
 }
 namespace a
@@ -886,6 +892,8 @@ namespace a
 	internal sealed class ServerManagerWindowAttribute
 	{
 		protected internal static readonly ServerManagerWindowAttribute parentLock;
+
+		internal static void ChangeCommand(iPhoneBackupExtractor.FunctionResolver form, DirectoryCollection value) => form.activateOnline = value;
 	}
 }
 namespace a
@@ -1891,6 +1899,8 @@ namespace a
 	internal sealed class StoreScope
 	{
 		protected internal static readonly StoreScope parentLock;
+
+		internal static void ChangeCommand(System.ComponentModel.PropertyChangedEventHandler handler, object sender, System.ComponentModel.PropertyChangedEventArgs e) => handler(sender, e);
 	}
 }
 namespace a
@@ -2170,6 +2180,8 @@ namespace a
 	internal sealed class StreamEditorWindowAttribute
 	{
 		protected internal static readonly StreamEditorWindowAttribute parentLock;
+
+		internal static void ChangeCommand(iPhoneBackupExtractor.FunctionResolver form, SolutionSite value) => form.activateOffline = value;
 	}
 }
 namespace a

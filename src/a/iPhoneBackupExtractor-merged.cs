@@ -113,12 +113,12 @@ namespace a
 
         public void ChangeCommand()
         {
-            FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(new NetworkStream(this.ClearItems));
+            FunctionOptions.context.BatchBuildBuilder.ChangeCommand(new NetworkStream(this.ClearItems));
         }
 
         public void AddAspect(ControlAttribute app)
         {
-            FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(new NetworkStream(() =>
+            FunctionOptions.context.BatchBuildBuilder.ChangeCommand(new NetworkStream(() =>
             {
                 // Adds and clears take the same syncRoot, so an insert cannot interleave with a
                 // clear.
@@ -380,7 +380,7 @@ namespace ipbe.views.WinForms.Controls
 {
     public class WFAppData : System.ComponentModel.INotifyPropertyChanged
     {
-        public a.ControlAttribute mistore;
+        public ipbe.presenter.ControlAttribute mistore;
         private object DLLock = new object();
         private string name;
         private System.Drawing.Image icon;
@@ -389,15 +389,15 @@ namespace ipbe.views.WinForms.Controls
         /// <summary>
         /// Notifications stay off from construction until the owning list enables them.
         /// </summary>
-        public WFAppData(a.ControlAttribute mi)
+        public WFAppData(ipbe.presenter.ControlAttribute mi)
         {
             this.dontNotify = true;
             this.mistore = mi;
             // This WFAppData listens to the wrapped object, so renames and icon changes there flow
             // into Name and Icon.
-            a.ContextSet.ChangeCommand(mi.apz, new System.ComponentModel.PropertyChangedEventHandler(this.wrap_PropertyChanged));
-            this.name = a.OptionsHelper.ChangeCommand(mi.apz);
-            a.DatabaseTable.ChangeCommand(this, a.StreamService.ChangeCommand(mi.apz));
+            a.ContextSet.ChangeCommand(mi.appData, new System.ComponentModel.PropertyChangedEventHandler(this.wrap_PropertyChanged));
+            this.name = a.OptionsHelper.ChangeCommand(mi.appData);
+            a.DatabaseTable.ChangeCommand(this, a.StreamService.ChangeCommand(mi.appData));
         }
 
         private void wrap_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -416,14 +416,14 @@ namespace ipbe.views.WinForms.Controls
             }
         }
 
-        private void GetIcon(a.MenuEditor request)
+        internal void GetIcon(a.MenuEditor request)
         {
             // Without a backing record there is nothing to load, so no work is queued.
             if (this.mistore == null)
             {
                 return;
             }
-            a.NetworkDictionary.wh.BatchBuildBuilder.AddAspect(new a.NetworkStream(this.LoadIcon));
+            iPhoneBackupExtractor.NetworkDictionary.mainForm.BatchBuildBuilder.AddAspect(new a.NetworkStream(this.LoadIcon));
         }
 
         public event System.Action<WFAppData> GotIcon = delegate { };
@@ -451,7 +451,7 @@ namespace ipbe.views.WinForms.Controls
         /// <summary>
         /// While dontNotify is true, changes are stored but no PropertyChanged is raised.
         /// </summary>
-        protected void OnPropertyChanged(string prop)
+        protected internal void OnPropertyChanged(string prop)
         {
             if (this.dontNotify)
             {
@@ -461,7 +461,7 @@ namespace ipbe.views.WinForms.Controls
             // thread.
             a.DockingPaneDictionary.parentLock.BatchBuildBuilder.ChangeCommand(new a.NetworkStream(() =>
             {
-                a.StoreScope.ChangeCommand(this.PropertyChanged, this, a.OutlineToken.ChangeCommand(prop));
+                a.StoreScope.ChangeCommand(this.PropertyChanged, this, IPhoneBackupUtil.a.OutlineToken.ChangeCommand(prop));
             }));
         }
 
@@ -477,13 +477,13 @@ namespace ipbe.views.WinForms.Controls
             try
             {
                 a.AssistantConverter.ChangeCommand(lockObject, ref lockTaken);
-                System.IO.MemoryStream stream = a.XmlFileScope.ChangeCommand(a.TextFileScope.ChangeCommand(a.StreamService.ChangeCommand(this.mistore.apz)));
+                System.IO.MemoryStream stream = a.XmlFileScope.ChangeCommand(a.TextFileScope.ChangeCommand(a.StreamService.ChangeCommand(this.mistore.appData)));
                 System.Drawing.Image image = null;
                 // Any failure while decoding or resizing is swallowed. Icon is then set to null,
                 // and GotIcon is not raised.
                 try
                 {
-                    image = a.BuilderSite.ChangeCommand(stream);
+                    image = BackupExtractor.BuilderSite.ChangeCommand(stream);
                     // Icons are scaled to 16 by 16 pixels to match the small-icon list.
                     image = a.DriveDesigner.ChangeCommand(image, new System.Drawing.Size(16, 16));
                     // GotIcon is raised before the Icon property is assigned below.
@@ -492,13 +492,13 @@ namespace ipbe.views.WinForms.Controls
                 catch
                 {
                 }
-                a.PluginDesigner.ChangeCommand(this, image);
+                Namespace.PluginDesigner.ChangeCommand(this, image);
             }
             finally
             {
                 if (lockTaken)
                 {
-                    a.PluginHelper.ChangeCommand(lockObject);
+                    Namespace.PluginHelper.ChangeCommand(lockObject);
                 }
             }
         }
@@ -622,7 +622,7 @@ namespace a
 
         public void ChangeCommand(BitmapInvoker source)
         {
-            FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(new NetworkStream(() =>
+            FunctionOptions.context.BatchBuildBuilder.ChangeCommand(new NetworkStream(() =>
             {
                 // Existing rows, the counter and the column heights are reset before the new items
                 // are laid out. Without this, a second call would stack the new rows under the old

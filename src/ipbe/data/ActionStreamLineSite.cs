@@ -1,6 +1,6 @@
 namespace ipbe.data
 {
-    sealed class ActionStreamLineSite
+    sealed partial class ActionStreamLineSite
     {
         internal static readonly ActionStreamLineSite parentLock;
     }
