@@ -101,7 +101,7 @@ namespace a
 
 				ownTags.Add(ownTag, true);
 
-				foreach (var tag in DriveDesigner.ChangeCommand<ipbe.presenter.DVMTagAttribute>(pair.Key, true))
+				foreach (var tag in DriveDesigner.GetTagAttributes(pair.Key))
 				{
 					// A tag first met as an inherited tag is marked false. If a later type claims
 					// it as its own, the Add above throws, because the key already exists.
@@ -369,6 +369,68 @@ namespace a
 				}
 			}
 
+			/// <summary>
+			/// Holds the owner's lock from the first step until the sequence ends or is disposed.
+			/// The items of the tag are gathered from its providers once and kept in the owner's
+			/// cache until ShowDevice clears it; both scopes list the cached items.
+			/// </summary>
+			public bool MoveNext()
+			{
+				try
+				{
+					switch (state)
+					{
+					case 0:
+
+						state = -1;
+
+						lockObject = owner.syncRoot;
+
+						lockTaken = false;
+
+						state = 1;
+
+						Monitor.Enter(lockObject, ref lockTaken);
+
+						if (!owner.itemCache.ContainsKey(tag))
+						{
+							owner.itemCache[tag] = new List<ipbe.presenter.DataViewModel>(owner.SearchDockingPane(tag));
+						}
+
+						itemEnumerator = owner.itemCache[tag].GetEnumerator();
+
+						break;
+
+					case 1:
+
+						break;
+
+					default:
+
+						return false;
+					}
+
+					if (itemEnumerator.MoveNext())
+					{
+						item = itemEnumerator.Current;
+
+						current = item;
+
+						return true;
+					}
+
+					Dispose();
+
+					return false;
+				}
+				catch
+				{
+					Dispose();
+
+					throw;
+				}
+			}
+
 			public void Reset()
 			{
 				throw new NotSupportedException();
@@ -492,6 +554,80 @@ namespace a
 				case 0:
 
 					break;
+				}
+			}
+
+			/// <summary>
+			/// Yields the items of every provider registered for the tag, provider by provider. A
+			/// tag with no providers yields nothing.
+			/// </summary>
+			public bool MoveNext()
+			{
+				try
+				{
+					switch (state)
+					{
+					case 0:
+
+						state = -1;
+
+						if (!owner.itemProviders.ContainsKey(tag))
+						{
+							return false;
+						}
+
+						providerEnumerator = owner.itemProviders[tag].GetEnumerator();
+
+						state = 1;
+
+						break;
+
+					case 1:
+
+						break;
+
+					default:
+
+						return false;
+					}
+
+					while (true)
+					{
+						if (itemEnumerator != null)
+						{
+							if (itemEnumerator.MoveNext())
+							{
+								item = itemEnumerator.Current;
+
+								current = item;
+
+								return true;
+							}
+
+							itemEnumerator.Dispose();
+
+							itemEnumerator = null;
+						}
+
+						if (!providerEnumerator.MoveNext())
+						{
+							break;
+						}
+
+						provider = providerEnumerator.Current;
+
+						itemEnumerator = provider().GetEnumerator();
+					}
+
+					Dispose();
+
+					return false;
+				}
+				catch
+				{
+					Dispose();
+
+					throw;
 				}
 			}
 

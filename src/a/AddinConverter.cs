@@ -69,7 +69,7 @@ namespace a {
             // The three maps share the same seven type keys; a category added to one map needs an
             // entry in the other two as well.
             this.SearchDockingPane(parentLock1, parentLock3, parentLock2, DialogToken.parentLock);
-            this.yd = ActionTree.ChangeCommand(38395);
+            this.name = ActionTree.ChangeCommand(38395);
         }
 
         /// <summary>

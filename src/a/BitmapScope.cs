@@ -40,7 +40,7 @@ namespace a {
 		public void ShowDevice( bool thirdItemEnabled, bool firstItemEnabled, bool secondItemEnabled ) {
 			// Public entry points queue their work through a NetworkStream wrapper instead of
 			// touching the controls directly. Callers may be on other threads.
-			FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand( new NetworkStream( () => {
+			FunctionOptions.context.BatchBuildBuilder.ChangeCommand( new NetworkStream( () => {
 				PathLoader.ChangeCommand( this.windowLength, thirdItemEnabled );
 				PathLoader.ChangeCommand( menuItem2, secondItemEnabled );
 				PathLoader.ChangeCommand( menuItem1, firstItemEnabled );
@@ -48,18 +48,18 @@ namespace a {
 		}
 
 		public void AllocatePage() {
-			FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand( new NetworkStream( FormatControl ) );
+			FunctionOptions.context.BatchBuildBuilder.ChangeCommand( new NetworkStream( FormatControl ) );
 		}
 
 		public void SearchDockingPane( RegistryManager entry ) {
-			FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand( new NetworkStream( () => {
+			FunctionOptions.context.BatchBuildBuilder.ChangeCommand( new NetworkStream( () => {
 				this.SearchDockingPane( entry.parentLock, entry.outputList );
 				Form.ChangeCommand( this.treeView );
 			} ) );
 		}
 
 		public void ChangeOutline( RegistryManager[] entries ) {
-			FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand( new NetworkStream( () => {
+			FunctionOptions.context.BatchBuildBuilder.ChangeCommand( new NetworkStream( () => {
 				foreach( RegistryManager entry in entries ) {
 					this.SearchDockingPane( entry.parentLock, entry.outputList );
 				}
@@ -409,7 +409,7 @@ namespace a {
 		/// The parameter is inverted: passing true disables the tree.
 		/// </summary>
 		public void Enable( bool disabled ) {
-			FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand( new NetworkStream( () => {
+			FunctionOptions.context.BatchBuildBuilder.ChangeCommand( new NetworkStream( () => {
 				DirectoryDesigner.ChangeCommand( this.treeView, !disabled );
 				this.ReduceDevice();
 			} ) );
@@ -422,6 +422,14 @@ namespace a {
 		void FormatControl() {
 			ResourceDesigner.ChangeCommand( this.nodesByItem );
 			RegistryType.ChangeCommand( NetworkConverter.ChangeCommand( this.treeView ) );
+		}
+
+		/// <summary>
+		/// Holder of the proxy run after new entries are added: it sorts the tree's nodes. It is
+		/// nested here so that its name does not hide System.Windows.Forms.Form elsewhere in a.
+		/// </summary>
+		private sealed class Form {
+			internal static void ChangeCommand( TreeView treeView ) => treeView.Sort();
 		}
 	}
 }

@@ -82,7 +82,7 @@ namespace a
 			ResourceFactory.RefreshContext refreshContext = new ResourceFactory.RefreshContext();
 			refreshContext.callback = callback;
 			refreshContext.owner = this;
-			FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(new NetworkStream(refreshContext.Run));
+			FunctionOptions.context.BatchBuildBuilder.ChangeCommand(new NetworkStream(refreshContext.Run));
 		}
 
 		public bool AddAspect(ipbe.presenter.DVMTagAttribute device)
@@ -277,7 +277,7 @@ public sealed class AssemblyInvoker : System.Windows.Forms.UserControl, StreamSt
 		{
 			try
 			{
-				FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(instance);
+				FunctionOptions.context.BatchBuildBuilder.ChangeCommand(instance);
 			}
 			catch
 			{
@@ -456,7 +456,7 @@ public sealed class ReferenceHelper : System.Windows.Forms.TabControl
 			actionContext.action = action;
 			try
 			{
-				FunctionOptions.parentLock.BatchBuildBuilder.ChangeCommand(new NetworkStream(actionContext.Run));
+				FunctionOptions.context.BatchBuildBuilder.ChangeCommand(new NetworkStream(actionContext.Run));
 			}
 			catch
 			{

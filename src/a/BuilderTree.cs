@@ -93,9 +93,9 @@ namespace a
             {
                 // Progress is shown around the backup step and reset to 1 after it, even when the
                 // step fails, because the failure is caught inside the runner rather than thrown.
-                DockingPaneDictionary.parentLock.get_AddAspect().GenerateProject(true, 0f, true);
+                DockingPaneDictionary.parentLock.AddAspect.GenerateProject(true, 0f, true);
                 bool flag = BuilderTree.ChangeCommand(new NetworkStream(() => resource.ChangeCommand(queue.aar)), ProjectService.ChangeCommand(queue.aao), null, true);
-                DockingPaneDictionary.parentLock.get_AddAspect().GenerateProject(false, 1f, true);
+                DockingPaneDictionary.parentLock.AddAspect.GenerateProject(false, 1f, true);
                 // The backup step counts as done only if it ran without a caught error and its own
                 // check also passes; the flag tells that check whether any exports follow.
                 result = flag && resource.ReduceDevice(queue.aaq.Length > 0);
@@ -110,7 +110,7 @@ namespace a
             {
                 typeof(ipbe.presenter.DirectoryVM)
             });
-            byte[] updateCaching = AspectDesigner.ChangeCommand(NetworkDictionary.wh).get_ChangeConnection();
+            byte[] updateCaching = AspectDesigner.ChangeCommand(NetworkDictionary.mainForm).ChangeConnection;
             int generateEventSource;
             // The count passed on depends on the mode: summed over all items in one mode, or only
             // selected non-directory entries in the other.
@@ -127,13 +127,13 @@ namespace a
             string appVersion = ActionTree.ChangeCommand(40734);
             if (ResourceLoader.ChangeCommand(dataViewModel, null))
             {
-                updateCaching = EmulatorConverter.ChangeCommand(NetworkDictionary.wg, dataViewModel);
+                updateCaching = EmulatorConverter.ChangeCommand(NetworkDictionary.Translations, dataViewModel);
                 appName = ComponentStack.ChangeCommand(dataViewModel);
                 appVersion = ActivityProvider.ChangeCommand(dataViewModel);
             }
-            bool encrypted = queue.aar.get_ChangeCommand();
+            bool encrypted = queue.aar.ChangeCommand;
             // Refusal here ends the flow before any export is chosen.
-            if (!NetworkDictionary.wl.ChangeCommand(ToolboxInvoker.ChangeCommand(appName, appVersion, encrypted, num, updateCaching), true))
+            if (!NetworkDictionary.Stream.ChangeCommand(ToolboxInvoker.ChangeCommand(appName, appVersion, encrypted, num, updateCaching), true))
             {
                 return;
             }
@@ -184,43 +184,43 @@ namespace a
             }
             // The export loop runs queued as one action, so the calling code returns before any
             // export finishes.
-            NetworkDictionary.wh.get_BatchBuildBuilder().AddAspect(new NetworkStream(() =>
+            NetworkDictionary.mainForm.BatchBuildBuilder.AddAspect(new NetworkStream(() =>
             {
                 int index = 0;
-                DockingPaneDictionary.parentLock.get_AddAspect().CleanCondition(ConnectionSettings.parentLock);
-                DockingPaneDictionary.parentLock.get_AddAspect().GenerateProject(true, 0f, true);
+                DockingPaneDictionary.parentLock.AddAspect.CleanCondition(ConnectionSettings.parentLock);
+                DockingPaneDictionary.parentLock.AddAspect.GenerateProject(true, 0f, true);
                 // Overall progress is (fraction of the current export + index) / export count.
                 // With 4 exports, export 2 at half done gives (0.5 + 2) / 4 = 0.625. The lambda
                 // reads index as the loop changes it, so it always refers to the export now
                 // running.
-                Action<float> progress = (float value) => DockingPaneDictionary.parentLock.get_AddAspect().GenerateProject(true, (value + index) / ConnectionLayout.ChangeCommand(files), false);
+                Action<float> progress = (float value) => DockingPaneDictionary.parentLock.AddAspect.GenerateProject(true, (value + index) / ConnectionLayout.ChangeCommand(files), false);
                 List<string> messages = TreeNodeStream.ChangeCommand();
                 for (index = 0; index < ConnectionLayout.ChangeCommand(files); index++)
                 {
                     FileEditor file = ConditionTree.ChangeCommand(files, index);
-                    file.set_CloseLine(queue.keywordsDisposed);
-                    DockingPaneType pane = DockingPaneDictionary.parentLock.get_AddAspect();
+                    file.CloseLine = queue.keywordsDisposed;
+                    DockingPaneType pane = DockingPaneDictionary.parentLock.AddAspect;
                     string statusFormat = ActionTree.ChangeCommand(41858);
-                    string fileName = file.get_UnregisterWindow();
+                    string fileName = file.UnregisterWindow;
                     string deviceSuffix;
-                    if (file.get_ShowDevice() == null)
+                    if (file.ShowDevice == null)
                     {
                         deviceSuffix = string.Empty;
                     }
                     else
                     {
-                        deviceSuffix = DeploymentCollection.ChangeCommand(ActionTree.ChangeCommand(1965), file.get_ShowDevice());
+                        deviceSuffix = DeploymentCollection.ChangeCommand(ActionTree.ChangeCommand(1965), file.ShowDevice);
                     }
                     pane.GenerateProject(StoreService.ChangeCommand(statusFormat, fileName, deviceSuffix));
                     // The progress handler is attached for this export only and removed right
                     // after it, so older exports cannot move the bar.
-                    file.add_SearchDockingPane(progress);
+                    file.SearchDockingPane += progress;
                     string target;
                     // In the subfolder mode each export writes to its own folder named from its
                     // display name; otherwise all share the chosen folder.
                     if (queue.windowLength)
                     {
-                        target = SelectionQueue.ChangeCommand(folder, WindowAttributeLineSite.ChangeCommand(ProcessEventArgsLineSite.ChangeCommand(BuilderTree.culture), file.get_UnregisterWindow()));
+                        target = SelectionQueue.ChangeCommand(folder, WindowAttributeLineSite.ChangeCommand(ProcessEventArgsLineSite.ChangeCommand(BuilderTree.culture), file.UnregisterWindow));
                     }
                     else
                     {
@@ -231,41 +231,41 @@ namespace a
                     WindowService.ChangeCommand(file, queue.outputList);
                     // Failures are caught and shown inside the runner, so one failed export does
                     // not stop the rest of the loop.
-                    bool success = BuilderTree.ChangeCommand(new NetworkStream(() => file.ChangeCommand(queue.aar)), file.get_UnregisterWindow(), file.get_ShowDevice(), false);
-                    file.remove_SearchDockingPane(progress);
+                    bool success = BuilderTree.ChangeCommand(new NetworkStream(() => file.ChangeCommand(queue.aar)), file.UnregisterWindow, file.ShowDevice, false);
+                    file.SearchDockingPane -= progress;
                     string messageFormat = ActionTree.ChangeCommand(41893);
                     object[] args = new object[4];
                     string countText;
                     // The count is shown alone when it matches the expected total or when the
                     // total is unknown (-1); otherwise both numbers are shown.
-                    if (file.get_ChangeOutline() == file.get_Enable() || file.get_Enable() == -1)
+                    if (file.ChangeOutline == file.Enable || file.Enable == -1)
                     {
-                        countText = file.get_ChangeOutline().ToString();
+                        countText = file.ChangeOutline.ToString();
                     }
                     else
                     {
-                        countText = DialogSite.ChangeCommand((object)file.get_ChangeOutline(), ActionTree.ChangeCommand(41940), (object)file.get_Enable());
+                        countText = DialogSite.ChangeCommand((object)file.ChangeOutline, ActionTree.ChangeCommand(41940), (object)file.Enable);
                     }
                     args[0] = countText;
-                    args[1] = file.get_UnregisterWindow();
-                    if (file.get_ShowDevice() == null)
+                    args[1] = file.UnregisterWindow;
+                    if (file.ShowDevice == null)
                     {
                         args[2] = string.Empty;
                     }
                     else
                     {
-                        args[2] = DeploymentCollection.ChangeCommand(ActionTree.ChangeCommand(1965), file.get_ShowDevice());
+                        args[2] = DeploymentCollection.ChangeCommand(ActionTree.ChangeCommand(1965), file.ShowDevice);
                     }
                     // The extra clause is added only when the export reports a positive second
                     // count.
-                    if (file.get_TestDatabase() > 0)
+                    if (file.TestDatabase > 0)
                     {
                         args[3] = TemplateDictionary.ChangeCommand(new object[]
                         {
                             ActionTree.ChangeCommand(28684),
-                            file.get_UnregisterWindow(),
+                            file.UnregisterWindow,
                             ActionTree.ChangeCommand(41949),
-                            file.get_TestDatabase(),
+                            file.TestDatabase,
                             ActionTree.ChangeCommand(41956)
                         });
                     }
@@ -278,9 +278,9 @@ namespace a
                 }
                 // The summary lists one line per export in run order, then the progress is cleared
                 // and the folder is opened.
-                DockingPaneDictionary.parentLock.get_QuoteMenuItem().ChangeCommand(ActionTree.ChangeCommand(41973), SelectionSite.ChangeCommand(ActionTree.ChangeCommand(42016), ToolbarQueue.ChangeCommand(messages)));
-                DockingPaneDictionary.parentLock.get_AddAspect().GenerateProject(false, 1f, true);
-                DockingPaneDictionary.parentLock.get_AddAspect().CleanCondition(ConnectionSettings.windowLength);
+                DockingPaneDictionary.parentLock.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(41973), SelectionSite.ChangeCommand(ActionTree.ChangeCommand(42016), ToolbarQueue.ChangeCommand(messages)));
+                DockingPaneDictionary.parentLock.AddAspect.GenerateProject(false, 1f, true);
+                DockingPaneDictionary.parentLock.AddAspect.CleanCondition(ConnectionSettings.windowLength);
                 CommandSet.ChangeCommand(folder);
             }));
         }
@@ -422,7 +422,7 @@ namespace a
                 BuilderLoader.ChangeCommand(names, OutlineEventArgs.ChangeCommand(item));
                 NetworkManager.ChangeCommand(colors, MenuItemProvider.ChangeCommand());
             }
-            int index = DockingPaneDictionary.parentLock.get_QuoteMenuItem().ChangeCommand(string.Empty, title, ToolbarQueue.ChangeCommand(names), ClientList.ChangeCommand(colors));
+            int index = DockingPaneDictionary.parentLock.QuoteMenuItem.ChangeCommand(string.Empty, title, ToolbarQueue.ChangeCommand(names), ClientList.ChangeCommand(colors));
             NetworkTree selected;
             if (index >= 0)
             {
@@ -442,13 +442,13 @@ namespace a
         private static void ChangeCommand(bool success, FileEditor file, string context)
         {
             string text;
-            if (DeploymentCollection.ChangeCommand(file.get_UnregisterWindow(), file.get_ShowDevice()) == null)
+            if (DeploymentCollection.ChangeCommand(file.UnregisterWindow, file.ShowDevice) == null)
             {
                 text = string.Empty;
             }
             else
             {
-                text = DeploymentCollection.ChangeCommand(ActionTree.ChangeCommand(1965), file.get_ShowDevice());
+                text = DeploymentCollection.ChangeCommand(ActionTree.ChangeCommand(1965), file.ShowDevice);
             }
             string text2 = text;
             string text3;
@@ -456,11 +456,11 @@ namespace a
             {
                 text3 = ActionTree.ChangeCommand(40854);
             }
-            else if (file.get_QuoteMenuItem() == 1)
+            else if (file.QuoteMenuItem == 1)
             {
                 text3 = ActionTree.ChangeCommand(40879);
             }
-            else if (file.get_QuoteMenuItem() == -1)
+            else if (file.QuoteMenuItem == -1)
             {
                 text3 = ActionTree.ChangeCommand(40854);
             }
@@ -499,11 +499,11 @@ namespace a
             catch (ProjectStream ex)
             {
                 ClientSite.ChangeCommand((Exception)ex);
-                DockingPaneDictionary.parentLock.get_QuoteMenuItem().ChangeCommand(ActionTree.ChangeCommand(31418), MenuOptions.ChangeCommand(ActionTree.ChangeCommand(40954), name, ActionTree.ChangeCommand(41069)));
+                DockingPaneDictionary.parentLock.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(31418), MenuOptions.ChangeCommand(ActionTree.ChangeCommand(40954), name, ActionTree.ChangeCommand(41069)));
             }
             catch (StoreQueue ex2)
             {
-                IconSet messageBox = DockingPaneDictionary.parentLock.get_QuoteMenuItem();
+                IconSet messageBox = DockingPaneDictionary.parentLock.QuoteMenuItem;
                 string title = ActionTree.ChangeCommand(31418);
                 string format = ActionTree.ChangeCommand(41120);
                 object[] array = new object[4];
@@ -530,19 +530,19 @@ namespace a
             }
             catch (System.IO.FileNotFoundException)
             {
-                DockingPaneDictionary.parentLock.get_QuoteMenuItem().ChangeCommand(ActionTree.ChangeCommand(31418), ActionTree.ChangeCommand(41252));
+                DockingPaneDictionary.parentLock.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(31418), ActionTree.ChangeCommand(41252));
             }
             catch (System.IO.IOException ex4)
             {
-                DockingPaneDictionary.parentLock.get_QuoteMenuItem().ChangeCommand(ActionTree.ChangeCommand(31418), ControlTable.ChangeCommand(ActionTree.ChangeCommand(41506), GroupOptions.ChangeCommand(ex4)));
+                DockingPaneDictionary.parentLock.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(31418), ControlTable.ChangeCommand(ActionTree.ChangeCommand(41506), GroupOptions.ChangeCommand(ex4)));
             }
             catch (UnauthorizedAccessException ex5)
             {
-                DockingPaneDictionary.parentLock.get_QuoteMenuItem().ChangeCommand(ActionTree.ChangeCommand(31418), ControlTable.ChangeCommand(ActionTree.ChangeCommand(41506), GroupOptions.ChangeCommand(ex5)));
+                DockingPaneDictionary.parentLock.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(31418), ControlTable.ChangeCommand(ActionTree.ChangeCommand(41506), GroupOptions.ChangeCommand(ex5)));
             }
             catch (BadImageFormatException)
             {
-                DockingPaneDictionary.parentLock.get_QuoteMenuItem().ChangeCommand(ActionTree.ChangeCommand(31418), ActionTree.ChangeCommand(41593));
+                DockingPaneDictionary.parentLock.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(31418), ActionTree.ChangeCommand(41593));
             }
             return result;
         }
@@ -764,6 +764,78 @@ namespace a
                 }
             }
 
+            /// <summary>
+            /// One entry per export queue of the options (see cvy) that has an export. Each queue
+            /// gets its exports in display order and the options' colorAvailable and
+            /// keywordsDisposed flags. An entry is named by the options' aan title for its position,
+            /// or else by the plural of its tag, and counts what a click on it exports: every item,
+            /// or only the selected non-directory entries when keywordsDisposed is false (aau).
+            /// </summary>
+            public bool MoveNext()
+            {
+                try
+                {
+                    switch (windowLength)
+                    {
+                        case 0:
+                            windowLength = -1;
+                            if (abh == null)
+                            {
+                                abh = new Comparison<FileEditor>(QuoteMenuItem);
+                            }
+                            aay = BuilderTree.cvy(parentLock, aax);
+                            abc = new List<AspectQueue>();
+                            for (aaz = 0; aaz < aay.Count; aaz++)
+                            {
+                                aba = aay[aaz];
+                                if (aba.aaq.Length == 0)
+                                {
+                                    continue;
+                                }
+                                List<FileEditor> files = new List<FileEditor>(aba.aaq);
+                                files.Sort(abh);
+                                aba.aaq = files.ToArray();
+                                aba.colorAvailable = aax.colorAvailable;
+                                aba.keywordsDisposed = aax.keywordsDisposed;
+                                abc.Add(aba);
+                            }
+                            aaz = 0;
+                            abd = abc.GetEnumerator();
+                            windowLength = 1;
+                            break;
+                        case 1:
+                            break;
+                        default:
+                            return false;
+                    }
+                    if (abd.MoveNext())
+                    {
+                        abe = abd.Current;
+                        if (!aax.aan.TryGetValue(aaz, out abb))
+                        {
+                            abb = abe.aao.Plural;
+                        }
+                        aaz++;
+                        outputList = abe.keywordsDisposed ? BuilderTree.ChangeCommand(abe.aar) : BuilderTree.AddAspect(abe.aar);
+                        abf = new ConnectionConverter
+                        {
+                            parentLock = abb,
+                            aas = outputList,
+                            aat = abe,
+                            aau = !abe.keywordsDisposed
+                        };
+                        return true;
+                    }
+                    Dispose();
+                    return false;
+                }
+                catch
+                {
+                    Dispose();
+                    throw;
+                }
+            }
+
             public void Reset()
             {
                 throw ControlEditor.ChangeCommand();
@@ -843,6 +915,83 @@ namespace a
                     {
                         DriveLayout.ChangeCommand(abn);
                     }
+                }
+            }
+
+            /// <summary>
+            /// Goes through the items of every tag of the source (only the selected ones when abp
+            /// is set) and yields, for each item whose type is none of abt, the own tag of the
+            /// item's type with all the tags of that type. Items of an untagged type are skipped.
+            /// </summary>
+            public bool MoveNext()
+            {
+                try
+                {
+                    switch (abz)
+                    {
+                        case 0:
+                            abz = -1;
+                            abq = null;
+                            abn = parentLock.BatchBuildBuilder().GetEnumerator();
+                            abz = 1;
+                            break;
+                        case 1:
+                            break;
+                        default:
+                            return false;
+                    }
+                    while (true)
+                    {
+                        if (abq != null)
+                        {
+                            while (abr < abq.Count)
+                            {
+                                ipbe.presenter.DataViewModel model = abq[abr++];
+                                if (abp && !model.selected)
+                                {
+                                    continue;
+                                }
+                                abs = model.GetType();
+                                outputList = false;
+                                abu = abt;
+                                for (abv = 0; abv < abu.Length; abv++)
+                                {
+                                    if (abu[abv].IsAssignableFrom(abs))
+                                    {
+                                        outputList = true;
+                                        break;
+                                    }
+                                }
+                                if (outputList)
+                                {
+                                    continue;
+                                }
+                                abw = DriveDesigner.ChangeCommand(abs);
+                                if (abw == null)
+                                {
+                                    continue;
+                                }
+                                abx = DriveDesigner.GetTagAttributes(abs);
+                                aby = new BuilderTree.ViewConverter(abw, new List<ipbe.presenter.DVMTagAttribute>(abx));
+                                return true;
+                            }
+                            abq = null;
+                        }
+                        if (!abn.MoveNext())
+                        {
+                            break;
+                        }
+                        abo = abn.Current;
+                        abq = new List<ipbe.presenter.DataViewModel>(parentLock.AddAspect(abo, ToolbarScope.outputList));
+                        abr = 0;
+                    }
+                    Dispose();
+                    return false;
+                }
+                catch
+                {
+                    Dispose();
+                    throw;
                 }
             }
 

@@ -195,6 +195,55 @@ namespace a
 				}
 			}
 
+			/// <summary>
+			/// Yields the inner source's items one by one.
+			/// </summary>
+			public bool MoveNext()
+			{
+				try
+				{
+					switch (state)
+					{
+					case 0:
+
+						state = -1;
+
+						itemEnumerator = owner.inner.AddAspect(tag).GetEnumerator();
+
+						state = 1;
+
+						break;
+
+					case 1:
+
+						break;
+
+					default:
+
+						return false;
+					}
+
+					if (itemEnumerator.MoveNext())
+					{
+						item = itemEnumerator.Current;
+
+						current = item;
+
+						return true;
+					}
+
+					Dispose();
+
+					return false;
+				}
+				catch
+				{
+					Dispose();
+
+					throw;
+				}
+			}
+
 			public void Reset()
 			{
 				throw new NotSupportedException();
@@ -295,6 +344,55 @@ namespace a
 				case 0:
 
 					break;
+				}
+			}
+
+			/// <summary>
+			/// Yields the inner source's items one by one.
+			/// </summary>
+			public bool MoveNext()
+			{
+				try
+				{
+					switch (state)
+					{
+					case 0:
+
+						state = -1;
+
+						itemEnumerator = owner.inner.AddAspect(tag, scope).GetEnumerator();
+
+						state = 1;
+
+						break;
+
+					case 1:
+
+						break;
+
+					default:
+
+						return false;
+					}
+
+					if (itemEnumerator.MoveNext())
+					{
+						item = itemEnumerator.Current;
+
+						current = item;
+
+						return true;
+					}
+
+					Dispose();
+
+					return false;
+				}
+				catch
+				{
+					Dispose();
+
+					throw;
 				}
 			}
 

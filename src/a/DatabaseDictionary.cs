@@ -102,13 +102,13 @@ namespace a {
         /// by kind; any other kind yields a contact with only that surname.
         /// </summary>
         public static ipbe.presenter.SQL.Contact ChangeCommand(LineDesigner record) {
-            var contact = TreeNodeSetLineSite.ChangeCommand(string.Empty, string.Empty, string.Empty, record.ajj, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, default(DateTime?), new string[] { });
+            var contact = TreeNodeSetLineSite.ChangeCommand(string.Empty, string.Empty, string.Empty, record.firstLabel, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, default(DateTime?), new string[] { });
             switch (record.windowLength) {
                 case KindPhone:
-                    DriveTreeLineSite.ChangeCommand(contact.Telephones, new MenuInfo(record.ajj, record.ajk));
+                    DriveTreeLineSite.ChangeCommand(contact.Telephones, new MenuInfo(record.firstLabel, record.secondLabel));
                     break;
                 case KindEmail:
-                    VectorEventArgsLineSite.ChangeCommand(contact.Emails, new ActivatorFactory(record.ajj, record.ajk));
+                    VectorEventArgsLineSite.ChangeCommand(contact.Emails, new ActivatorFactory(record.firstLabel, record.secondLabel));
                     break;
             }
             return contact;

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class DeviceScopeLineSite
     {
+        internal static void ChangeCommand(FileEditor file, bool value) => file.flattenDirectories = value;
     }
 }

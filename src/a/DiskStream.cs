@@ -90,7 +90,7 @@ namespace a
         {
             ClientSite.cah.ChangeCommand(ActionTree.ChangeCommand(37043));
             string file;
-            if (RegistryEditor.ChangeCommand(NetworkDictionary.wh).ShowDevice(out file, ActionTree.ChangeCommand(27389), ActionTree.ChangeCommand(37082)))
+            if (RegistryEditor.ChangeCommand(NetworkDictionary.mainForm).ShowDevice(out file, ActionTree.ChangeCommand(27389), ActionTree.ChangeCommand(37082)))
             {
                 // The dialog path is wrapped into a PlistVM and sent through the same load path as
                 // files chosen elsewhere.
@@ -110,7 +110,7 @@ namespace a
             if (!importConfirmed)
             {
                 string str = ActionTree.ChangeCommand(37148);
-                var optimizer = NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(37406), str, 
+                var optimizer = NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(37406), str, 
                     new string[]{ActionTree.ChangeCommand(27830), ActionTree.ChangeCommand(27837)}, 
                     new Color[]{MenuItemProvider.ChangeCommand(), MenuItemQueue.ChangeCommand()}, DatabaseEditor.keywordsDisposed);
                 // Any answer other than the first button (index 0) cancels and leaves
@@ -158,7 +158,7 @@ namespace a
                 // restored if the user discards them.
                 parentLock.UnregisterWindow = currentXml = EmulatorCollection.EditTreeNode(file);
             } catch {
-                NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(37421), ActionTree.ChangeCommand(37498));
+                NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(37421), ActionTree.ChangeCommand(37498));
                 return false;
             }
             parentLock.ShowDevice = DeploymentCollection.ChangeCommand(ActionTree.ChangeCommand(37856), 
@@ -181,11 +181,11 @@ namespace a
             // Validate before anything touches the disk, so malformed xml never overwrites or
             // backs up the target.
             if (!ChangeCommand(file, out e)) {
-                NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(37928), GroupOptions.ChangeCommand(e), DatabaseEditor.optionsID);
+                NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(37928), GroupOptions.ChangeCommand(e), DatabaseEditor.optionsID);
                 return;
             }
             string temp;
-            if (!RegistryEditor.ChangeCommand(NetworkDictionary.wh).AllocatePage(out temp, ActionTree.ChangeCommand(37963), 
+            if (!RegistryEditor.ChangeCommand(NetworkDictionary.mainForm).AllocatePage(out temp, ActionTree.ChangeCommand(37963), 
                 ActionTree.ChangeCommand(37990), importFile.file.sw))
             {
                 return;
@@ -224,7 +224,7 @@ namespace a
             // directly.
             if (PackageCollection.ChangeCommand(str, currentXml)) {
                 Exception e;
-                if (!ChangeCommand(str, out e) || NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(38048),
+                if (!ChangeCommand(str, out e) || NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(38048),
                     ActionTree.ChangeCommand(38079), new string[] { ActionTree.ChangeCommand(27830), ActionTree.ChangeCommand(27837) }, 
                     new Color[]{ MenuItemProvider.ChangeCommand(), MenuItemQueue.ChangeCommand() }, DatabaseEditor.windowLength) != 0) {
                     // Invalid xml, or choosing anything but the first button, keeps the form in

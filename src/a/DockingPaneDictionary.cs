@@ -30,7 +30,7 @@ namespace a
 
         private static MemoryHelper currentModel;
 
-        private static BitmapInvoker currentInvoker = ActionSite.get_SearchDockingPane();
+        private static BitmapInvoker currentInvoker = ActionSite.Empty;
 
         /// <summary>
         /// The lock for changing the data model
@@ -84,7 +84,7 @@ namespace a
             trees = paths ?? new NetworkTree[0];
         }
 
-        private static ResourceTree get_ChangeCommand() { return parentLock.get_EditTreeNode(); }
+        private static ResourceTree get_ChangeCommand() { return parentLock.EditTreeNode; }
 
         private static void ChangeCommand(ControlAttribute model)
         {
@@ -99,13 +99,13 @@ namespace a
 
             // The selection is switched only when the node belongs to a different one; otherwise
             // the existing selection only has its contents updated.
-            if ((object) currentSelection != (object) model.apy)
+            if ((object) currentSelection != (object) model.selections)
             {
-                get_ChangeCommand().get_CleanToolbar().ChangeCommand(currentSelection = model.apy);
+                get_ChangeCommand().CleanToolbar.ChangeCommand(currentSelection = model.selections);
             }
 
             currentSelection.ChangeCommand(model.parentLock);
-            currentSelection.EditTreeNode(model.apz);
+            currentSelection.EditTreeNode(model.appData);
         }
 
         /// <summary>Sets the DataViewModel registry.</summary>
@@ -136,7 +136,7 @@ namespace a
                 currentModel = dataModel;
                 // A null model falls back to the shared default invoker, so every tree always
                 // receives an invoker.
-                currentInvoker = ((dataModel == null) ? (BitmapInvoker) ActionSite.get_SearchDockingPane() : new XmlFileStream(dataModel));
+                currentInvoker = ((dataModel == null) ? (BitmapInvoker) ActionSite.Empty : new XmlFileStream(dataModel));
 
                 foreach (var leaf in trees)
                 {
@@ -188,8 +188,8 @@ namespace a
                         var node = new ControlAttribute
                         {
                             parentLock = new CommandService(sms, data),
-                            apy = selection,
-                            apz = sms
+                            selections = selection,
+                            appData = sms
                         };
                         // Each node is added first and its index reported next; index counts from
                         // 0 in the order the model yields the items.

@@ -332,7 +332,7 @@ namespace a
         {
             try
             {
-                FunctionOptions.parentLock.get_BatchBuildBuilder().ChangeCommand(new NetworkStream(ApplyMode));
+                FunctionOptions.context.BatchBuildBuilder.ChangeCommand(new NetworkStream(ApplyMode));
             }
             catch (System.ObjectDisposedException ex)
             {

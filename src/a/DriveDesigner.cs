@@ -16,6 +16,10 @@ using IPhoneBackupUtil.a;
 using Namespace;
 
 namespace a {
+    using Image = System.Drawing.Image;
+    using MemoryStream = System.IO.MemoryStream;
+    using FileStream = System.IO.FileStream;
+
     internal sealed class DriveDesigner {
         public static string parentLock = string.Empty;
 
@@ -29,7 +33,7 @@ namespace a {
         public static bool ChangeCommand(out string location, bool useCache) {
             bool flag = true;
             if (!useCache || VectorAttribute.ChangeCommand(parentLock, string.Empty) || !AssistantCollection.ChangeCommand(parentLock)) {
-                flag = RegistryEditor.ChangeCommand(NetworkDictionary.wh).UnregisterWindow(out location);
+                flag = RegistryEditor.ChangeCommand(NetworkDictionary.mainForm).UnregisterWindow(out location);
             } else {
                 location = parentLock;
             }

@@ -109,6 +109,8 @@ namespace a
 		/// Defines the parentLock
 		/// </summary>
 		protected internal static readonly IconDictionary parentLock;
+
+		internal static bool ChangeCommand(ipbe.presenter.DomainProvider provider) => provider.AlwaysOverride;
 	}
 
 	/// <summary>

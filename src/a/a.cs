@@ -209,6 +209,8 @@ namespace a
 	internal sealed class SelectionConverter
 	{
 		internal static readonly SelectionConverter parentLock;
+
+		internal static ipbe.presenter.PlistVM ChangeCommand(MenuItemAttribute file, object keyBag) => new ipbe.presenter.PlistVM(file, keyBag);
 	}
 }
 namespace a
@@ -408,6 +410,8 @@ namespace a
 	internal sealed class SelectionProviderLineSite
 	{
 		protected internal static readonly SelectionProviderLineSite parentLock;
+
+		internal static string ChangeCommand(BackupExtractor.CommandList person) => person.Last;
 	}
 }
 namespace a
@@ -1040,6 +1044,8 @@ namespace a
 	internal sealed class ServerSiteLineSite
 	{
 		internal static readonly ServerSiteLineSite parentLock;
+
+		internal static void ChangeCommand(DriveInvoker row, long? value) => row.end_date = value;
 	}
 }
 namespace a
@@ -1385,6 +1391,8 @@ namespace a
 	internal sealed class SolutionManagerLineSite
 	{
 		protected internal static readonly SolutionManagerLineSite parentLock;
+
+		internal static string ChangeCommand(BackupExtractor.CommandList person) => person.Suffix;
 	}
 }
 namespace a
@@ -1609,6 +1617,8 @@ namespace a
 	internal sealed class SolutionTypeWindowAttribute
 	{
 		protected internal static readonly SolutionTypeWindowAttribute parentLock;
+
+		internal static void ChangeCommand(TreeNodeList view, System.Action<ResourceDictionary> value) => view.action = value;
 	}
 }
 namespace a
@@ -1837,6 +1847,8 @@ namespace a
 	internal sealed class StoreOptionsLineSite
 	{
 		internal static readonly StoreOptionsLineSite parentLock;
+
+		internal static void ChangeCommand(DatabaseSet row, long value) => row.UID = value;
 	}
 }
 namespace a

@@ -136,7 +136,7 @@ namespace a
         /// Argument order differs from field order: the flag goes to ani and the default value goes
         /// to anh. The defaultValue argument is null when omitted.
         /// </summary>
-        public PackageList(string name, MethodLayout kind, bool flag, object defaultValue = default(object))
+        public PackageList(string name, MethodLayout kind, bool flag = false, object defaultValue = default(object))
         {
             this.parentLock = name;
             this.ang = kind;

@@ -170,7 +170,7 @@ namespace b
             StoreType.DetachTextFile(this, new System.Drawing.Size(444, 201));
             ConditionTree.DetachTextFile(MemoryConverter.DetachTextFile(this), this.outerPanel);
             ContextDictionary.DetachTextFile(this, PathContext.DetachTextFile(DomainProvider.DetachTextFile(17554), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0))));
-            ProcessService.ChangeCommand(this, System.Windows.Forms.FormBorderStyle.FixedDialog);
+            ResourceScope.DetachTextFile(this, System.Windows.Forms.FormBorderStyle.FixedDialog);
             TextFileSite.DetachTextFile(this, DomainProvider.DetachTextFile(175975));
             PcitureSettings.ProcessContext(this, new System.Windows.Forms.Padding(10));
             ServerContext.DetachTextFile(this, System.Windows.Forms.FormStartPosition.CenterParent);

@@ -1,7 +1,7 @@
 namespace b
 {
-    /// <summary>
-    /// A notification with no arguments (pane and form events).
-    /// </summary>
-    public delegate void ResourceScope();
+    internal sealed class ResourceScope
+    {
+        internal static void DetachTextFile(System.Windows.Forms.Form form, System.Windows.Forms.FormBorderStyle style) => form.FormBorderStyle = style;
+    }
 }

@@ -1,4 +1,5 @@
 using Namespace;
+using BriveVel.Controls;
 namespace iPhoneBackupExtractor
 {
     using System;
@@ -66,19 +67,19 @@ namespace iPhoneBackupExtractor
         }
 
         /// <summary>
-        /// Collects records from the cel section only whose payload is a CommandContext. The list
+        /// Collects records from the cel section only whose payload is a MailExchangeRecord. The list
         /// is passed to BitmapScopeWindowAttribute.ChangeCommand before it is copied to the array.
         /// </summary>
-        public CommandContext[] CommandContexts
+        public MailExchangeRecord[] CommandContexts
         {
             get
             {
-                List<CommandContext> list = new List<CommandContext>();
+                List<MailExchangeRecord> list = new List<MailExchangeRecord>();
                 foreach (GroupLoader loader in this.cel)
                 {
-                    if (loader.cex is CommandContext)
+                    if (loader.cex is MailExchangeRecord)
                     {
-                        list.Add((CommandContext) loader.cex);
+                        list.Add((MailExchangeRecord) loader.cex);
                     }
                 }
                 BitmapScopeWindowAttribute.ChangeCommand(list);
@@ -90,16 +91,16 @@ namespace iPhoneBackupExtractor
         /// The following typed getters all filter the cel section by payload type and keep the
         /// order in which records were read. A new array is built on every call.
         /// </summary>
-        public ViewResolver[] ViewResolvers
+        public TextRecord[] ViewResolvers
         {
             get
             {
-                List<ViewResolver> list = new List<ViewResolver>();
+                List<TextRecord> list = new List<TextRecord>();
                 foreach (GroupLoader loader in this.cel)
                 {
-                    if (loader.cex is ViewResolver)
+                    if (loader.cex is TextRecord)
                     {
-                        list.Add((ViewResolver) loader.cex);
+                        list.Add((TextRecord) loader.cex);
                     }
                 }
                 return list.ToArray();
@@ -122,32 +123,32 @@ namespace iPhoneBackupExtractor
             }
         }
 
-        public WindowProvider[] WindowProviders
+        public PointerRecord[] WindowProviders
         {
             get
             {
-                List<WindowProvider> list = new List<WindowProvider>();
+                List<PointerRecord> list = new List<PointerRecord>();
                 foreach (GroupLoader loader in this.cel)
                 {
-                    if (loader.cex is WindowProvider)
+                    if (loader.cex is PointerRecord)
                     {
-                        list.Add((WindowProvider) loader.cex);
+                        list.Add((PointerRecord) loader.cex);
                     }
                 }
                 return list.ToArray();
             }
         }
 
-        public ResourceCollection[] ResourceCollections
+        public AliasRecord[] ResourceCollections
         {
             get
             {
-                List<ResourceCollection> list = new List<ResourceCollection>();
+                List<AliasRecord> list = new List<AliasRecord>();
                 foreach (GroupLoader loader in this.cel)
                 {
-                    if (loader.cex is ResourceCollection)
+                    if (loader.cex is AliasRecord)
                     {
-                        list.Add((ResourceCollection) loader.cex);
+                        list.Add((AliasRecord) loader.cex);
                     }
                 }
                 return list.ToArray();
@@ -170,32 +171,32 @@ namespace iPhoneBackupExtractor
             }
         }
 
-        public ComponentSet[] ComponentSets
+        public NameServerRecord[] ComponentSets
         {
             get
             {
-                List<ComponentSet> list = new List<ComponentSet>();
+                List<NameServerRecord> list = new List<NameServerRecord>();
                 foreach (GroupLoader loader in this.cel)
                 {
-                    if (loader.cex is ComponentSet)
+                    if (loader.cex is NameServerRecord)
                     {
-                        list.Add((ComponentSet) loader.cex);
+                        list.Add((NameServerRecord) loader.cex);
                     }
                 }
                 return list.ToArray();
             }
         }
 
-        public BitmapSet[] BitmapSets
+        public StartOfAuthorityRecord[] BitmapSets
         {
             get
             {
-                List<BitmapSet> list = new List<BitmapSet>();
+                List<StartOfAuthorityRecord> list = new List<StartOfAuthorityRecord>();
                 foreach (GroupLoader loader in this.cel)
                 {
-                    if (loader.cex is BitmapSet)
+                    if (loader.cex is StartOfAuthorityRecord)
                     {
-                        list.Add((BitmapSet) loader.cex);
+                        list.Add((StartOfAuthorityRecord) loader.cex);
                     }
                 }
                 return list.ToArray();

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using App;
 using BackupExtractor;
 using MethodInvoker = System.Windows.Forms.MethodInvoker;
+using ResourceScope = a.ResourceScope;
 
 namespace iPhoneBackupExtractorWin
 {

@@ -4,6 +4,7 @@ using System.Text;
 using a;
 using BackupExtractor;
 using ipbe.data;
+using iPhoneBackupExtractor;
 
 namespace BriveVel.Controls
 {
@@ -365,7 +366,7 @@ namespace BriveVel.Controls
             // The reader is moved back two bytes so that the 16-bit data length just before the
             // record body is read again. It then gives how many raw bytes to take, and the reader
             // ends after this record.
-            reader.ChangeCommand -= 2;
+            reader.Position -= 2;
             ushort count = reader.dhh();
             Data = new byte[count];
             Data = reader.dhk(count);
@@ -646,7 +647,7 @@ namespace BriveVel.Controls
         public TransactionSignatureRecord(MethodService reader)
         {
             AlgorithmName = reader.dhj();
-            TimeSigned = reader.dhi() << 0 | reader.dhi();
+            TimeSigned = (long) reader.dhh() << 32 | reader.dhi();
             // Fudge and MAC size follow the time. MacSize must be read before Mac, because it
             // fixes how many bytes Mac takes.
             Fudge = reader.dhh();
@@ -781,7 +782,7 @@ namespace BriveVel.Controls
         {
             Header = new IconTable();
             // A new request starts from a preset header value and a question count of zero.
-            Header.ChangeCommand = ActionStream.parentLock;
+            Header.OpCode = ActionStream.parentLock;
             Header.windowLength = 0;
 
             questions = new List<XmlFileQueue>();

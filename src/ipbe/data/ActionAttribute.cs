@@ -1,6 +1,7 @@
 using System;
 using ipbe.presenter;
 using IPhoneBackupUtil.a;
+using ResourceScope = a.ResourceScope;
 
 namespace ipbe.data
 {
