@@ -40,7 +40,7 @@ namespace calriVio.IPB
 
         public void SplitCommand(MemoryHelper helper)
         {
-            view.ShowDevice(is_backup: false, is_sel: false, is_dir: false);
+            view.ShowDevice(visible: false, enabled: false, selected: false);
             parentLock = helper;
         }
 
@@ -77,10 +77,10 @@ namespace calriVio.IPB
                 }
             }
             AspectQueue param = new AspectQueue();
-            param.errorName = new ResourceEditor[0];
-            param.AddAspect = new FileEditor[1] { ConditionTree.ChangeCommand(DockingPaneDictionary.zw, 0) };
-            param.windowID = invoker;
-            param.serverCtx = DriveDesigner.ChangeCommand(typeof(FileVM));
+            param.aap = new ResourceEditor[0];
+            param.aaq = new FileEditor[1] { ConditionTree.ChangeCommand(DockingPaneDictionary.zw, 0) };
+            param.aar = invoker;
+            param.aao = DriveDesigner.ChangeCommand(typeof(FileVM));
             param.colorAvailable = false;
             param.keywordsDisposed = false;
             param.parentLock = false;
@@ -94,7 +94,7 @@ namespace calriVio.IPB
             selectedItem = item;
             if (item == null)
             {
-                view.ShowDevice(is_backup: false, is_sel: false, is_dir: false);
+                view.ShowDevice(visible: false, enabled: false, selected: false);
             }
             else
             {
@@ -135,7 +135,7 @@ namespace calriVio.IPB
                 {
                     return;
                 }
-                view.Enable(isEnable: true);
+                view.Enable(enabled: true);
                 invoker = source;
                 view.AllocatePage();
                 SplitCommand((BackupItemVM)null);
@@ -167,7 +167,7 @@ namespace calriVio.IPB
                     }
                 }
                 view.ChangeOutline(ViewLayout.ChangeCommand(entries));
-                view.Enable(isEnable: false);
+                view.Enable(enabled: false);
             }
         }
 
@@ -176,9 +176,9 @@ namespace calriVio.IPB
             List<DirectoryVM> list = new List<DirectoryVM>();
             foreach (DirectoryVM item in source.AddAspect(DriveDesigner.ChangeCommand(typeof(DirectoryVM))))
             {
-                if (!outputList.ContainsKey(item.m_strPath))
+                if (!outputList.ContainsKey(item.domain))
                 {
-                    SplitCommand(item.m_strPath);
+                    SplitCommand(item.domain);
                 }
                 list.Add(item);
             }
@@ -240,12 +240,12 @@ namespace calriVio.IPB
         /// </summary>
         private void SplitCommand(FSBase source)
         {
-            if (!outputList.ContainsKey(source.m_strPath))
+            if (!outputList.ContainsKey(source.domain))
             {
-                SplitCommand(source.m_strPath);
+                SplitCommand(source.domain);
             }
-            BackupItemVM tParent = outputList[source.m_strPath];
-            string[] array = source.name.Split('/');
+            BackupItemVM tParent = outputList[source.domain];
+            string[] array = source.itemPath.Split('/');
             // Segment 0 and the last segment are skipped. For "x/a/b/f" this builds folder nodes
             // for "x/a/" and "x/a/b/", with each prefix ending in the separator from ActionTree.
             // The last segment is the item itself.
@@ -256,20 +256,20 @@ namespace calriVio.IPB
                 {
                     text = string.Concat(text, array[j], ActionTree.ChangeCommand(20890));
                 }
-                ReduceXmlFile(source.m_strPath, text, out var folderKey, out var _);
+                ReduceXmlFile(source.domain, text, out var folderKey, out var _);
                 if (!itemByKey.ContainsKey(folderKey))
                 {
                     RegistryManager folderEntry = new RegistryManager();
                     folderEntry.parentLock = tParent;
                     BackupItemVM folderItem = new BackupItemVM();
                     ActivityQueue.ChangeCommand(folderItem, true);
-                    folderItem.name = array[i];
+                    folderItem.DisplayName = array[i];
                     folderItem.type = ServerCollection.colorAvailable;
                     itemByKey[folderKey] = folderItem;
                     folderEntry.outputList = folderItem;
                     SplitCommand(folderEntry, new DirectoryVM(new PcitureScope
                     {
-                        outputList = source.m_strPath,
+                        outputList = source.domain,
                         so = SymbolStream.ChangeCommand(text, new char[1] { '/' })
                     }));
                 }
@@ -277,11 +277,11 @@ namespace calriVio.IPB
                 // was just made or already existed.
                 tParent = itemByKey[folderKey];
             }
-            ReduceXmlFile(source.m_strPath, source.name, out var itemKey, out var _);
+            ReduceXmlFile(source.domain, source.itemPath, out var itemKey, out var _);
             RegistryManager itemEntry = new RegistryManager();
             itemEntry.parentLock = tParent;
             BackupItemVM backupItemVM2 = new BackupItemVM();
-            backupItemVM2.name = source.displayname;
+            backupItemVM2.DisplayName = source.name;
             backupItemVM2.type = ((source is FileVM) ? ServerCollection.windowLength : ServerCollection.colorAvailable);
             itemByKey[itemKey] = backupItemVM2;
             itemEntry.outputList = backupItemVM2;
@@ -309,19 +309,19 @@ namespace calriVio.IPB
 
         private bool TryAttach(FSBase source)
         {
-            ReduceXmlFile(source.m_strPath, source.name, out var key, out var parentKey);
+            ReduceXmlFile(source.domain, source.itemPath, out var key, out var parentKey);
             BackupItemVM backupItemVM = null;
             // An empty name marks the root of a location. Its source is bound to the existing
             // location node instead of making a new child.
-            if (source.name == string.Empty)
+            if (source.itemPath == string.Empty)
             {
-                backupItemVM = outputList[source.m_strPath];
+                backupItemVM = outputList[source.domain];
                 sourceByItem[backupItemVM] = source;
             }
             else if (itemByKey.ContainsKey(parentKey))
             {
                 backupItemVM = new BackupItemVM();
-                backupItemVM.name = source.displayname;
+                backupItemVM.DisplayName = source.name;
                 backupItemVM.type = ((source is FileVM) ? ServerCollection.windowLength : ServerCollection.colorAvailable);
                 SplitCommand(new RegistryManager
                 {
@@ -362,7 +362,7 @@ namespace calriVio.IPB
                 {
                     BackupItemVM backupItemVM3 = new BackupItemVM();
                     backupItemVM3.type = ((i == array.Length - 1) ? ServerCollection.outputList : ServerCollection.parentLock);
-                    backupItemVM3.name = array[i];
+                    backupItemVM3.DisplayName = array[i];
                     windowLength[array[i]] = backupItemVM3;
                     backupItemVM2 = backupItemVM3;
                     SplitCommand(new RegistryManager
@@ -402,7 +402,7 @@ namespace calriVio.IPB
             {
                 // The export name depends on the kind of source. Folders keep their full relative
                 // name, and files use the first output of DriveDesigner.ChangeCommand.
-                if (parentLock.get_EditTreeNode().EditTreeNode(dirPath, GetExportName(sourceByItem[selectedItem]), new CommandDictionary(sourceByItem[selectedItem].m_strPath, -1, -1), out var result))
+                if (parentLock.get_EditTreeNode().EditTreeNode(dirPath, GetExportName(sourceByItem[selectedItem]), new CommandDictionary(sourceByItem[selectedItem].domain, -1, -1), out var result))
                 {
                     NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27457), ActionTree.ChangeCommand(27607), DatabaseEditor.colorAvailable);
                 }
@@ -418,9 +418,9 @@ namespace calriVio.IPB
         {
             if (source is DirectoryVM)
             {
-                return source.name;
+                return source.itemPath;
             }
-            DriveDesigner.ChangeCommand(source.name, out var output, out var _, out var _);
+            DriveDesigner.ChangeCommand(source.itemPath, out var output, out var _, out var _);
             return output;
         }
 

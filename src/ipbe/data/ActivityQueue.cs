@@ -7,5 +7,7 @@ namespace ipbe.data
         /// Neither static field is assigned, so both always hold null.
         /// </summary>
         internal static readonly ActivityQueue outputList;
+
+        internal static void ChangeCommand(ipbe.presenter.BackupItemVM item, bool value) => item.error = value;
     }
 }
