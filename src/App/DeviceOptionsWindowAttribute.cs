@@ -2,5 +2,6 @@ namespace App
 {
     internal sealed class DeviceOptionsWindowAttribute
     {
+        internal static bool ChangeCommand(ipbe.data.AspectContext check) => check();
     }
 }

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class BitmapHelperLineSite
     {
+        internal static string ChangeCommand(string value) => value.ToUpper();
     }
 }

@@ -20,6 +20,8 @@ namespace a
 		/// Defines the parentLock
 		/// </summary>
 		internal static readonly IconContext parentLock;
+
+		internal static System.ComponentModel.IContainer ChangeCommand() => new System.ComponentModel.Container();
 	}
 
 	/// <summary>
@@ -42,6 +44,8 @@ namespace a
 		/// Defines the parentLock
 		/// </summary>
 		internal static readonly IconQueue parentLock;
+
+		internal static System.Net.WebRequest ChangeCommand(string requestUriString) => System.Net.WebRequest.Create(requestUriString);
 	}
 
 	/// <summary>
@@ -53,6 +57,8 @@ namespace a
 		/// Defines the parentLock
 		/// </summary>
 		internal static readonly IconSettings parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.mobilemobilestore_jpg;
 	}
 
 	/// <summary>
@@ -75,6 +81,8 @@ namespace a
 		/// Defines the parentLock
 		/// </summary>
 		internal static readonly IconType parentLock;
+
+		internal static System.Collections.Generic.List<T> ChangeCommand<T>(System.Collections.Generic.IEnumerable<T> collection) => new System.Collections.Generic.List<T>(collection);
 	}
 
 	/// <summary>
@@ -115,6 +123,8 @@ namespace a
 		/// Defines the parentLock
 		/// </summary>
 		internal static readonly IconLoader parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.mobileyoutube_jpg;
 	}
 
 	/// <summary>
@@ -126,5 +136,7 @@ namespace a
 		/// Defines the parentLock
 		/// </summary>
 		protected internal static readonly IconDesigner parentLock;
+
+		internal static void ChangeCommand<T>(System.Action<T> action, T value) => action.Invoke(value);
 	}
 }

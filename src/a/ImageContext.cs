@@ -65,6 +65,8 @@ namespace a
 	internal sealed class ImageDesigner
 	{
 		internal static readonly ImageDesigner parentLock;
+
+		internal static bool ChangeCommand(string path) => System.IO.File.Exists(path);
 	}
 
 	internal sealed class ImageDesignerLineSite
@@ -75,6 +77,8 @@ namespace a
 	internal sealed class ImageDictionary
 	{
 		internal static readonly ImageDictionary parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.iconRPin_png;
 	}
 
 	internal sealed class ImageDictionaryLineSite
@@ -85,6 +89,8 @@ namespace a
 	internal sealed class ImageEditor
 	{
 		protected internal static readonly ImageEditor parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.TextBox textBox, bool value) => textBox.Multiline = value;
 	}
 
 	internal sealed class ImageEditorLineSite
@@ -100,6 +106,8 @@ namespace a
 	internal sealed class ImageEventArgsWindowAttribute
 	{
 		internal static readonly ImageEventArgsWindowAttribute parentLock;
+
+		internal static void ChangeCommand<T>(T structure, System.IntPtr ptr, bool fDeleteOld) => System.Runtime.InteropServices.Marshal.StructureToPtr(structure, ptr, fDeleteOld);
 	}
 
 	internal sealed class ImageFactory
@@ -110,6 +118,8 @@ namespace a
 	internal sealed class ImageFactoryLineSite
 	{
 		internal static readonly ImageFactoryLineSite parentLock;
+
+		internal static string ChangeCommand(string value) => System.Uri.EscapeDataString(value);
 	}
 
 	internal sealed class ImageHelper
@@ -168,6 +178,8 @@ namespace a
 	internal sealed class ImageLayoutLineSite
 	{
 		protected internal static readonly ImageLayoutLineSite parentLock;
+
+		internal static void ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key, TValue value) => dictionary.Add(key, value);
 	}
 
 	internal sealed class ImageLineSite
@@ -183,11 +195,15 @@ namespace a
 	internal sealed class ImageListWindowAttribute
 	{
 		internal static readonly ImageListWindowAttribute parentLock;
+
+		internal static System.Drawing.Image ChangeCommand() => global::App.NodeLoader.copy16;
 	}
 
 	internal sealed class ImageLoader
 	{
 		protected internal static readonly ImageLoader parentLock;
+
+		internal static void ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key, TValue value) => dictionary.Add(key, value);
 	}
 
 	internal sealed class ImageLoaderLineSite
@@ -198,6 +214,8 @@ namespace a
 	internal sealed class ImageManager
 	{
 		protected internal static readonly ImageManager parentLock;
+
+		internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
 	}
 
 	internal sealed class ImageManagerLineSite
@@ -208,6 +226,8 @@ namespace a
 	internal sealed class ImageOptionsLineSite
 	{
 		protected internal static readonly ImageOptionsLineSite parentLock;
+
+		internal static bool ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary.ContainsKey(key);
 	}
 
 	internal sealed class ImageProviderLineSite
@@ -223,6 +243,8 @@ namespace a
 	internal sealed class ImageResolverLineSite
 	{
 		internal static readonly ImageResolverLineSite parentLock;
+
+		internal static System.Collections.Hashtable ChangeCommand() => new System.Collections.Hashtable();
 	}
 
 	internal sealed class ImageResolverWindowAttribute
@@ -233,6 +255,8 @@ namespace a
 	internal sealed class ImageScope
 	{
 		internal static readonly ImageScope parentLock;
+
+		internal static double ChangeCommand(double d) => System.Math.Floor(d);
 	}
 
 	internal sealed class ImageScopeLineSite
@@ -243,6 +267,8 @@ namespace a
 	internal sealed class ImageSerializer
 	{
 		internal static readonly ImageSerializer parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.mobilecamera_jpg;
 	}
 
 	internal sealed class ImageSerializerLineSite
@@ -263,6 +289,8 @@ namespace a
 	internal sealed class ImageSet
 	{
 		protected internal static readonly ImageSet parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control.ControlCollection controls, System.Windows.Forms.Control value) => controls.Add(value);
 	}
 
 	internal sealed class ImageSetLineSite
@@ -283,6 +311,8 @@ namespace a
 	internal sealed class ImageSite
 	{
 		protected internal static readonly ImageSite parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.TreeView treeView, int imageIndex) => treeView.ImageIndex = imageIndex;
 	}
 
 	internal sealed class ImageSiteLineSite
@@ -293,6 +323,8 @@ namespace a
 	internal sealed class ImageStack
 	{
 		internal static readonly ImageStack parentLock;
+
+		internal static T ChangeCommand<T>(ref System.Collections.Generic.List<T>.Enumerator enumerator) => enumerator.Current;
 	}
 
 	internal sealed class ImageStackLineSite

@@ -14,6 +14,8 @@ namespace a
 	internal sealed class MemoryAttribute
 	{
 		internal static readonly MemoryAttribute parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.downloadMisc;
 	}
 
 	internal sealed class MemoryAttributeLineSite
@@ -91,6 +93,10 @@ namespace a
 	internal sealed class MemoryConverter
 	{
 		internal static readonly MemoryConverter parentLock;
+
+		internal static System.Collections.Generic.List<T> ChangeCommand<T>(System.Collections.Generic.IEnumerable<T> collection) => new System.Collections.Generic.List<T>(collection);
+		internal static System.Windows.Forms.Control.ControlCollection DetachTextFile(System.Windows.Forms.Control control) => control.Controls;
+		internal static System.Windows.Forms.Control.ControlCollection ProcessContext(System.Windows.Forms.Control control) => control.Controls;
 	}
 
 	internal sealed class MemoryConverterLineSite
@@ -126,11 +132,17 @@ namespace a
 	internal sealed class MemoryEditorLineSite
 	{
 		protected internal static readonly MemoryEditorLineSite parentLock;
+
+		internal static System.Net.HttpStatusCode ChangeCommand(System.Net.HttpWebResponse response) => response.StatusCode;
 	}
 
 	internal sealed class MemoryEventArgs
 	{
 		internal static readonly MemoryEventArgs parentLock;
+
+		internal static int ChangeCommand(int val1, int val2) => System.Math.Min(val1, val2);
+		internal static void DetachTextFile(System.Windows.Forms.Control control, bool performLayout) => control.ResumeLayout(performLayout);
+		internal static void ProcessContext(System.Windows.Forms.Control control, bool performLayout) => control.ResumeLayout(performLayout);
 	}
 
 	internal sealed class MemoryEventArgsLineSite
@@ -145,11 +157,15 @@ namespace a
 	{
 		protected internal static readonly MemoryFactory parentLock;
 		internal static readonly MemoryFactory outputList;
+
+		internal static int ChangeCommand(System.Windows.Forms.Control control) => control.Height;
 	}
 
 	internal sealed class MemoryFactoryLineSite
 	{
 		protected internal static readonly MemoryFactoryLineSite parentLock;
+
+		internal static void ChangeCommand(System.Xml.Linq.XElement element, string value) => element.Value = value;
 	}
 
 	internal sealed class MemoryHelperLineSite
@@ -195,6 +211,8 @@ namespace a
 	internal sealed class MemoryListLineSite
 	{
 		internal static readonly MemoryListLineSite parentLock;
+
+		internal static int ChangeCommand(string s) => int.Parse(s);
 	}
 
 	internal sealed class MemoryLoaderLineSite
@@ -205,6 +223,8 @@ namespace a
 	internal sealed class MemoryManager
 	{
 		internal static readonly MemoryManager parentLock;
+
+		internal static System.Drawing.Image ChangeCommand() => global::a.MemoryTree.blank_blue;
 	}
 
 	internal sealed class MemoryManagerLineSite
@@ -215,6 +235,8 @@ namespace a
 	internal sealed class MemoryOptions
 	{
 		protected internal static readonly MemoryOptions parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.TreeNode node, int imageIndex) => node.SelectedImageIndex = imageIndex;
 	}
 
 	internal sealed class MemoryOptionsLineSite
@@ -260,10 +282,14 @@ namespace a
 	internal sealed class MemorySerializerLineSite
 	{
 		internal static readonly MemorySerializerLineSite parentLock;
+
+		internal static System.Diagnostics.Process ChangeCommand(string fileName, string arguments) => System.Diagnostics.Process.Start(fileName, arguments);
 	}
 
 	internal sealed class MemoryService
 	{
 		internal static readonly MemoryService parentLock;
+
+		internal static double ChangeCommand(byte[] value, int startIndex) => System.BitConverter.ToDouble(value, startIndex);
 	}
 }

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class ReferenceConverter
     {
+        internal static string ChangeCommand(System.Reflection.Assembly assembly) => assembly.CodeBase;
     }
 }

@@ -5,5 +5,7 @@ namespace a
     internal sealed class StubDictionary
     {
         protected internal static readonly StubDictionary parentLock = new StubDictionary();
+
+        internal static int ChangeCommand(System.Windows.Forms.Control.ControlCollection controls) => controls.Count;
     }
 }

@@ -8,10 +8,14 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineHelper
     {
         internal static readonly OutlineHelper parentLock;
+
+        internal static System.Diagnostics.Process ChangeCommand() => System.Diagnostics.Process.GetCurrentProcess();
     }
     internal sealed class OutlineInfo
     {
         internal static readonly OutlineInfo parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.Form form, bool value) => form.ShowInTaskbar = value;
     }
     internal sealed class OutlineSite
     {
@@ -20,10 +24,15 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineLayout
     {
         internal static readonly OutlineLayout parentLock;
+
+        internal static object ChangeCommand() => new object();
+        internal static System.ComponentModel.ComponentResourceManager DetachTextFile(System.Type type) => new System.ComponentModel.ComponentResourceManager(type);
     }
     internal sealed class OutlineTree
     {
         internal static readonly OutlineTree parentLock;
+
+        internal static System.Security.Cryptography.CryptoStream ChangeCommand(System.IO.Stream stream, System.Security.Cryptography.ICryptoTransform transform, System.Security.Cryptography.CryptoStreamMode mode) => new System.Security.Cryptography.CryptoStream(stream, transform, mode);
     }
     internal sealed class OutlineSettings
     {
@@ -36,6 +45,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineTable
     {
         protected internal static readonly OutlineTable parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.PictureBox pictureBox, System.Windows.Forms.PictureBoxSizeMode mode) => pictureBox.SizeMode = mode;
     }
     internal sealed class OutlineStack
     {
@@ -93,6 +104,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineStreamLineSite
     {
         internal static readonly OutlineStreamLineSite parentLock;
+
+        internal static bool ChangeCommand(string s, out int result) => int.TryParse(s, out result);
     }
     internal sealed class OutlineTreeLineSite
     {
@@ -164,6 +177,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineFactory
     {
         protected internal static readonly OutlineFactory parentLock;
+
+        internal static byte[] ChangeCommand(System.IO.MemoryStream stream) => stream.ToArray();
     }
     internal sealed class OutlineDictionaryWindowAttribute
     {
@@ -172,6 +187,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineCollectionWindowAttribute
     {
         protected internal static readonly OutlineCollectionWindowAttribute parentLock;
+
+        internal static System.Windows.Forms.TableLayoutColumnStyleCollection ChangeCommand(System.Windows.Forms.TableLayoutPanel panel) => panel.ColumnStyles;
     }
     /// <summary>
     /// Read-only view of one options row: parent id, key and value. Implementers decide whether
@@ -197,6 +214,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OptionsToken
     {
         internal static readonly OptionsToken parentLock;
+
+        internal static void ChangeCommand(ref System.Windows.Forms.Message message, System.IntPtr result) => message.Result = result;
     }
     internal sealed class OptionsTokenLineSite
     {
@@ -210,6 +229,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OptionsTreeLineSite
     {
         internal static readonly OptionsTreeLineSite parentLock;
+
+        internal static object ChangeCommand(System.Type type) => System.Activator.CreateInstance(type);
     }
     internal sealed class OptionsType
     {
@@ -235,6 +256,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineAttribute
     {
         protected internal static readonly OutlineAttribute parentLock;
+
+        internal static bool ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary.ContainsKey(key);
     }
     internal sealed class OutlineEditor
     {
@@ -267,19 +290,27 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineQueueWindowAttribute
     {
         internal static readonly OutlineQueueWindowAttribute parentLock;
+
+        internal static void ChangeCommand<T>(ref T value) where T : System.IDisposable => value.Dispose();
     }
     internal sealed class OutlineResolver
     {
         protected internal static readonly OutlineResolver parentLock;
         internal static readonly OutlineResolver outputList;
+
+        internal static global::Newtonsoft.Json.Linq.JToken ChangeCommand(global::Newtonsoft.Json.Linq.JObject obj, string propertyName) => obj[propertyName];
     }
     internal sealed class OutlineScope
     {
         protected internal static readonly OutlineScope parentLock;
+
+        internal static object ChangeCommand(System.Windows.Forms.ListViewItem item) => item.Tag;
     }
     internal sealed class OutlineService
     {
         internal static readonly OutlineService parentLock;
+
+        internal static System.Windows.Forms.LinkLabel ChangeCommand() => new System.Windows.Forms.LinkLabel();
     }
     internal sealed class OutlineSettingsLineSite
     {

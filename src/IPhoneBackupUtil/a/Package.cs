@@ -7,14 +7,20 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageScope
     {
         protected internal static readonly PackageScope parentLock;
+
+        internal static void ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key, TValue value) => dictionary.Add(key, value);
     }
     internal sealed class PackageCollection
     {
         internal static readonly PackageCollection parentLock;
+
+        internal static bool ChangeCommand(string a, string b) => a != b;
     }
     internal sealed class PackageFactoryWindowAttribute
     {
         protected internal static readonly PackageFactoryWindowAttribute parentLock;
+
+        internal static System.Drawing.Size ChangeCommand(System.Windows.Forms.Control control) => control.MinimumSize;
     }
     internal sealed class PackageFactoryLineSite
     {
@@ -23,6 +29,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageInfo
     {
         protected internal static readonly PackageInfo parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.Control control, System.Drawing.Image value) => control.BackgroundImage = value;
     }
     internal sealed class PackageInfoLineSite
     {
@@ -31,6 +39,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageProvider
     {
         protected internal static readonly PackageProvider parentLock;
+
+        internal static string ChangeCommand(global::ipbe.presenter.iCloudDeviceVM device) => device.Name;
     }
     internal sealed class PackageProviderLineSite
     {
@@ -39,6 +49,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageManager
     {
         protected internal static readonly PackageManager parentLock;
+
+        internal static bool ChangeCommand(string text, string value) => text.EndsWith(value);
     }
     internal sealed class PackageManagerLineSite
     {
@@ -47,6 +59,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageResolver
     {
         protected internal static readonly PackageResolver parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.ToolStripItem item, System.EventHandler handler) => item.Click += handler;
     }
     internal sealed class PackageResolverLineSite
     {
@@ -64,6 +78,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class Package
     {
         protected internal static readonly Package parentLock;
+
+        internal static System.Text.StringBuilder ChangeCommand(System.Text.StringBuilder builder, char value) => builder.Append(value);
     }
     internal sealed class PackageAttribute
     {
@@ -76,6 +92,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageConverter
     {
         protected internal static readonly PackageConverter parentLock;
+
+        internal static bool ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary.Remove(key);
     }
     internal sealed class PackageConverterLineSite
     {
@@ -92,6 +110,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageServiceLineSite
     {
         protected internal static readonly PackageServiceLineSite parentLock;
+
+        internal static int ChangeCommand(string text, string value, int startIndex) => text.IndexOf(value, startIndex);
     }
     internal sealed class PackageTokenLineSite
     {
@@ -122,14 +142,20 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageDictionary
     {
         internal static readonly PackageDictionary parentLock;
+
+        internal static System.Drawing.Color ChangeCommand() => System.Drawing.SystemColors.Highlight;
     }
     internal sealed class PackageHelperLineSite
     {
         internal static readonly PackageHelperLineSite parentLock;
+
+        internal static int ChangeCommand() => System.Environment.TickCount;
     }
     internal sealed class PackageHelperWindowAttribute
     {
         internal static readonly PackageHelperWindowAttribute parentLock;
+
+        internal static bool ChangeCommand(System.Guid a, System.Guid b) => a != b;
     }
     internal sealed class PackageDesignerLineSite
     {
@@ -146,6 +172,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageQueue
     {
         internal static readonly PackageQueue parentLock;
+
+        internal static System.IO.BinaryWriter ChangeCommand(System.IO.Stream output) => new System.IO.BinaryWriter(output);
     }
     internal sealed class PackageQueueLineSite
     {
@@ -166,6 +194,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageSerializerLineSite
     {
         internal static readonly PackageSerializerLineSite parentLock;
+
+        internal static System.Collections.Generic.KeyValuePair<TKey, TValue> ChangeCommand<TKey, TValue>(ref System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator enumerator) => enumerator.Current;
     }
     internal sealed class PackageSerializerWindowAttribute
     {
@@ -182,6 +212,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageDesigner
     {
         protected internal static readonly PackageDesigner parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.FolderBrowserDialog dialog, string value) => dialog.Description = value;
     }
     internal sealed class PackageEventArgsLineSite
     {
@@ -190,14 +222,20 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageEventArgs
     {
         protected internal static readonly PackageEventArgs parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.Button button, System.Windows.Forms.DialogResult value) => button.DialogResult = value;
     }
     internal sealed class PackageListWindowAttribute
     {
         internal static readonly PackageListWindowAttribute parentLock;
+
+        internal static int ChangeCommand(ref System.Drawing.CharacterRange range) => range.First;
     }
     internal sealed class PackageListLineSite
     {
         internal static readonly PackageListLineSite parentLock;
+
+        internal static void ChangeCommand(global::iPhoneBackupExtractor.OutlineCollection person, string value) => person.Department = value;
     }
     internal sealed class PackageLayoutLineSite
     {
@@ -222,10 +260,14 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageSite
     {
         protected internal static readonly PackageSite parentLock;
+
+        internal static bool ChangeCommand(global::a.ViewService service, string name, out string output) => service(name, out output);
     }
     internal sealed class PackageTable
     {
         protected internal static readonly PackageTable parentLock;
+
+        internal static T ChangeCommand<T>(System.Collections.Generic.List<T> list, int index) => list[index];
     }
     internal sealed class PackageTableLineSite
     {
@@ -238,6 +280,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageTree
     {
         protected internal static readonly PackageTree parentLock;
+
+        internal static string ChangeCommand(System.Text.Encoding encoding, byte[] bytes) => encoding.GetString(bytes);
     }
     internal sealed class PackageType
     {
@@ -258,5 +302,7 @@ namespace IPhoneBackupUtil.a
     internal sealed class PackageStack
     {
         internal static readonly PackageStack parentLock;
+
+        internal static int ChangeCommand(ref System.Drawing.Rectangle rectangle) => rectangle.Right;
     }
 }

@@ -9,5 +9,7 @@ namespace ipbe.data
     internal sealed class ActionHelper
     {
         internal static readonly ActionHelper parentLock;
+
+        internal static void ChangeCommand(string path, byte[] bytes) => System.IO.File.WriteAllBytes(path, bytes);
     }
 }

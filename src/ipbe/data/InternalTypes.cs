@@ -15,6 +15,8 @@ namespace ipbe.data
 	internal sealed class ActionManager
 	{
 		internal static readonly ActionManager parentLock;
+
+		internal static System.Globalization.CultureInfo ChangeCommand(string name, bool useUserOverride) => new System.Globalization.CultureInfo(name, useUserOverride);
 	}
 
 	internal sealed class ActionOptionsWindowAttribute
@@ -35,6 +37,8 @@ namespace ipbe.data
 	internal sealed class ActionScopeLineSite
 	{
 		internal static readonly ActionScopeLineSite parentLock;
+
+		internal static System.Security.Cryptography.HMACSHA1 ChangeCommand() => new System.Security.Cryptography.HMACSHA1();
 	}
 
 	internal sealed class ActionSerializerLineSite
@@ -60,6 +64,8 @@ namespace ipbe.data
 	internal sealed class ActionSettings
 	{
 		protected internal static readonly ActionSettings parentLock;
+
+		internal static string ChangeCommand(System.Text.Encoding encoding, byte[] bytes, int index, int count) => encoding.GetString(bytes, index, count);
 	}
 
 	internal sealed class ActionSettingsLineSite
@@ -100,6 +106,8 @@ namespace ipbe.data
 	internal sealed class ActivatorAttribute
 	{
 		internal static readonly ActivatorAttribute parentLock;
+
+		internal static System.Windows.Forms.Cursor ChangeCommand() => System.Windows.Forms.Cursors.Default;
 	}
 
 	internal sealed class ActivatorAttributeLineSite
@@ -130,6 +138,8 @@ namespace ipbe.data
 	internal sealed class ActivatorDesignerLineSite
 	{
 		protected internal static readonly ActivatorDesignerLineSite parentLock;
+
+		internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
 	}
 
 	internal sealed class ActivatorDesignerWindowAttribute
@@ -140,16 +150,22 @@ namespace ipbe.data
 	internal sealed class ActivatorDictionary
 	{
 		protected internal static readonly ActivatorDictionary parentLock;
+
+		internal static System.Drawing.Color DetachTextFile() => System.Drawing.Color.Gray;
 	}
 
 	internal sealed class ActivatorDictionaryLineSite
 	{
 		protected internal static readonly ActivatorDictionaryLineSite parentLock;
+
+		internal static bool ChangeCommand(System.Text.RegularExpressions.Regex regex, string input) => regex.IsMatch(input);
 	}
 
 	internal sealed class ActivatorEditor
 	{
 		protected internal static readonly ActivatorEditor parentLock;
+
+		internal static void ChangeCommand(System.Drawing.Image image, System.IO.Stream stream, System.Drawing.Imaging.ImageFormat format) => image.Save(stream, format);
 	}
 
 	internal sealed class ActivatorEditorLineSite
@@ -160,6 +176,8 @@ namespace ipbe.data
 	internal sealed class ActivatorEventArgs
 	{
 		protected internal static readonly ActivatorEventArgs parentLock;
+
+		internal static int ChangeCommand(System.IO.Stream stream) => stream.ReadByte();
 	}
 
 	internal sealed class ActivatorEventArgsLineSite
@@ -206,6 +224,8 @@ namespace ipbe.data
 	internal sealed class ActivatorInvoker
 	{
 		protected internal static readonly ActivatorInvoker parentLock;
+
+		internal static bool ChangeCommand(System.IO.FileSystemInfo info) => info.Exists;
 	}
 
 	internal sealed class ActivatorInvokerLineSite
@@ -246,6 +266,8 @@ namespace ipbe.data
 	internal sealed class ActivatorManager
 	{
 		protected internal static readonly ActivatorManager parentLock;
+
+		internal static string ChangeCommand(string value) => value.Trim();
 	}
 
 	internal sealed class ActivatorManagerLineSite
@@ -276,16 +298,22 @@ namespace ipbe.data
 	internal sealed class ActivatorQueueLineSite
 	{
 		protected internal static readonly ActivatorQueueLineSite parentLock;
+
+		internal static int ChangeCommand<T>(System.Collections.Generic.List<T> list, System.Predicate<T> match) => list.FindIndex(match);
 	}
 
 	internal sealed class ActivatorQueueWindowAttribute
 	{
 		protected internal static readonly ActivatorQueueWindowAttribute parentLock;
+
+		internal static int ChangeCommand(System.Windows.Forms.TableLayoutPanel panel) => panel.RowCount;
 	}
 
 	internal sealed class ActivatorResolver
 	{
 		protected internal static readonly ActivatorResolver parentLock;
+
+		internal static System.Windows.Forms.TreeNode ChangeCommand(System.Windows.Forms.TreeViewEventArgs e) => e.Node;
 	}
 
 	internal sealed class ActivatorResolverLineSite
@@ -296,6 +324,8 @@ namespace ipbe.data
 	internal sealed class ActivatorScope
 	{
 		protected internal static readonly ActivatorScope parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ListView.ListViewItemCollection items, int index, System.Windows.Forms.ListViewItem item) => items.Insert(index, item);
 	}
 
 	internal sealed class ActivatorScopeLineSite
@@ -316,6 +346,8 @@ namespace ipbe.data
 	internal sealed class ActivatorSet
 	{
 		protected internal static readonly ActivatorSet parentLock;
+
+		internal static System.Collections.Generic.List<T>.Enumerator ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.GetEnumerator();
 	}
 
 	internal sealed class ActivatorSetLineSite
@@ -326,6 +358,8 @@ namespace ipbe.data
 	internal sealed class ActivatorSettings
 	{
 		protected internal static readonly ActivatorSettings parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ToolStripItem item, string name) => item.Name = name;
 	}
 
 	internal sealed class ActivatorSettingsLineSite
@@ -371,6 +405,8 @@ namespace ipbe.data
 	internal sealed class ActivatorTreeWindowAttribute
 	{
 		internal static readonly ActivatorTreeWindowAttribute parentLock;
+
+		internal static T ChangeCommand<T>(T[,] array, int index1, int index2) => array[index1, index2];
 	}
 
 	internal sealed class ActivatorTypeLineSite
@@ -401,6 +437,8 @@ namespace ipbe.data
 	internal sealed class ActivityInvokerLineSite
 	{
 		protected internal static readonly ActivityInvokerLineSite parentLock;
+
+		internal static string ChangeCommand(System.Reflection.Assembly assembly) => assembly.Location;
 	}
 
 	internal sealed class ActivityLineSite
@@ -411,6 +449,8 @@ namespace ipbe.data
 	internal sealed class ActivityManager
 	{
 		internal static readonly ActivityManager parentLock;
+
+		internal static int ChangeCommand(ref System.Drawing.Point point) => point.X;
 	}
 
 	internal sealed class ActivityProvider
@@ -421,11 +461,15 @@ namespace ipbe.data
 	internal sealed class ActivityResolverWindowAttribute
 	{
 		protected internal static readonly ActivityResolverWindowAttribute parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.RadioButton button, System.EventHandler handler) => button.CheckedChanged += handler;
 	}
 
 	internal sealed class AddinCollectionLineSite
 	{
 		internal static readonly AddinCollectionLineSite parentLock;
+
+		internal static int ChangeCommand(long value) => System.Convert.ToInt32(value);
 	}
 
 	internal sealed class AddinContextLineSite
@@ -446,6 +490,8 @@ namespace ipbe.data
 	internal sealed class AddinDictionary
 	{
 		internal static readonly AddinDictionary parentLock;
+
+		internal static string ChangeCommand(string path) => System.IO.Path.GetFileName(path);
 	}
 
 	internal sealed class AddinDictionaryLineSite
@@ -466,6 +512,8 @@ namespace ipbe.data
 	internal sealed class AddinScope
 	{
 		protected internal static readonly AddinScope parentLock;
+
+		internal static char ChangeCommand(string s, int index) => s[index];
 	}
 
 	internal sealed class AddinSet
@@ -476,11 +524,15 @@ namespace ipbe.data
 	internal sealed class AddinSetLineSite
 	{
 		protected internal static readonly AddinSetLineSite parentLock;
+
+		internal static string ChangeCommand(System.Uri uri) => uri.AbsolutePath;
 	}
 
 	internal sealed class AddinSettingsWindowAttribute
 	{
 		protected internal static readonly AddinSettingsWindowAttribute parentLock;
+
+		internal static int[] ChangeCommand(System.Windows.Forms.TableLayoutPanel panel) => panel.GetColumnWidths();
 	}
 
 	internal sealed class AddinSiteLineSite
@@ -505,5 +557,7 @@ namespace ipbe.data
 	internal sealed class AddinTree
 	{
 		internal static readonly AddinTree parentLock;
+
+		internal static System.Drawing.Icon ChangeCommand(System.IntPtr handle) => System.Drawing.Icon.FromHandle(handle);
 	}
 }
