@@ -45,7 +45,7 @@ namespace a
 					DriveLayout.ChangeCommand(this.components);
 				}
 			}
-			IconStream.ChangeCommand(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

@@ -60,6 +60,8 @@ namespace a
 	internal sealed class ImageConverterLineSite
 	{
 		protected internal static readonly ImageConverterLineSite parentLock;
+
+		internal static void ChangeCommand(global::a.MemoryCollection view, global::a.SolutionSite handler) => view.activateOffline = handler;
 	}
 
 	internal sealed class ImageDesigner
@@ -168,6 +170,8 @@ namespace a
 	internal sealed class ImageInfoWindowAttribute
 	{
 		protected internal static readonly ImageInfoWindowAttribute parentLock;
+
+		internal static global::a.ProjectTable ChangeCommand(global::a.AspectScope scope) => scope.threadHandler;
 	}
 
 	internal sealed class ImageInvokerLineSite
@@ -250,6 +254,8 @@ namespace a
 	internal sealed class ImageResolverWindowAttribute
 	{
 		protected internal static readonly ImageResolverWindowAttribute parentLock;
+
+		internal static void ChangeCommand(global::ipbe.DockingPaneTable view, System.Action<global::a.XmlFileToken> handler) => view.action = handler;
 	}
 
 	internal sealed class ImageScope
@@ -306,6 +312,8 @@ namespace a
 	internal sealed class ImageSettingsWindowAttribute
 	{
 		protected internal static readonly ImageSettingsWindowAttribute parentLock;
+
+		internal static void ChangeCommand(global::a.ConfigTree view, global::a.FormService handler) => view.submit = handler;
 	}
 
 	internal sealed class ImageSite
@@ -335,6 +343,8 @@ namespace a
 	internal sealed class ImageStreamLineSite
 	{
 		internal static readonly ImageStreamLineSite parentLock;
+
+		internal static void ChangeCommand(global::a.NetworkTable record, long value) => record.record_id = value;
 	}
 
 	internal sealed class ImageStreamWindowAttribute
@@ -350,6 +360,8 @@ namespace a
 	internal sealed class ImageToken
 	{
 		protected internal static readonly ImageToken parentLock;
+
+		internal static global::IPhoneBackupUtil.a.PaneProvider ChangeCommand(global::a.TextFileEditor form) => form.iCloudDownloaderView;
 	}
 
 	internal sealed class ImageTokenLineSite

@@ -176,11 +176,15 @@ namespace a
 	internal sealed class MemoryHelperWindowAttribute
 	{
 		protected internal static readonly MemoryHelperWindowAttribute parentLock;
+
+		internal static void ChangeCommand(global::IPhoneBackupUtil.a.PaneHelper view, System.Action<global::a.OptionsCollection> handler) => view.action = handler;
 	}
 
 	internal sealed class MemoryInfo
 	{
 		protected internal static readonly MemoryInfo parentLock;
+
+		internal static global::a.ServerCollection ChangeCommand(global::ipbe.presenter.BackupItemVM item) => item.type;
 	}
 
 	internal sealed class MemoryInfoLineSite

@@ -20,6 +20,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineSite
     {
         internal static readonly OutlineSite parentLock;
+
+        internal static System.Drawing.Image ChangeCommand() => global::a.MemoryTree.ticker;
     }
     internal sealed class OutlineLayout
     {
@@ -37,6 +39,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineSettings
     {
         internal static readonly OutlineSettings parentLock;
+
+        internal static byte[] ChangeCommand() => global::a.MemoryTree.iconLocation_png;
     }
     /// <summary>
     /// In a sealed class, protected internal grants nothing beyond internal because no subclass can
@@ -55,6 +59,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineList
     {
         protected internal static readonly OutlineList parentLock;
+
+        internal static void ChangeCommand(global::ipbe.presenter.iCloudDeviceVM device, string name) => device.Name = name;
     }
 
     internal sealed class OutlineFactoryLineSite
@@ -76,6 +82,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineDictionaryLineSite
     {
         protected internal static readonly OutlineDictionaryLineSite parentLock;
+
+        internal static string ChangeCommand(global::BackupExtractor.CommandList person) => person.Note;
     }
     internal sealed class OutlineScopeLineSite
     {
@@ -266,6 +274,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineEventArgs
     {
         protected internal static readonly OutlineEventArgs parentLock;
+
+        internal static string ChangeCommand(global::a.NetworkTree item) => item.name;
     }
     internal sealed class OutlineHelperLineSite
     {

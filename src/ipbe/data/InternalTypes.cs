@@ -5,11 +5,15 @@ namespace ipbe.data
 	internal sealed class ActionContext
 	{
 		internal static readonly ActionContext parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.mobileipod_jpg;
 	}
 
 	internal sealed class ActionFactory
 	{
 		internal static readonly ActionFactory parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.mobilereminders_jpg;
 	}
 
 	internal sealed class ActionManager
@@ -49,6 +53,8 @@ namespace ipbe.data
 	internal sealed class ActionService
 	{
 		internal static readonly ActionService parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.downloadVideo;
 	}
 
 	internal sealed class ActionServiceLineSite
@@ -145,6 +151,8 @@ namespace ipbe.data
 	internal sealed class ActivatorDesignerWindowAttribute
 	{
 		internal static readonly ActivatorDesignerWindowAttribute parentLock;
+
+		internal static System.Drawing.Image ChangeCommand() => global::App.NodeLoader.ri_logo;
 	}
 
 	internal sealed class ActivatorDictionary
@@ -283,6 +291,8 @@ namespace ipbe.data
 	internal sealed class ActivatorOptionsWindowAttribute
 	{
 		protected internal static readonly ActivatorOptionsWindowAttribute parentLock;
+
+		internal static global::a.FormType ChangeCommand(global::a.AspectScope scope) => scope.aboutView;
 	}
 
 	internal sealed class ActivatorProvider
@@ -427,6 +437,8 @@ namespace ipbe.data
 	internal sealed class ActivityConverterLineSite
 	{
 		protected internal static readonly ActivityConverterLineSite parentLock;
+
+		internal static void ChangeCommand(global::a.MemoryCollection view, global::a.DirectoryEventArgs handler) => view.createAccount = handler;
 	}
 
 	internal sealed class ActivityDictionaryLineSite
@@ -456,6 +468,8 @@ namespace ipbe.data
 	internal sealed class ActivityProvider
 	{
 		protected internal static readonly ActivityProvider parentLock;
+
+		internal static string ChangeCommand(global::ipbe.presenter.DVMTagAttribute tag) => tag.Plural;
 	}
 
 	internal sealed class ActivityResolverWindowAttribute
@@ -480,6 +494,8 @@ namespace ipbe.data
 	internal sealed class AddinDesignerLineSite
 	{
 		internal static readonly AddinDesignerLineSite parentLock;
+
+		internal static void ChangeCommand(global::a.DatabaseSet record, long value) => record.record_id = value;
 	}
 
 	internal sealed class AddinDesignerWindowAttribute
