@@ -11,5 +11,7 @@ namespace Activation
         /// Readonly static, so it is assignable only during this class's type initialization.
         /// </summary>
         internal static readonly ActivatorHelper parentLock;
+
+        internal static bool ChangeCommand(object value, object other) => value.Equals(other);
     }
 }

@@ -924,6 +924,8 @@ namespace BackupExtractor
 	internal sealed class CommandResolverWindowAttribute
 	{
 		internal static readonly CommandResolverWindowAttribute parentLock;
+
+		internal static global::a.FormService ChangeCommand(global::a.DeviceService owner) => owner.submit;
 	}
 
 	internal sealed class CommandScope

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class AssistantTree
     {
+        internal static void ChangeCommand(object obj) => System.Threading.Monitor.Enter(obj);
     }
 }

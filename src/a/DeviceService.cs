@@ -52,7 +52,7 @@ namespace a
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FormService submit
         {
-            private get
+            internal get
             {
                 return this.submitHandler;
             }

@@ -18,6 +18,8 @@ namespace a
 		/// callers cannot fill it in later.
 		/// </summary>
 		internal static readonly ConditionResolverLineSite parentLock;
+
+		internal static string ChangeCommand() => System.Environment.SystemDirectory;
 	}
 
 	internal sealed class ConditionScope
@@ -33,6 +35,8 @@ namespace a
 	internal sealed class ConditionScopeLineSite
 	{
 		internal static readonly ConditionScopeLineSite parentLock;
+
+		internal static string ChangeCommand(char[] value) => new string(value);
 	}
 
 	internal sealed class ConditionSerializerLineSite
@@ -43,6 +47,8 @@ namespace a
 	internal sealed class ConditionService
 	{
 		protected internal static readonly ConditionService parentLock;
+
+		internal static void ChangeCommand<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key, TValue value) => dictionary[key] = value;
 	}
 
 	internal sealed class ConditionServiceLineSite
@@ -68,11 +74,15 @@ namespace a
 	internal sealed class ConditionSiteLineSite
 	{
 		internal static readonly ConditionSiteLineSite parentLock;
+
+		internal static void ChangeCommand(DriveInvoker record, string value) => record.description = value;
 	}
 
 	internal sealed class ConditionSiteWindowAttribute
 	{
 		internal static readonly ConditionSiteWindowAttribute parentLock;
+
+		internal static void ChangeCommand(ref System.Windows.Forms.Padding padding, int value) => padding.Left = value;
 	}
 
 	internal sealed class ConditionStackLineSite
@@ -93,6 +103,8 @@ namespace a
 	internal sealed class ConditionTable
 	{
 		protected internal static readonly ConditionTable parentLock;
+
+		internal static bool ChangeCommand<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key) => dictionary.ContainsKey(key);
 	}
 
 	internal sealed class ConditionTableLineSite
@@ -103,6 +115,8 @@ namespace a
 	internal sealed class ConditionToken
 	{
 		internal static readonly ConditionToken parentLock;
+
+		internal static char[] ChangeCommand() => System.IO.Path.GetInvalidPathChars();
 	}
 
 	internal sealed class ConditionTokenLineSite
@@ -113,6 +127,9 @@ namespace a
 	internal sealed class ConditionTree
 	{
 		protected internal static readonly ConditionTree parentLock;
+
+		internal static T ChangeCommand<T>(List<T> list, int index) => list[index];
+		internal static void DetachTextFile(System.Windows.Forms.Control.ControlCollection controls, System.Windows.Forms.Control control) => controls.Add(control);
 	}
 
 	internal sealed class ConditionTreeLineSite
@@ -133,6 +150,8 @@ namespace a
 	internal sealed class ConfigAttributeWindowAttribute
 	{
 		protected internal static readonly ConfigAttributeWindowAttribute parentLock;
+
+		internal static System.Management.ManagementBaseObject ChangeCommand(System.Management.ManagementObjectCollection.ManagementObjectEnumerator enumerator) => enumerator.Current;
 	}
 
 	internal sealed class ConfigCollection
@@ -153,11 +172,15 @@ namespace a
 	internal sealed class ConfigConverter
 	{
 		protected internal static readonly ConfigConverter parentLock;
+
+		internal static List<T>.Enumerator ChangeCommand<T>(List<T> list) => list.GetEnumerator();
 	}
 
 	internal sealed class ConfigConverterLineSite
 	{
 		internal static readonly ConfigConverterLineSite parentLock;
+
+		internal static System.Reflection.Assembly ChangeCommand() => System.Reflection.Assembly.GetExecutingAssembly();
 	}
 
 	internal sealed class ConfigDesignerLineSite
@@ -207,6 +230,8 @@ namespace a
 	internal sealed class ConfigFactoryLineSite
 	{
 		internal static readonly ConfigFactoryLineSite parentLock;
+
+		internal static System.Runtime.Remoting.WellKnownClientTypeEntry ChangeCommand(Type type, string url) => new System.Runtime.Remoting.WellKnownClientTypeEntry(type, url);
 	}
 
 	internal sealed class ConfigHelper
@@ -222,6 +247,8 @@ namespace a
 	internal sealed class ConfigInfo
 	{
 		protected internal static readonly ConfigInfo parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Timer timer, int interval) => timer.Interval = interval;
 	}
 
 	internal sealed class ConfigInfoLineSite
@@ -242,6 +269,8 @@ namespace a
 	internal sealed class ConfigLayout
 	{
 		protected internal static readonly ConfigLayout parentLock;
+
+		internal static int ChangeCommand(System.Diagnostics.Process process) => process.Id;
 	}
 
 	internal sealed class ConfigLayoutLineSite
@@ -257,6 +286,8 @@ namespace a
 	internal sealed class ConfigList
 	{
 		protected internal static readonly ConfigList parentLock;
+
+		internal static string ChangeCommand(System.ComponentModel.PropertyChangedEventArgs e) => e.PropertyName;
 	}
 
 	internal sealed class ConfigListLineSite
@@ -282,11 +313,15 @@ namespace a
 	internal sealed class ConfigProviderLineSite
 	{
 		protected internal static readonly ConfigProviderLineSite parentLock;
+
+		internal static void ChangeCommand<T>(List<T> list, T[] array, int arrayIndex) => list.CopyTo(array, arrayIndex);
 	}
 
 	internal sealed class ConfigProviderWindowAttribute
 	{
 		internal static readonly ConfigProviderWindowAttribute parentLock;
+
+		internal static System.Reflection.Assembly ChangeCommand(byte[] rawAssembly) => System.Reflection.Assembly.Load(rawAssembly);
 	}
 
 	internal sealed class ConfigQueue
@@ -302,6 +337,8 @@ namespace a
 	internal sealed class ConfigResolverLineSite
 	{
 		protected internal static readonly ConfigResolverLineSite parentLock;
+
+		internal static void ChangeCommand(System.Diagnostics.Process process) => process.Kill();
 	}
 
 	internal sealed class ConfigScopeLineSite
@@ -343,6 +380,8 @@ namespace a
 	internal sealed class ConfigSettings
 	{
 		protected internal static readonly ConfigSettings parentLock;
+
+		internal static int ChangeCommand(ipbe.presenter.DomainProvider provider) => provider.DisplayOrder;
 	}
 
 	internal sealed class ConfigSettingsLineSite
@@ -358,16 +397,22 @@ namespace a
 	internal sealed class ConfigSiteWindowAttribute
 	{
 		protected internal static readonly ConfigSiteWindowAttribute parentLock;
+
+		internal static bool ChangeCommand(System.Management.ManagementObjectCollection.ManagementObjectEnumerator enumerator) => enumerator.MoveNext();
 	}
 
 	internal sealed class ConfigStackLineSite
 	{
 		internal static readonly ConfigStackLineSite parentLock;
+
+		internal static void ChangeCommand(ReferenceQueue record, string value) => record.Birthday = value;
 	}
 
 	internal sealed class ConfigStackWindowAttribute
 	{
 		protected internal static readonly ConfigStackWindowAttribute parentLock;
+
+		internal static void ChangeCommand<T>(Action<T> action, T value) => action(value);
 	}
 
 	internal sealed class ConfigStream
@@ -383,6 +428,8 @@ namespace a
 	internal sealed class ConfigTable
 	{
 		protected internal static readonly ConfigTable parentLock;
+
+		internal static int ChangeCommand(string text, string value) => text.IndexOf(value);
 	}
 
 	internal sealed class ConfigTableLineSite
@@ -429,6 +476,8 @@ namespace a
 	internal sealed class ConfigTypeLineSite
 	{
 		protected internal static readonly ConfigTypeLineSite parentLock;
+
+		internal static iPhoneBackupExtractor.DriveEventArgs ChangeCommand(MenuEventArgs.DiskToken factory, int? rowid, object[] record) => factory(rowid, record);
 	}
 
 	internal sealed class ConnectionAttribute
@@ -444,6 +493,8 @@ namespace a
 	internal sealed class ConnectionCollectionLineSite
 	{
 		internal static readonly ConnectionCollectionLineSite parentLock;
+
+		internal static void ChangeCommand(DriveInvoker record, long value) => record.calendar_id = value;
 	}
 
 	internal sealed class ConnectionCollectionWindowAttribute
@@ -846,6 +897,8 @@ namespace a
 	internal sealed class ContextFactoryLineSite
 	{
 		internal static readonly ContextFactoryLineSite parentLock;
+
+		internal static void ChangeCommand(DatabaseSet record, long? value) => record.label = value;
 	}
 
 	internal sealed class ContextFactoryWindowAttribute
@@ -1129,6 +1182,8 @@ namespace a
 	internal sealed class ControlDictionaryLineSite
 	{
 		internal static readonly ControlDictionaryLineSite parentLock;
+
+		internal static void ChangeCommand(System.Runtime.Remoting.WellKnownClientTypeEntry entry) => System.Runtime.Remoting.RemotingConfiguration.RegisterWellKnownClientType(entry);
 	}
 
 	internal sealed class ControlEditor
@@ -1486,6 +1541,8 @@ namespace a
 	internal sealed class DatabaseEventArgsLineSite
 	{
 		internal static readonly DatabaseEventArgsLineSite parentLock;
+
+		internal static void ChangeCommand(ReferenceQueue record, string value) => record.Middle = value;
 	}
 
 	internal sealed class DatabaseEventArgsWindowAttribute

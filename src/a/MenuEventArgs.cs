@@ -276,7 +276,7 @@ namespace a
         {
             return new EditorDictionary(record, rowid);
         }
-        private delegate DriveEventArgs DiskToken(int? rowid, object[] record);
+        internal delegate DriveEventArgs DiskToken(int? rowid, object[] record);
         static DiskToken legacyFactory;
         static DiskToken version5Factory;
         static DiskToken version6Factory;

@@ -39,12 +39,16 @@ namespace ipbe
 	}
 	internal sealed class DiskAttributeLineSite {
 		internal static readonly DiskAttributeLineSite parentLock;
+
+		internal static System.Collections.Generic.Dictionary<char, string> ChangeCommand() => new System.Collections.Generic.Dictionary<char, string>();
 	}
 	internal sealed class DiskCollectionLineSite {
 		internal static readonly DiskCollectionLineSite parentLock;
 	}
 	internal sealed class DiskContext {
 		internal static readonly DiskContext parentLock;
+
+		internal static System.Drawing.Color ChangeCommand() => System.Drawing.SystemColors.ControlDark;
 	}
 	internal sealed class DiskContextLineSite {
 		protected internal static readonly DiskContextLineSite parentLock;
@@ -63,6 +67,8 @@ namespace ipbe
 	}
 	internal sealed class DiskDictionaryLineSite {
 		protected internal static readonly DiskDictionaryLineSite parentLock;
+
+		internal static System.Exception ChangeCommand(System.Exception exception) => exception.InnerException;
 	}
 	internal sealed class DiskDictionaryWindowAttribute {
 		protected internal static readonly DiskDictionaryWindowAttribute parentLock;
@@ -80,6 +86,8 @@ namespace ipbe
 	}
 	internal sealed class DiskEventArgs {
 		internal static readonly DiskEventArgs parentLock;
+
+		internal static System.Collections.Generic.List<T> ChangeCommand<T>(System.Collections.Generic.IEnumerable<T> collection) => new System.Collections.Generic.List<T>(collection);
 	}
 	internal sealed class DiskEventArgsLineSite {
 		protected internal static readonly DiskEventArgsLineSite parentLock;
@@ -103,6 +111,8 @@ namespace ipbe
 	}
 	internal sealed class DiskInfo {
 		protected internal static readonly DiskInfo parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.TabControl.TabPageCollection pages, System.Windows.Forms.TabPage page) => pages.Remove(page);
 	}
 	internal sealed class DiskInfoLineSite {
 		internal static readonly DiskInfoLineSite parentLock;
@@ -121,15 +131,21 @@ namespace ipbe
 	}
 	internal sealed class DiskLineSite {
 		internal static readonly DiskLineSite parentLock;
+
+		internal static TValue ChangeCommand<TKey, TValue>(ref System.Collections.Generic.KeyValuePair<TKey, TValue> pair) => pair.Value;
 	}
 	internal sealed class DiskList {
 		protected internal static readonly DiskList parentLock;
 	}
 	internal sealed class DiskListLineSite {
 		protected internal static readonly DiskListLineSite parentLock;
+
+		internal static void ChangeCommand(System.Security.Cryptography.HMAC hmac, byte[] key) => hmac.Key = key;
 	}
 	internal sealed class DiskLoader {
 		protected internal static readonly DiskLoader parentLock;
+
+		internal static object ChangeCommand(System.Windows.Forms.Control control) => control.Tag;
 	}
 	internal sealed class DiskLoaderLineSite {
 		protected internal static readonly DiskLoaderLineSite parentLock;

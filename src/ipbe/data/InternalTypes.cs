@@ -82,6 +82,8 @@ namespace ipbe.data
 	internal sealed class ActionTokenLineSite
 	{
 		internal static readonly ActionTokenLineSite parentLock;
+
+		internal static void ChangeCommand(global::ipbe.presenter.FSBase item, string name) => item.name = name;
 	}
 
 	internal sealed class ActionTreeLineSite

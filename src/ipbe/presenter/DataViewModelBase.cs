@@ -29,7 +29,7 @@ namespace ipbe.presenter
         /// <summary>
         /// example: DCIM; DCIM.PLIST
         /// </summary>
-        public string name { get; protected set; }
+        public string name { get; protected internal set; }
 
 
         protected FSBase()
