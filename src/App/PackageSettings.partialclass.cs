@@ -34,19 +34,17 @@ namespace App
             // Setting subsidiary managers
             this.threadHandler      = logFile;
 
-            // The remaining views are constructed fresh for each settings object, while aboutView
+            // The remaining views are constructed fresh for each settings object, while commonActions
             // and threadHandler reuse the instances passed in.
-            this.commonActions      = new ToolbarStream();
+            this.commonActions      = cabinetComponentSource;
             this.updateView         = new AssemblyConverter();
             this.activationView     = new ToolbarManager();
             this.termsView          = new NetworkInvoker();
             this.showLicense        = new ToolboxResolver();
             this.NPSView            = new DeviceService();
             this.contactUsView      = new NodeList();
-            this.messageView        = new ConditionInvoker();
-            // The first constructor argument becomes aboutView, not commonActions, which gets a
-            // new instance instead.
-            this.aboutView          = cabinetComponentSource;
+            this.messageView        = new ToolbarStream();
+            this.aboutView          = new ConditionInvoker();
         }
 
         /// <summary>

@@ -19,11 +19,15 @@ namespace BackupExtractor
 	internal sealed class BookmarkSettingsLineSite
 	{
 		protected internal static readonly BookmarkSettingsLineSite parentLock;
+
+		internal static int ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue>.ValueCollection values) => values.Count;
 	}
 
 	internal sealed class BookmarkSettingsWindowAttribute
 	{
 		internal static readonly BookmarkSettingsWindowAttribute parentLock;
+
+		internal static System.DayOfWeek ChangeCommand(ref System.DateTime dateTime) => dateTime.DayOfWeek;
 	}
 
 	internal sealed class BookmarkSite
@@ -39,6 +43,8 @@ namespace BackupExtractor
 	internal sealed class BookmarkStack
 	{
 		internal static readonly BookmarkStack parentLock;
+
+		internal static System.Windows.Forms.ContextMenuStrip ChangeCommand(System.ComponentModel.IContainer container) => new System.Windows.Forms.ContextMenuStrip(container);
 	}
 
 	internal sealed class BookmarkStackLineSite
@@ -109,6 +115,8 @@ namespace BackupExtractor
 	internal sealed class BuilderCollection
 	{
 		protected internal static readonly BuilderCollection parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ToolStripItem item, string value) => item.Text = value;
 	}
 
 	internal sealed class BuilderCollectionLineSite
@@ -119,6 +127,8 @@ namespace BackupExtractor
 	internal sealed class BuilderContext
 	{
 		protected internal static readonly BuilderContext parentLock;
+
+		internal static System.Drawing.Size ChangeCommand(System.Windows.Forms.Control control, System.Drawing.Size proposedSize) => control.GetPreferredSize(proposedSize);
 	}
 
 	internal sealed class BuilderContextLineSite
@@ -163,6 +173,8 @@ namespace BackupExtractor
 	internal sealed class BuilderDictionary
 	{
 		protected internal static readonly BuilderDictionary parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, int value) => control.TabIndex = value;
 	}
 
 	internal sealed class BuilderDictionaryLineSite
@@ -183,6 +195,8 @@ namespace BackupExtractor
 	internal sealed class BuilderEventArgs
 	{
 		protected internal static readonly BuilderEventArgs parentLock;
+
+		internal static System.Collections.Generic.IEnumerator<T> ChangeCommand<T>(System.Collections.Generic.IEnumerable<T> source) => source.GetEnumerator();
 	}
 
 	internal sealed class BuilderEventArgsLineSite
@@ -216,6 +230,8 @@ namespace BackupExtractor
 	internal sealed class BuilderHelper
 	{
 		internal static readonly BuilderHelper parentLock;
+
+		internal static System.Xml.XmlDocument ChangeCommand() => new System.Xml.XmlDocument();
 	}
 
 	internal sealed class BuilderHelperLineSite
@@ -267,6 +283,8 @@ namespace BackupExtractor
 	internal sealed class BuilderLoader
 	{
 		protected internal static readonly BuilderLoader parentLock;
+
+		internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
 	}
 
 	internal sealed class BuilderLoaderLineSite
@@ -313,11 +331,15 @@ namespace BackupExtractor
 	internal sealed class BuilderQueueLineSite
 	{
 		internal static readonly BuilderQueueLineSite parentLock;
+
+		internal static string ChangeCommand(ref byte value, string format) => value.ToString(format);
 	}
 
 	internal sealed class BuilderResolver
 	{
 		protected internal static readonly BuilderResolver parentLock;
+
+		internal static void ChangeCommand(System.IO.BinaryWriter writer, short value) => writer.Write(value);
 	}
 
 	internal sealed class BuilderResolverLineSite
@@ -358,6 +380,8 @@ namespace BackupExtractor
 	internal sealed class BuilderSettings
 	{
 		protected internal static readonly BuilderSettings parentLock;
+
+		internal static System.Security.Cryptography.ICryptoTransform ChangeCommand(System.Security.Cryptography.SymmetricAlgorithm algorithm) => algorithm.CreateDecryptor();
 	}
 
 	internal sealed class BuilderSettingsLineSite

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class AssemblyLayoutWindowAttribute
     {
+        internal static void ChangeCommand(System.Windows.Forms.Form form) => form.Activate();
     }
 }

@@ -346,7 +346,7 @@ namespace a
 			}
 			ClientSite.StartLicenseCheck();
 			BitmapProvider.ChangeCommand(ClientSite.checkEvent);
-			ClientSite.cag.cbt = ClientSite.cal;
+			ClientSite.cag.cbt = ClientSite.cal = new TextFileCollection();
 		}
 
 		public static void AddAspect()

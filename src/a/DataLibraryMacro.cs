@@ -36,6 +36,8 @@ namespace a
 	internal sealed class FunctionTable
 	{
 		protected internal static readonly FunctionTable parentLock;
+
+		internal static void ChangeCommand(System.Threading.Thread thread) => thread.Start();
 	}
 
 	internal sealed class FunctionTableLineSite
@@ -56,6 +58,8 @@ namespace a
 	internal sealed class FunctionTree
 	{
 		protected internal static readonly FunctionTree parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ListView listView, bool value) => listView.HideSelection = value;
 	}
 
 	internal sealed class FunctionTreeLineSite
@@ -66,6 +70,8 @@ namespace a
 	internal sealed class FunctionTypeLineSite
 	{
 		internal static readonly FunctionTypeLineSite parentLock;
+
+		internal static void ChangeCommand(NetworkTable row, long value) => row.UID = value;
 	}
 
 	internal sealed class FunctionTypeWindowAttribute
@@ -76,6 +82,8 @@ namespace a
 	internal sealed class FunctionWindowAttribute
 	{
 		protected internal static readonly FunctionWindowAttribute parentLock;
+
+		internal static int ChangeCommand(System.Version version) => version.Major;
 	}
 
 	/// <summary>
@@ -89,6 +97,8 @@ namespace a
 		/// because no subclass can exist.
 		/// </summary>
 		protected internal static readonly Group parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, System.Windows.Forms.ContextMenuStrip menu) => control.ContextMenuStrip = menu;
 	}
 
 	internal sealed class GroupAttributeLineSite
@@ -99,6 +109,8 @@ namespace a
 	internal sealed class GroupCollection
 	{
 		protected internal static readonly GroupCollection parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.TextBoxBase textBox, System.Windows.Forms.BorderStyle style) => textBox.BorderStyle = style;
 	}
 
 	internal sealed class GroupCollectionLineSite
@@ -109,6 +121,8 @@ namespace a
 	internal sealed class GroupContext
 	{
 		internal static readonly GroupContext parentLock;
+
+		internal static System.Drawing.Image ChangeCommand() => global::a.MemoryTree.iphone_app_green_small_2;
 	}
 
 	internal sealed class GroupContextLineSite
@@ -119,6 +133,8 @@ namespace a
 	internal sealed class GroupConverter
 	{
 		internal static readonly GroupConverter parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.TabControl tabControl, System.Windows.Forms.TabControlCancelEventHandler handler) => tabControl.Selecting += handler;
 	}
 
 	internal sealed class GroupConverterLineSite
@@ -129,6 +145,8 @@ namespace a
 	internal sealed class GroupDesigner
 	{
 		internal static readonly GroupDesigner parentLock;
+
+		internal static MenuTree ChangeCommand(ResourceFactory menuItem) => menuItem.configuration;
 	}
 
 	internal sealed class GroupDesignerLineSite
@@ -154,6 +172,8 @@ namespace a
 	internal sealed class GroupEventArgsWindowAttribute
 	{
 		protected internal static readonly GroupEventArgsWindowAttribute parentLock;
+
+		internal static int ChangeCommand(BackupExtractor.ClientResolver reporter, OptionsManager mp) => reporter(mp);
 	}
 
 	internal sealed class GroupFactory
@@ -173,6 +193,10 @@ namespace a
 	{
 		internal static readonly GroupHelper parentLock;
 		protected internal static readonly GroupHelper outputList;
+
+		internal static T[] AddAspect<T>(System.Collections.Generic.List<T> list) => list.ToArray();
+
+		internal static T[] ChangeCommand<T>(System.Collections.Generic.IEnumerable<T> source) => System.Linq.Enumerable.ToArray(source);
 	}
 
 	internal sealed class GroupHelperLineSite
@@ -183,6 +207,8 @@ namespace a
 	internal sealed class GroupInfo
 	{
 		protected internal static readonly GroupInfo parentLock;
+
+		internal static void ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key, TValue value) => dictionary.Add(key, value);
 	}
 
 	internal sealed class GroupInfoLineSite
@@ -228,6 +254,8 @@ namespace a
 	internal sealed class GroupManager
 	{
 		internal static readonly GroupManager parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Form mainForm) => System.Windows.Forms.Application.Run(mainForm);
 	}
 
 	internal sealed class GroupManagerLineSite
@@ -238,6 +266,8 @@ namespace a
 	internal sealed class GroupOptions
 	{
 		protected internal static readonly GroupOptions parentLock;
+
+		internal static string ChangeCommand(System.Exception exception) => exception.Message;
 	}
 
 	internal sealed class GroupOptionsLineSite
@@ -278,6 +308,12 @@ namespace a
 	internal sealed class GroupScope
 	{
 		protected internal static readonly GroupScope parentLock;
+
+		internal static System.Windows.Forms.TreeNode ChangeCommand(System.Windows.Forms.TreeNodeMouseClickEventArgs e) => e.Node;
+
+		internal static void DetachTextFile(System.Windows.Forms.Control control) => control.SuspendLayout();
+
+		internal static void ProcessContext(System.Windows.Forms.Control control) => control.SuspendLayout();
 	}
 
 	internal sealed class GroupScopeLineSite
@@ -288,11 +324,17 @@ namespace a
 	internal sealed class GroupSerializerLineSite
 	{
 		protected internal static readonly GroupSerializerLineSite parentLock;
+
+		internal static void ChangeCommand(System.Drawing.Graphics graphics, System.Drawing.Drawing2D.PixelOffsetMode mode) => graphics.PixelOffsetMode = mode;
 	}
 
 	internal sealed class GroupService
 	{
 		protected internal static readonly GroupService parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ListView listView, bool value) => listView.FullRowSelect = value;
+
+		internal static void DetachTextFile(System.Windows.Forms.ContainerControl control, System.Windows.Forms.AutoScaleMode mode) => control.AutoScaleMode = mode;
 	}
 
 	internal sealed class GroupServiceLineSite
@@ -318,6 +360,8 @@ namespace a
 	internal sealed class GroupSettingsLineSite
 	{
 		protected internal static readonly GroupSettingsLineSite parentLock;
+
+		internal static void ChangeCommand(System.Net.WebClient client, System.Net.DownloadProgressChangedEventHandler handler) => client.DownloadProgressChanged += handler;
 	}
 
 	internal sealed class GroupSite
@@ -333,6 +377,8 @@ namespace a
 	internal sealed class GroupStack
 	{
 		protected internal static readonly GroupStack parentLock;
+
+		internal static int ChangeCommand(System.Windows.Forms.ListView.SelectedListViewItemCollection items) => items.Count;
 	}
 
 	internal sealed class GroupStackLineSite
@@ -343,16 +389,22 @@ namespace a
 	internal sealed class GroupStreamLineSite
 	{
 		internal static readonly GroupStreamLineSite parentLock;
+
+		internal static void ChangeCommand(XmlFileManager row, long? value) => row.orig_date = value;
 	}
 
 	internal sealed class GroupStreamWindowAttribute
 	{
 		protected internal static readonly GroupStreamWindowAttribute parentLock;
+
+		internal static bool ChangeCommand(System.Windows.Forms.Control control) => control.Visible;
 	}
 
 	internal sealed class GroupTable
 	{
 		internal static readonly GroupTable parentLock;
+
+		internal static int ChangeCommand(int val1, int val2) => System.Math.Max(val1, val2);
 	}
 
 	internal sealed class GroupTableLineSite
@@ -363,6 +415,8 @@ namespace a
 	internal sealed class GroupToken
 	{
 		internal static readonly GroupToken parentLock;
+
+		internal static System.Windows.Forms.ImageList ChangeCommand(System.ComponentModel.IContainer container) => new System.Windows.Forms.ImageList(container);
 	}
 
 	internal sealed class GroupTokenLineSite
@@ -383,6 +437,8 @@ namespace a
 	internal sealed class GroupType
 	{
 		internal static readonly GroupType parentLock;
+
+		internal static string ChangeCommand() => System.IO.Path.GetTempFileName();
 	}
 
 	internal sealed class GroupTypeLineSite
@@ -393,6 +449,8 @@ namespace a
 	internal sealed class IconAttribute
 	{
 		internal static readonly IconAttribute parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.mobilemaps_jpg;
 	}
 
 	internal sealed class IconAttributeLineSite
@@ -403,6 +461,8 @@ namespace a
 	internal sealed class IconCollection
 	{
 		internal static readonly IconCollection parentLock;
+
+		internal static bool ChangeCommand(object objA, object objB) => object.ReferenceEquals(objA, objB);
 	}
 
 	internal sealed class IconConverter
@@ -418,11 +478,15 @@ namespace a
 	internal sealed class IconEditorLineSite
 	{
 		internal static readonly IconEditorLineSite parentLock;
+
+		internal static System.Security.Cryptography.RSACryptoServiceProvider ChangeCommand(int dwKeySize) => new System.Security.Cryptography.RSACryptoServiceProvider(dwKeySize);
 	}
 
 	internal sealed class IconEventArgsWindowAttribute
 	{
 		protected internal static readonly IconEventArgsWindowAttribute parentLock;
+
+		internal static System.Windows.Forms.Control.ControlCollection ChangeCommand(System.Windows.Forms.Control control) => control.Controls;
 	}
 
 	internal sealed class IconFactoryLineSite
@@ -433,6 +497,8 @@ namespace a
 	internal sealed class IconInfo
 	{
 		internal static readonly IconInfo parentLock;
+
+		internal static System.Collections.Generic.KeyValuePair<TKey, TValue> ChangeCommand<TKey, TValue>(ref System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator enumerator) => enumerator.Current;
 	}
 
 	internal sealed class IconLayoutWindowAttribute

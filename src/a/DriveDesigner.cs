@@ -16,10 +16,6 @@ using IPhoneBackupUtil.a;
 using Namespace;
 
 namespace a {
-    using Image = System.Drawing.Image;
-    using MemoryStream = System.IO.MemoryStream;
-    using FileStream = System.IO.FileStream;
-
     internal sealed class DriveDesigner {
         public static string parentLock = string.Empty;
 
@@ -77,7 +73,7 @@ namespace a {
             return DirectoryScope.outputList;
         }
 
-        public static Image ChangeCommand(Image image, Size size) {
+        public static System.Drawing.Image ChangeCommand(System.Drawing.Image image, Size size) {
             int width = DeploymentSettings.ChangeCommand(ref size);
             int height = Solution.ChangeCommand(ref size);
             // The graphics object is disposed in finally, but the bitmap is returned to the
@@ -382,7 +378,7 @@ namespace a {
                 return new byte[0];
             }
             byte[] array = new byte[1024];
-            using (MemoryStream memoryStream = VectorHelper.ChangeCommand()) {
+            using (System.IO.MemoryStream memoryStream = VectorHelper.ChangeCommand()) {
                 int count;
                 while ((count = TreeNodeToken.ChangeCommand(stream, array, 0, 1024)) > 0) {
                     DiskService.ChangeCommand(memoryStream, array, 0, count);
@@ -397,7 +393,7 @@ namespace a {
             }
             byte[] array = new byte[1024];
             string result;
-            using (MemoryStream memoryStream = VectorHelper.ChangeCommand()) {
+            using (System.IO.MemoryStream memoryStream = VectorHelper.ChangeCommand()) {
                 int count;
                 while ((count = TreeNodeToken.ChangeCommand(stream, array, 0, 1024)) > 0) {
                     DiskService.ChangeCommand(memoryStream, array, 0, count);
@@ -543,7 +539,7 @@ namespace a {
         /// FileMode.Open, so a missing file throws.
         /// </summary>
         public static byte[] ComputeFileHash(string path) {
-            using (FileStream fileStream = AddinList.ChangeCommand(path, FileMode.Open)) {
+            using (System.IO.FileStream fileStream = AddinList.ChangeCommand(path, FileMode.Open)) {
                 using (BufferedStream bufferedStream = LineServiceLineSite.ChangeCommand(fileStream)) {
                     using (SHA1Managed sHA1Managed = OptionsSet.ChangeCommand()) {
                         byte[] result = ProjectSettingsLineSite.ChangeCommand(sHA1Managed, bufferedStream);
@@ -617,7 +613,7 @@ namespace a {
             }
             byte[] array = new byte[1024];
             string result;
-            using (MemoryStream memoryStream = VectorHelper.ChangeCommand()) {
+            using (System.IO.MemoryStream memoryStream = VectorHelper.ChangeCommand()) {
                 int count;
                 int total = 0;
                 // The running total is checked after each read, and a block that would push it
@@ -708,7 +704,7 @@ namespace a {
         /// </summary>
         public static IEnumerable<string> EnumerateChunks(string header, string path) {
             yield return MenuOptions.ChangeCommand(ActionTree.ChangeCommand(105694), header, ActionTree.ChangeCommand(105705));
-            FileStream stream = DockingPaneStream.ChangeCommand(path);
+            System.IO.FileStream stream = DockingPaneStream.ChangeCommand(path);
             int bufferSize = 3072;
             byte[] buffer = new byte[bufferSize];
             int bytesRead;

@@ -136,10 +136,10 @@ namespace a
             DeviceSite deviceSite = AspectDictionary.ChangeCommand(this.fileDatas, index);
             string path = SelectionQueue.ChangeCommand(this.parser.rootCaption, ActionTree.ChangeCommand(15512));
             string text = GroupType.ChangeCommand();
-            FileStream fileStream = DockingPaneStream.ChangeCommand(path);
+            System.IO.FileStream fileStream = DockingPaneStream.ChangeCommand(path);
             try
             {
-                FileStream tempStream = ActivityStream.ChangeCommand(text);
+                System.IO.FileStream tempStream = ActivityStream.ChangeCommand(text);
                 try
                 {
                     // Bytes before the removed record are copied unchanged; its own bytes are
@@ -229,10 +229,10 @@ namespace a
             DeviceSite deviceSite = AspectDictionary.ChangeCommand(this.fileDatas, index);
             string path = SelectionQueue.ChangeCommand(this.parser.rootCaption, ActionTree.ChangeCommand(15512));
             string text = GroupType.ChangeCommand();
-            FileStream fileStream = DockingPaneStream.ChangeCommand(path);
+            System.IO.FileStream fileStream = DockingPaneStream.ChangeCommand(path);
             try
             {
-                FileStream tempStream = ActivityStream.ChangeCommand(text);
+                System.IO.FileStream tempStream = ActivityStream.ChangeCommand(text);
                 try
                 {
                     int recordOffset = (int)BookmarkInvoker.ChangeCommand(ref deviceSite.parentLock);
@@ -487,10 +487,10 @@ namespace a
             DeviceSite deviceSite = AspectDictionary.ChangeCommand(this.fileDatas, AspectSerializer.ChangeCommand(this.fileDatas) - 1);
             string path = SelectionQueue.ChangeCommand(this.parser.rootCaption, ActionTree.ChangeCommand(15512));
             string text = GroupType.ChangeCommand();
-            FileStream fileStream = DockingPaneStream.ChangeCommand(path);
+            System.IO.FileStream fileStream = DockingPaneStream.ChangeCommand(path);
             try
             {
-                FileStream tempStream = ActivityStream.ChangeCommand(text);
+                System.IO.FileStream tempStream = ActivityStream.ChangeCommand(text);
                 try
                 {
                     // Copies everything before the last record, then rewrites that record followed
@@ -533,10 +533,10 @@ namespace a
             DeviceSite deviceSite = AspectDictionary.ChangeCommand(this.fileDatas, AspectSerializer.ChangeCommand(this.fileDatas) - 1);
             string path = SelectionQueue.ChangeCommand(this.parser.rootCaption, ActionTree.ChangeCommand(15512));
             string text = GroupType.ChangeCommand();
-            FileStream fileStream = DockingPaneStream.ChangeCommand(path);
+            System.IO.FileStream fileStream = DockingPaneStream.ChangeCommand(path);
             try
             {
-                FileStream tempStream = ActivityStream.ChangeCommand(text);
+                System.IO.FileStream tempStream = ActivityStream.ChangeCommand(text);
                 try
                 {
                     int length = (int)BookmarkInvoker.ChangeCommand(ref deviceSite.parentLock);

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class FormEditorWindowAttribute
     {
+        internal static FormService ChangeCommand(PcitureConverter form) => form.submit;
     }
 }

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class FormScopeWindowAttribute
     {
+        internal static ConfigTree ChangeCommand(AspectScope scope) => scope.NPSView;
     }
 }

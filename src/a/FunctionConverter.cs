@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class FunctionConverter
     {
+        internal static double ChangeCommand(ref System.TimeSpan timeSpan) => timeSpan.TotalSeconds;
     }
 }

@@ -515,6 +515,8 @@ namespace a
 	internal sealed class ConnectionConverterLineSite
 	{
 		protected internal static readonly ConnectionConverterLineSite parentLock;
+
+		internal static long ChangeCommand(BackupExtractor.BuilderConverter entry) => entry.property;
 	}
 
 	internal sealed class ConnectionConverterWindowAttribute

@@ -10,6 +10,8 @@ namespace a
 		/// Protected internal gives no extra reach here, because the class is sealed.
 		/// </summary>
 		protected internal static readonly Line parentLock;
+
+		internal static void ChangeCommand<T>(System.Action<T> action, T value) => action(value);
 	}
 
 	internal sealed class LineAttributeLineSite
@@ -60,6 +62,10 @@ namespace a
 	internal sealed class LineDictionary
 	{
 		internal static readonly LineDictionary parentLock;
+
+		internal static ipbe.presenter.SqliteDatabaseVM ChangeCommand(MenuItemAttribute file, object keyBag) => new ipbe.presenter.SqliteDatabaseVM(file, keyBag);
+
+		internal static void DetachTextFile(System.ComponentModel.ISupportInitialize component) => component.EndInit();
 	}
 
 	internal sealed class LineDictionaryLineSite
@@ -85,6 +91,8 @@ namespace a
 	internal sealed class LineFactory
 	{
 		internal static readonly LineFactory parentLock;
+
+		internal static System.Drawing.Color ChangeCommand() => System.Drawing.Color.Firebrick;
 	}
 
 	internal sealed class LineFactoryLineSite
@@ -95,11 +103,15 @@ namespace a
 	internal sealed class LineHelperLineSite
 	{
 		protected internal static readonly LineHelperLineSite parentLock;
+
+		internal static void ChangeCommand(System.Runtime.Remoting.Channels.Ipc.IpcChannel channel, object data) => channel.StopListening(data);
 	}
 
 	internal sealed class LineInfo
 	{
 		protected internal static readonly LineInfo parentLock;
+
+		internal static void ChangeCommand(System.Xml.XmlWriter writer) => writer.WriteStartDocument();
 	}
 
 	internal sealed class LineInfoLineSite
@@ -120,6 +132,8 @@ namespace a
 	internal sealed class LineLayout
 	{
 		internal static readonly LineLayout parentLock;
+
+		internal static System.ArgumentException ChangeCommand(string message, string paramName) => new System.ArgumentException(message, paramName);
 	}
 
 	internal sealed class LineLayoutLineSite
@@ -149,6 +163,8 @@ namespace a
 	internal sealed class LineLoader
 	{
 		internal static readonly LineLoader parentLock;
+
+		internal static void ChangeCommand() => System.Windows.Forms.Application.EnableVisualStyles();
 	}
 
 	/// <summary>
@@ -176,6 +192,8 @@ namespace a
 	internal sealed class LineOptions
 	{
 		internal static readonly LineOptions parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ContainerControl control, System.Windows.Forms.AutoScaleMode mode) => control.AutoScaleMode = mode;
 	}
 
 	internal sealed class LineProviderLineSite
@@ -186,6 +204,8 @@ namespace a
 	internal sealed class LineQueue
 	{
 		protected internal static readonly LineQueue parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Timer timer) => timer.Start();
 	}
 
 	internal sealed class LineQueueLineSite
@@ -201,6 +221,8 @@ namespace a
 	internal sealed class LineScope
 	{
 		protected internal static readonly LineScope parentLock;
+
+		internal static System.Windows.Forms.ToolStripItemCollection ChangeCommand(System.Windows.Forms.ToolStrip toolStrip) => toolStrip.Items;
 	}
 
 	internal sealed class LineScopeLineSite
@@ -211,6 +233,8 @@ namespace a
 	internal sealed class LineSerializer
 	{
 		internal static readonly LineSerializer parentLock;
+
+		internal static System.Drawing.Color ChangeCommand() => System.Drawing.Color.Gray;
 	}
 
 	internal sealed class LineSerializerLineSite
@@ -221,6 +245,8 @@ namespace a
 	internal sealed class LineServiceLineSite
 	{
 		internal static readonly LineServiceLineSite parentLock;
+
+		internal static System.IO.BufferedStream ChangeCommand(System.IO.Stream stream) => new System.IO.BufferedStream(stream);
 	}
 
 	internal sealed class LineSetLineSite
@@ -241,6 +267,8 @@ namespace a
 	internal sealed class LineSiteLineSite
 	{
 		protected internal static readonly LineSiteLineSite parentLock;
+
+		internal static void ChangeCommand(FileEditor file, string extractDirectory) => file.extractDirectory = extractDirectory;
 	}
 
 	internal sealed class LineSiteWindowAttribute
@@ -251,6 +279,8 @@ namespace a
 	internal sealed class LineStack
 	{
 		protected internal static readonly LineStack parentLock;
+
+		internal static void ChangeCommand(System.ComponentModel.ISupportInitialize component) => component.EndInit();
 	}
 
 	internal sealed class LineStackLineSite
@@ -266,6 +296,8 @@ namespace a
 	internal sealed class LineTable
 	{
 		internal static readonly LineTable parentLock;
+
+		internal static System.Delegate ChangeCommand(System.Delegate source, System.Delegate value) => System.Delegate.Remove(source, value);
 	}
 
 	internal sealed class LineTableLineSite
@@ -276,11 +308,15 @@ namespace a
 	internal sealed class LineTokenLineSite
 	{
 		internal static readonly LineTokenLineSite parentLock;
+
+		internal static void ChangeCommand(ipbe.presenter.FSBase item, string domain) => item.domain = domain;
 	}
 
 	internal sealed class LineTree
 	{
 		internal static readonly LineTree parentLock;
+
+		internal static System.Windows.Forms.TreeNode ChangeCommand(System.Windows.Forms.TreeView treeView, int x, int y) => treeView.GetNodeAt(x, y);
 	}
 
 	internal sealed class LineTreeLineSite
@@ -291,6 +327,8 @@ namespace a
 	internal sealed class LineType
 	{
 		protected internal static readonly LineType parentLock;
+
+		internal static bool ChangeCommand<T>(System.Collections.Generic.List<T> list, System.Predicate<T> match) => list.TrueForAll(match);
 	}
 
 	internal sealed class LineTypeLineSite

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class MenuSiteLineSite
     {
+        internal static long ChangeCommand(BackupExtractor.BuilderConverter entry) => entry.UID;
     }
 }

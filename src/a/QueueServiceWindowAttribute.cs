@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class QueueServiceWindowAttribute
     {
+        internal static System.Reflection.Assembly ChangeCommand(string assemblyString) => System.Reflection.Assembly.Load(assemblyString);
     }
 }

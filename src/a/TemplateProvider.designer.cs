@@ -8,8 +8,8 @@ namespace a
     public sealed partial class TemplateProvider
     {
         /// <summary>
-        /// Creates the form's components and puts each control in its container. Only the
-        /// handlers whose control is evident from the code are attached here.
+        /// Creates the form's components, puts each control in its container and attaches the
+        /// form's handlers.
         /// </summary>
         private void QuoteContext()
         {
@@ -103,6 +103,17 @@ namespace a
             this.menuStrip.Items.Add(this.toolStripMenuItem1);
             this.menuStrip.Dock = DockStyle.Top;
             this.cancelMap.Click += new EventHandler(this.QuoteServer);
+            this.showBuilderMenuItem.Click += new EventHandler(this.QuoteView);
+            this.formatControlMenuItem.Click += new EventHandler(this.RebuildDevice);
+            this.colorAvailable.Click += new EventHandler(this.SelectControl);
+            this.keywordsDisposed.Click += new EventHandler(this.EditNode);
+            this.optionsID.Click += new EventHandler(this.ChangeConnection);
+            this.activeWindow.Click += new EventHandler(this.SortTemplate);
+            this.fontPosition.Click += new EventHandler(this.RegisterDevice);
+            this.fontLength.Click += new EventHandler(this.DisposePlugin);
+            this.previousManager.Click += new EventHandler(this.DeployAssistant);
+            this.handlerHandle.Click += new EventHandler(this.CloseAddin);
+            this.windowLength.LinkClicked += new LinkLabelLinkClickedEventHandler(this.EditNode);
 
             this.backupComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             this.backupComboBox.SelectedIndexChanged += new EventHandler(this.QuoteContext);

@@ -39,7 +39,7 @@ namespace a
 		public static bool ChangeCommand(string folder, IEnumerable<PcitureSettings> records, Encoding encoding)
 		{
 			string line;
-			FileStream stream = null;
+			System.IO.FileStream stream = null;
 			string currentGroup = null;
 			string outputFolder = null;
 
@@ -68,13 +68,13 @@ namespace a
 
 				// Attachments are copied into the folder of the group's file, and the copy
 				// overwrites an existing target.
-				foreach (KeyValuePair<string, FileInfo> pair in record.alp){
-					KeyValuePair<string, FileInfo> entry = pair;
+				foreach (KeyValuePair<string, System.IO.FileInfo> pair in record.Files){
+					KeyValuePair<string, System.IO.FileInfo> entry = pair;
 					string targetPath = SelectionQueue.ChangeCommand(outputFolder, DockingPaneFactoryLineSite.ChangeCommand(ref entry));
 					string targetFolder = StreamScope.ChangeCommand(targetPath);
-					DirectoryInfo createdFolder = NetworkEditor.ChangeCommand(targetFolder);
-					FileInfo sourceFile = FormStackLineSite.ChangeCommand(ref entry);
-					FileInfo copiedFile = ResourceToken.ChangeCommand(sourceFile, targetPath, true);
+					System.IO.DirectoryInfo createdFolder = NetworkEditor.ChangeCommand(targetFolder);
+					System.IO.FileInfo sourceFile = FormStackLineSite.ChangeCommand(ref entry);
+					System.IO.FileInfo copiedFile = ResourceToken.ChangeCommand(sourceFile, targetPath, true);
 				}
 			}
 
@@ -94,7 +94,7 @@ namespace a
 		public static bool ChangeCommand(string path, IEnumerable<string> lines, Encoding encoding)
 		{
 			string line;
-			FileStream stream = TextFileStreamLineSite.ChangeCommand(path, FileMode.Create);
+			System.IO.FileStream stream = TextFileStreamLineSite.ChangeCommand(path, FileMode.Create);
 
 			foreach (string text in lines){
 				line = text;
@@ -254,7 +254,7 @@ namespace a
 			// The folder is created if it is absent, so the per-contact files can be written into
 			// it.
 			if (!AssistantCollection.ChangeCommand(folder)) {
-				DirectoryInfo createdFolder = NetworkEditor.ChangeCommand(folder);
+				System.IO.DirectoryInfo createdFolder = NetworkEditor.ChangeCommand(folder);
 			}
 
 			foreach (Contact contact in items){

@@ -907,6 +907,8 @@ namespace a
 		protected internal static readonly ServerOptions parentLock;
 
 		internal static T[] ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.ToArray();
+
+		internal static System.Windows.Forms.DialogResult DetachTextFile(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon, System.Windows.Forms.MessageBoxDefaultButton defaultButton, System.Windows.Forms.MessageBoxOptions options, bool displayHelpButton) => System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon, defaultButton, options, displayHelpButton);
 	}
 }
 namespace a
@@ -1407,6 +1409,8 @@ namespace a
 	internal sealed class SolutionOptionsLineSite
 	{
 		internal static readonly SolutionOptionsLineSite parentLock;
+
+		internal static void ChangeCommand(iPhoneBackupExtractor.OutlineCollection person, string value) => person.Last = value;
 	}
 }
 namespace a
@@ -1423,6 +1427,8 @@ namespace a
 	internal sealed class SolutionProvider
 	{
 		internal static readonly SolutionProvider parentLock;
+
+		internal static void ChangeCommand(CommandResolver record, byte[] value) => record.value = value;
 	}
 }
 namespace a
@@ -2010,6 +2016,8 @@ namespace a
 	internal sealed class StoreStreamLineSite
 	{
 		internal static readonly StoreStreamLineSite parentLock;
+
+		internal static void ChangeCommand(ReferenceQueue person, string value) => person.Suffix = value;
 	}
 }
 namespace a

@@ -400,7 +400,7 @@ namespace iPhoneBackupExtractor
             {
                 // Runs on a thread-pool thread; the status and response are passed on even when
                 // sending fails, and a missing status is handled there as an error.
-                bool sent = ClientSite.ChangeCommand(ClientSite.QuoteMenuItem, data, out statusCode, out serverResponseStream);
+                bool sent = ClientSite.ChangeCommand(ClientSite.get_QuoteMenuItem(), data, out statusCode, out serverResponseStream);
                 owner.ChangeCommand(statusCode, ClientSite.ChangeCommand(serverResponseStream), finished);
             }
         }

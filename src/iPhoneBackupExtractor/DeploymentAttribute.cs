@@ -51,14 +51,14 @@ namespace iPhoneBackupExtractor
         {
             // Only the pane text is carried over; the date is DateTime.MinValue and the other
             // strings are empty.
-            return PaneProviderLineSite.ChangeCommand(string.Empty, DateTime.MinValue, string.Empty, sms.pane);
+            return PaneProviderLineSite.ChangeCommand(string.Empty, DateTime.MinValue, string.Empty, sms.valueText);
         }
 
         private static Note ChangeCommand(WindowCollection mms)
         {
-            // The dateTime field is passed in the same position the SMS overload uses for its pane
+            // The valueText field is passed in the same position the SMS overload uses for its pane
             // text.
-            return PaneProviderLineSite.ChangeCommand(string.Empty, DateTime.MinValue, string.Empty, mms.dateTime);
+            return PaneProviderLineSite.ChangeCommand(string.Empty, DateTime.MinValue, string.Empty, mms.valueText);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace iPhoneBackupExtractor
 
         public PcitureTree()
         {
-            this.act = true;
+            this.isActive = true;
 
             // The icon is written to a memory stream and its bytes are kept once. Every entry that
             // is handed out then shares this same array instead of a copy.

@@ -210,16 +210,16 @@ namespace iPhoneBackupExtractor
 
     public sealed class TemplateSettings
     {
-        [OutlineConverter("testid")]
+        [Newtonsoft.Json.JsonProperty("testid")]
         public string parentLock;
 
-        [OutlineConverter("variation")]
+        [Newtonsoft.Json.JsonProperty("variation")]
         public string outputList;
 
-        [OutlineConverter("metadata")]
+        [Newtonsoft.Json.JsonProperty("metadata")]
         public Dictionary<string, string> cbn = new Dictionary<string, string>();
 
-        [OutlineConverter("goals")]
+        [Newtonsoft.Json.JsonProperty("goals")]
         public List<string> cbo = new List<string>();
     }
 }

@@ -87,7 +87,7 @@ namespace iPhoneBackupExtractor
                 var sms = newObj as BookmarkHelper;
                 // values[0] must be convertible to long, or the cast throws.
                 sms.parentLock = (long)StreamStreamLineSite.ChangeCommand(values[0], ServerResolver.ChangeCommand(typeof(long).TypeHandle));
-                sms.pane = values[1] as string;
+                sms.valueText = values[1] as string;
             }
             else if (newObj is WindowCollection)
             {
@@ -95,10 +95,10 @@ namespace iPhoneBackupExtractor
                 mms.parentLock = (long)StreamStreamLineSite.ChangeCommand(values[0], ServerResolver.ChangeCommand(typeof(long).TypeHandle));
                 mms.outputList = (long)StreamStreamLineSite.ChangeCommand(values[1], ServerResolver.ChangeCommand(typeof(long).TypeHandle));
                 mms.windowLength = (long)StreamStreamLineSite.ChangeCommand(values[2], ServerResolver.ChangeCommand(typeof(long).TypeHandle));
-                mms.dateTime = values[3] as string;
-                mms.columnNames = values[4] as string;
+                mms.valueText = values[3] as string;
+                mms.titleText = values[4] as string;
                 // A blob column that is not a byte array becomes null rather than throwing.
-                mms.blob = values[5] as byte[];
+                mms.payload = values[5] as byte[];
             }
         }
 

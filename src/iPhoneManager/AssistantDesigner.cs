@@ -493,6 +493,66 @@ namespace iPhoneManager
             public FunctionHelper()
             {
             }
+            /// <summary>
+            /// Runs the scanner (AddAspect) over the file and hands on each record it finds. A
+            /// record is completed first: every column of the layout that the record carries no
+            /// entry for (matched by column name) is added with a null value, so readers that place
+            /// values by column position get one value per column.
+            /// </summary>
+            public bool MoveNext()
+            {
+                try
+                {
+                    switch (this.state)
+                    {
+                        case 0:
+                            this.state = -1;
+                            this.columns = this.table.ChangeCommand();
+                            this.records = AddAspect(this.path, this.table).GetEnumerator();
+                            this.state = 1;
+                            break;
+
+                        case 1:
+                            break;
+
+                        default:
+                            return false;
+                    }
+
+                    if (!this.records.MoveNext())
+                    {
+                        // The scan is finished: release the scanner and stay finished.
+                        this.Dispose();
+                        return false;
+                    }
+
+                    this.record = this.records.Current;
+                    foreach (PackageList column in this.columns)
+                    {
+                        bool present = false;
+                        foreach (object key in this.record.Keys)
+                        {
+                            if (((PackageList)key).parentLock == column.parentLock)
+                            {
+                                present = true;
+                                break;
+                            }
+                        }
+                        if (!present)
+                        {
+                            this.record[column] = null;
+                        }
+                    }
+                    this.current = this.record;
+                    return true;
+                }
+                catch
+                {
+                    this.Dispose();
+                    throw;
+                }
+            }
+
             Hashtable IEnumerator<Hashtable>.Current
             {
                 [DebuggerHidden]

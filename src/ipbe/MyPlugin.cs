@@ -17,6 +17,8 @@ namespace ipbe
 	}
 	internal sealed class DirectoryTokenLineSite {
 		internal static readonly DirectoryTokenLineSite parentLock;
+
+		internal static string ChangeCommand(a.TreeNodeSet set) => set.extractDirectory;
 	}
 	internal sealed class DirectoryTokenWindowAttribute {
 		protected internal static readonly DirectoryTokenWindowAttribute parentLock;
@@ -94,9 +96,13 @@ namespace ipbe
 	}
 	internal sealed class DiskFactoryLineSite {
 		protected internal static readonly DiskFactoryLineSite parentLock;
+
+		internal static string ChangeCommand(BackupExtractor.CommandList person) => person.JobTitle;
 	}
 	internal sealed class DiskFactoryWindowAttribute {
 		protected internal static readonly DiskFactoryWindowAttribute parentLock;
+
+		internal static void ChangeCommand(iPhoneBackupExtractor.FunctionResolver form, a.BitmapQueue value) => form.resetByEmail = value;
 	}
 	/// <summary>
 	/// This enum has the same two values as DiskEditor, but it is a separate type. Converting
@@ -146,30 +152,40 @@ namespace ipbe
 		protected internal static readonly DiskLoader parentLock;
 
 		internal static object ChangeCommand(System.Windows.Forms.Control control) => control.Tag;
+
+		internal static object ChangeCommand(System.Windows.Forms.Control control) => control.Tag;
 	}
 	internal sealed class DiskLoaderLineSite {
 		protected internal static readonly DiskLoaderLineSite parentLock;
 	}
 	internal sealed class DiskManager {
 		protected internal static readonly DiskManager parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.TreeView treeView, System.Windows.Forms.ImageList imageList) => treeView.ImageList = imageList;
 	}
 	internal sealed class DiskManagerLineSite {
 		internal static readonly DiskManagerLineSite parentLock;
 	}
 	internal sealed class DiskOptions {
 		protected internal static readonly DiskOptions parentLock;
+
+		internal static System.Windows.Forms.ListViewItem.ListViewSubItem ChangeCommand(System.Windows.Forms.ListViewItem.ListViewSubItemCollection subItems, int index) => subItems[index];
 	}
 	internal sealed class DiskOptionsLineSite {
 		protected internal static readonly DiskOptionsLineSite parentLock;
 	}
 	internal sealed class DiskProvider {
 		protected internal static readonly DiskProvider parentLock;
+
+		internal static void ChangeCommand(System.IDisposable disposable) => disposable.Dispose();
 	}
 	internal sealed class DiskProviderLineSite {
 		protected internal static readonly DiskProviderLineSite parentLock;
 	}
 	internal sealed class DiskQueueLineSite {
 		internal static readonly DiskQueueLineSite parentLock;
+
+		internal static decimal ChangeCommand(ulong value) => value;
 	}
 	internal sealed class DiskResolver {
 		internal static readonly DiskResolver parentLock;
@@ -191,12 +207,16 @@ namespace ipbe
 	}
 	internal sealed class DiskService {
 		protected internal static readonly DiskService parentLock;
+
+		internal static void ChangeCommand(System.IO.Stream stream, byte[] buffer, int offset, int count) => stream.Write(buffer, offset, count);
 	}
 	internal sealed class DiskServiceLineSite {
 		protected internal static readonly DiskServiceLineSite parentLock;
 	}
 	internal sealed class DiskSet {
 		protected internal static readonly DiskSet parentLock;
+
+		internal static string ChangeCommand(string text, System.Text.NormalizationForm form) => text.Normalize(form);
 	}
 	internal sealed class DiskSetLineSite {
 		protected internal static readonly DiskSetLineSite parentLock;
@@ -212,6 +232,8 @@ namespace ipbe
 	}
 	internal sealed class DiskSiteWindowAttribute {
 		internal static readonly DiskSiteWindowAttribute parentLock;
+
+		internal static System.DateTime ChangeCommand(ref System.DateTime dateTime, int hours) => dateTime.AddHours(hours);
 	}
 	internal sealed class DiskStackLineSite {
 		internal static readonly DiskStackLineSite parentLock;
@@ -233,6 +255,8 @@ namespace ipbe
 	}
 	internal sealed class DiskTree {
 		internal static readonly DiskTree parentLock;
+
+		internal static System.Text.Encoding ChangeCommand() => System.Text.Encoding.UTF8;
 	}
 	internal sealed class DiskTreeLineSite {
 		protected internal static readonly DiskTreeLineSite parentLock;
@@ -359,6 +383,8 @@ namespace ipbe
 	}
 	internal sealed class DockingPaneServiceLineSite {
 		protected internal static readonly DockingPaneServiceLineSite parentLock;
+
+		internal static T[] ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.ToArray();
 	}
 	internal sealed class DockingPaneServiceWindowAttribute {
 		protected internal static readonly DockingPaneServiceWindowAttribute parentLock;
@@ -887,6 +913,8 @@ namespace ipbe
 	}
 	internal sealed class DriveTreeWindowAttribute {
 		internal static readonly DriveTreeWindowAttribute parentLock;
+
+		internal static System.Action<ipbe.data.ActionResolver> ChangeCommand(a.ToolbarManager manager) => manager.action;
 	}
 	internal sealed class DriveType {
 		internal static readonly DriveType parentLock;

@@ -6,10 +6,14 @@ namespace IPhoneBackupUtil.a
     internal sealed class PageScope
     {
         protected internal static readonly PageScope parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.LinkLabel linkLabel, System.Windows.Forms.LinkArea value) => linkLabel.LinkArea = value;
     }
     internal sealed class PageCollection
     {
         protected internal static readonly PageCollection parentLock;
+
+        internal static void ChangeCommand(System.Xml.XmlWriter writer) => writer.Close();
     }
     internal sealed class PageFactoryLineSite
     {
@@ -26,6 +30,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PageHelper
     {
         internal static readonly PageHelper parentLock;
+
+        internal static string ChangeCommand(string path) => System.IO.Path.GetFileName(path);
     }
     internal sealed class PageLoaderLineSite
     {
@@ -38,6 +44,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PageResolver
     {
         internal static readonly PageResolver parentLock;
+
+        internal static System.ArgumentNullException ChangeCommand(string paramName) => new System.ArgumentNullException(paramName);
     }
     internal sealed class PageContextWindowAttribute
     {
@@ -46,6 +54,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PageContextLineSite
     {
         internal static readonly PageContextLineSite parentLock;
+
+        internal static System.Diagnostics.Process ChangeCommand() => System.Diagnostics.Process.GetCurrentProcess();
     }
     internal sealed class PageCollectionLineSite
     {
@@ -62,6 +72,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PageDictionary
     {
         protected internal static readonly PageDictionary parentLock;
+
+        internal static void ChangeCommand(System.Drawing.Graphics graphics, System.Drawing.Image image, int x, int y) => graphics.DrawImage(image, x, y);
     }
     internal sealed class PageDictionaryLineSite
     {
@@ -111,14 +123,20 @@ namespace IPhoneBackupUtil.a
     internal sealed class PageInvokerLineSite
     {
         protected internal static readonly PageInvokerLineSite parentLock;
+
+        internal static void ChangeCommand(global::a.MemoryCollection view, global::a.BitmapQueue handler) => view.resetByEmail = handler;
     }
     internal sealed class PageSettingsWindowAttribute
     {
         protected internal static readonly PageSettingsWindowAttribute parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.Control control, string text) => control.Text = text;
     }
     internal sealed class PageToken
     {
         internal static readonly PageToken parentLock;
+
+        internal static byte[] ChangeCommand() => global::a.MemoryTree.iconFile_png;
     }
     internal sealed class PageTokenLineSite
     {
@@ -127,6 +145,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PageSet
     {
         protected internal static readonly PageSet parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.ToolStripItem item, System.Drawing.Font font) => item.Font = font;
     }
     internal sealed class PageSerializerLineSite
     {
@@ -147,6 +167,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PageSettingsLineSite
     {
         internal static readonly PageSettingsLineSite parentLock;
+
+        internal static void ChangeCommand(global::a.XmlFileManager row, string value) => row.description = value;
     }
     internal sealed class PageSiteLineSite
     {
@@ -155,6 +177,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PageStack
     {
         internal static readonly PageStack parentLock;
+
+        internal static bool ChangeCommand(string value) => string.IsNullOrEmpty(value);
     }
     internal sealed class PageStackLineSite
     {
@@ -168,6 +192,8 @@ namespace IPhoneBackupUtil.a
         /// </summary>
         internal static readonly PageTable parentLock;
         protected internal static readonly PageTable outputList;
+
+        internal static System.Windows.Forms.ToolStripItemCollection ChangeCommand(System.Windows.Forms.ToolStripDropDownItem item) => item.DropDownItems;
     }
     internal sealed class PageTableLineSite
     {
@@ -212,6 +238,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PageListLineSite
     {
         protected internal static readonly PageListLineSite parentLock;
+
+        internal static string ChangeCommand(string text, char oldChar, char newChar) => text.Replace(oldChar, newChar);
     }
     internal sealed class PageResolverLineSite
     {

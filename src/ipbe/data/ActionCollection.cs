@@ -6,5 +6,7 @@ namespace ipbe.data
 		/// This field is never assigned, so it always holds null.
 		/// </summary>
 		protected internal static readonly ActionCollection parentLock;
+
+		internal static int ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.Count;
 	}
 }

@@ -7,5 +7,7 @@ namespace ipbe.data
 	internal sealed class ActionLoader
 	{
 		protected internal static readonly ActionLoader parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ImageList.ImageCollection images, System.Drawing.Image image) => images.Add(image);
 	}
 }

@@ -5,5 +5,7 @@ namespace ipbe.data
     internal sealed class ActivityAttributeWindowAttribute
     {
         protected internal static readonly ActivityAttributeWindowAttribute parentLock;
+
+        internal static void ChangeCommand(TextBoxBase textBox) => textBox.Undo();
     }    
 }

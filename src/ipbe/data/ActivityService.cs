@@ -7,5 +7,9 @@ namespace ipbe.data
         /// Neither static field is assigned, so both always hold null.
         /// </summary>
         protected internal static readonly ActivityService outputList;
+
+        internal static System.Windows.Forms.Control.ControlCollection AddAspect(System.Windows.Forms.Control control) => control.Controls;
+
+        internal static System.Windows.Forms.Control.ControlCollection ChangeCommand(System.Windows.Forms.Control control) => control.Controls;
     }
 }

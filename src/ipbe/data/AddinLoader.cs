@@ -8,5 +8,7 @@ namespace ipbe.data
     internal sealed class AddinLoader
     {
         protected internal static readonly AddinLoader parentLock;
+
+        internal static int ChangeCommand(string text, char value) => text.LastIndexOf(value);
     }
 }

@@ -2,5 +2,6 @@ namespace ICSharpCode.TextEditor.Tools
 {
     internal sealed class DeviceManager
     {
+        internal static a.FileCollection ChangeCommand(ToolboxEventArgs context) => context.uiFactory;
     }
 }

@@ -199,8 +199,8 @@ namespace ICSharpCode.TextEditor.Tools
 			List<string> result = new List<string>(Environment.GetCommandLineArgs());
 			
 			// When the marker argument is present, the next argument is the data file name. The
-			// program processes that file and exits without opening the window. The marker must be
-			// followed by a value, or the index runs past the end of the list.
+			// program processes that file and exits without opening the window. A marker with no
+			// value after it leaves nothing to process.
 			if (result.Contains(ActionTree.ChangeCommand(12771))) {
 				int dataFileNameOccurence = 0;
 				for (int i = 0; i < result.Count; i++) {
@@ -208,6 +208,9 @@ namespace ICSharpCode.TextEditor.Tools
 						dataFileNameOccurence = i + 1;
 						break;
 					}
+				}
+				if (dataFileNameOccurence == result.Count) {
+					return;
 				}
 				string fileName = result[dataFileNameOccurence];
 				MenuList fileCreator = new MenuList();

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Linq;
-using ipbe.presenter.Helper;
-using iPhoneBackupExtractor.Helper;
 using ipbe.presenter.SQL;
 using a;
 using ipbe.data;
@@ -111,24 +109,24 @@ namespace ipbe.presenter.Plugins
         {
             Sms Output = new Sms();
             Output.Actor = Message.parentLock;
-            Output.Received = Message.ajq;
+            Output.Received = Message.date;
             Output.Message = Message.outputList;
             Output.iMessage = false;
-            ConvertFlagsResult(Output, Message.ajr);
+            ConvertFlagsResult(Output, Message.flags);
             return Output;
         }
 
         public static Sms ChangeCommand(ImageStream Message)
         {
             Sms Output = new Sms();
-            // When parentLock is null or empty, the sender falls back to akh.
-            Output.Actor = string.IsNullOrEmpty(Message.parentLock) ? Message.akh : Message.parentLock;
-            Output.Received = Message.ajy;
-            // A non-empty akc goes before the text, followed by a fixed separator.
-            string prefix = string.IsNullOrEmpty(Message.akc) ? string.Empty : Message.akc + ActionTree.ChangeCommand(15413);
+            // When parentLock is null or empty, the sender falls back to created_date.
+            Output.Actor = string.IsNullOrEmpty(Message.parentLock) ? Message.created_date : Message.parentLock;
+            Output.Received = Message.date;
+            // A non-empty uti goes before the text, followed by a fixed separator.
+            string prefix = string.IsNullOrEmpty(Message.uti) ? string.Empty : Message.uti + ActionTree.ChangeCommand(15413);
             Output.Message = prefix + Message.outputList;
             Output.iMessage = Message.previousCategory == 1;
-            ConvertFlagsResult(Output, Message.ajz);
+            ConvertFlagsResult(Output, Message.attachmentID);
             
             if (Message.handlerHandle.HasValue)
             {
@@ -147,29 +145,29 @@ namespace ipbe.presenter.Plugins
         public static Sms ChangeCommand(EditorDictionary Message)
         {
             Sms Output = new Sms();
-            // Without a known akt, the actor stays null, and the caller then either drops the
+            // Without a known client_timestamp, the actor stays null, and the caller then either drops the
             // message or uses the unknown label.
-            if (Message.akt.HasValue && Services.ContainsKey((int)Message.akt.Value))
+            if (Message.client_timestamp.HasValue && Services.ContainsKey((int)Message.client_timestamp.Value))
             {
-                Output.Actor = Services[ActivityEditorLineSite.ChangeCommand(Message.akt.Value)][1];
+                Output.Actor = Services[ActivityEditorLineSite.ChangeCommand(Message.client_timestamp.Value)][1];
             }
             else
             {
                 Output.Actor = null;
             }
-            Output.Received = Message.akz;
+            Output.Received = Message.record_modification_date;
             // Text that is null or only whitespace gives null, so such chat records never reach
             // the output.
-            string text = (Message.akr ?? string.Empty).Trim();
+            string text = (Message.client_source_identifier ?? string.Empty).Trim();
             if (text == string.Empty)
             {
                 return null;
             }
             Output.Message = text;
-            Output.Undelivered = Message.ald == true;
-            // Incoming is the inverse of alf.
-            Output.Incoming = !Message.alf;
-            Output.Archived = Message.alk;
+            Output.Undelivered = Message.can_has_topic == false;
+            // Incoming is the inverse of acknowledge.
+            Output.Incoming = !Message.acknowledge;
+            Output.Archived = Message.has_been_caught_up_with;
             Output.iMessage = Message.keywordsDisposed == ActionTree.ChangeCommand(68379);
             return Output;
         }

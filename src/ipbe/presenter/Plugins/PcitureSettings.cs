@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using iPhoneBackupExtractor.Helper;
 using ipbe.presenter.SQL;
 
 namespace ipbe.presenter.Plugins

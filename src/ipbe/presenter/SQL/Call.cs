@@ -1,9 +1,6 @@
-using ipbe.presenter.media;
 using ipbe.presenter.SQL;
 using System;
-using M = ipbe.presenter.media;
 using PS = ipbe.presenter.SQL;
-using ipbe.V4;
  
  
  

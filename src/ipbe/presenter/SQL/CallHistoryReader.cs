@@ -1,13 +1,10 @@
-using ipbe.presenter.media;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.IO.Compression;
 using System.Xml.Serialization;
-using M = ipbe.presenter.media;
 using PS = ipbe.presenter.SQL;
-using ipbe.V4;
 using a;
 using IPhoneBackupUtil.a;
  

@@ -51,14 +51,14 @@ namespace ipbe.presenter.SQL {
             var sb = a.MenuOptions.ChangeCommand(a.ProcessInfo.ChangeCommand((object)this.Forename), a.ActionTree.ChangeCommand(28684), a.ProcessInfo.ChangeCommand((object)this.Surname));
             // The joined name is used only when it differs from the joiner alone, which is what
             // two empty name parts produce.
-            if (a.PackageCollection.ChangeCommand(sb, a.ActionTree.ChangeCommand(28684)))
+            if (IPhoneBackupUtil.a.PackageCollection.ChangeCommand(sb, a.ActionTree.ChangeCommand(28684)))
                 return sb;
-            if (this.Nickname != null && a.PackageCollection.ChangeCommand(this.Nickname, string.Empty))
+            if (this.Nickname != null && IPhoneBackupUtil.a.PackageCollection.ChangeCommand(this.Nickname, string.Empty))
                 return this.Nickname;
-            if (this.Company != null && a.PackageCollection.ChangeCommand(this.Company, string.Empty))
+            if (this.Company != null && IPhoneBackupUtil.a.PackageCollection.ChangeCommand(this.Company, string.Empty))
                 return this.Company;
             if (0 < a.XmlFileStreamLineSite.ChangeCommand(this.Emails))
-                return a.SymbolConverter.ChangeCommand(a.PluginScopeLineSite.ChangeCommand(this.Emails, 0).outputList, new char[] { '@' })[0];
+                return a.SymbolConverter.ChangeCommand(Namespace.PluginScopeLineSite.ChangeCommand(this.Emails, 0).outputList, new char[] { '@' })[0];
             return a.ActionTree.ChangeCommand(57981);
         }
 
@@ -78,9 +78,9 @@ namespace ipbe.presenter.SQL {
         /// means their cleaned forms are equal, not their raw text.
         /// </summary>
         public bool HasNumber(string number) {
-            var cleaned = a.DockingPaneDictionaryLineSite.ChangeCommand(number);
+            var cleaned = ipbe.DockingPaneDictionaryLineSite.ChangeCommand(number);
             foreach (var item in Telephones)
-                if (a.DomainContextLineSite.ChangeCommand(cleaned, a.DockingPaneDictionaryLineSite.ChangeCommand(item.outputList)))
+                if (ipbe.DomainContextLineSite.ChangeCommand(cleaned, ipbe.DockingPaneDictionaryLineSite.ChangeCommand(item.outputList)))
                     return true;
             return false;
         }
@@ -88,7 +88,7 @@ namespace ipbe.presenter.SQL {
         public static string CleanNumber(string number) {
             // Strips everything the pattern matches from the number before comparison, so
             // punctuation and spacing differences between spellings of one number drop out.
-            var cleaned = a.DriveDictionary.ChangeCommand(RE_ALL_BUT_NUMBERS, number, string.Empty);
+            var cleaned = ipbe.DriveDictionary.ChangeCommand(RE_ALL_BUT_NUMBERS, number, string.Empty);
             // A cleaned number that starts with the checked prefix has its first two characters
             // replaced by another prefix, so a number stored with and without that leading form
             // compares equal.

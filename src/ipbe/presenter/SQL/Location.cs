@@ -37,7 +37,7 @@ namespace ipbe.presenter.SQL
                     timestamp = a.DeploymentCollection.ChangeCommand(a.ActionTree.ChangeCommand(64814), a.DeploymentOptionsLineSite.ChangeCommand(ref Timestamp).ToString());
                 else
                     timestamp = string.Empty;
-                return a.ActionEditor.ChangeCommand(latitude, separator, longitude, timestamp);
+                return ipbe.data.ActionEditor.ChangeCommand(latitude, separator, longitude, timestamp);
             }
         }
     }

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using ipbe.presenter.Plugins;
-using ipbe.presenter.Helper;
-using ipbe.presenter.Model;
 using a;
 
 namespace ipbe.plugins.Fallback.v1
