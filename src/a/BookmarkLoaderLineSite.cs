@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class BookmarkLoaderLineSite
     {
+        internal static string ChangeCommand(System.Reflection.Assembly assembly) => assembly.FullName;
     }
 }

@@ -11,7 +11,7 @@ namespace a
     public sealed class BookmarkSettings
     {
         private static readonly byte[] magic = XmlFileCollection.ChangeCommand(OptionsList.ChangeCommand(), "bplist00");
-        private static readonly byte[] version = XmlFileCollection.ChangeCommand(OptionsList.ChangeCommand(), "8 00 ");
+        private static readonly byte[] version = XmlFileCollection.ChangeCommand(OptionsList.ChangeCommand(), "00");
         private static readonly byte[] trailerPadding = new byte[6];
         public static readonly DateTime tp = new DateTime(2001, 1, 1);
         private static readonly Dictionary<byte[], int> tq = ControlDesigner.ChangeCommand();

@@ -392,6 +392,8 @@ namespace a
 	internal sealed class ConfigSiteLineSite
 	{
 		internal static readonly ConfigSiteLineSite parentLock;
+
+		internal static string ChangeCommand(ref DateTime value, string format) => value.ToString(format);
 	}
 
 	internal sealed class ConfigSiteWindowAttribute
@@ -505,11 +507,15 @@ namespace a
 	internal sealed class ConnectionContext
 	{
 		protected internal static readonly ConnectionContext parentLock;
+
+		internal static void ChangeCommand<TKey, TValue>(Dictionary<TKey, TValue> dictionary, TKey key, TValue value) => dictionary.Add(key, value);
 	}
 
 	internal sealed class ConnectionContextLineSite
 	{
 		internal static readonly ConnectionContextLineSite parentLock;
+
+		internal static void ChangeCommand(System.Threading.ThreadExceptionEventHandler handler) => System.Windows.Forms.Application.ThreadException += handler;
 	}
 
 	internal sealed class ConnectionConverterLineSite
@@ -527,6 +533,8 @@ namespace a
 	internal sealed class ConnectionDesignerLineSite
 	{
 		protected internal static readonly ConnectionDesignerLineSite parentLock;
+
+		internal static void ChangeCommand<T>(List<T> list, T item) => list.Add(item);
 	}
 
 	/// <summary>
@@ -551,6 +559,8 @@ namespace a
 	internal sealed class ConnectionDictionaryLineSite
 	{
 		protected internal static readonly ConnectionDictionaryLineSite parentLock;
+
+		internal static void ChangeCommand(System.Diagnostics.ProcessStartInfo startInfo, bool value) => startInfo.CreateNoWindow = value;
 	}
 
 	internal sealed class ConnectionEditor
@@ -566,6 +576,8 @@ namespace a
 	internal sealed class ConnectionEventArgs
 	{
 		protected internal static readonly ConnectionEventArgs parentLock;
+
+		internal static ipbe.presenter.DataViewModel[] ChangeCommand(DeviceHelper.ActionOptions loader, string filename) => loader(filename);
 	}
 
 	internal sealed class ConnectionEventArgsLineSite
@@ -581,6 +593,8 @@ namespace a
 	internal sealed class ConnectionHelper
 	{
 		internal static readonly ConnectionHelper parentLock;
+
+		internal static string[] ChangeCommand() => System.Environment.GetCommandLineArgs();
 	}
 
 	internal sealed class ConnectionHelperLineSite
@@ -591,6 +605,8 @@ namespace a
 	internal sealed class ConnectionInfo
 	{
 		internal static readonly ConnectionInfo parentLock;
+
+		internal static int ChangeCommand(string strA, string strB) => string.Compare(strA, strB);
 	}
 
 	internal sealed class ConnectionInfoLineSite
@@ -606,6 +622,8 @@ namespace a
 	internal sealed class ConnectionLayout
 	{
 		protected internal static readonly ConnectionLayout parentLock;
+
+		internal static int ChangeCommand<T>(List<T> list) => list.Count;
 	}
 
 	internal sealed class ConnectionLayoutLineSite
@@ -639,6 +657,8 @@ namespace a
 	internal sealed class ConnectionListWindowAttribute
 	{
 		internal static readonly ConnectionListWindowAttribute parentLock;
+
+		internal static int ChangeCommand(ref Rectangle rectangle) => rectangle.Width;
 	}
 
 	internal sealed class ConnectionLoader
@@ -659,6 +679,8 @@ namespace a
 	internal sealed class ConnectionOptions
 	{
 		internal static readonly ConnectionOptions parentLock;
+
+		internal static byte[] ChangeCommand() => MemoryTree.mobilecal_jpg;
 	}
 
 	internal sealed class ConnectionOptionsLineSite
@@ -679,6 +701,8 @@ namespace a
 	internal sealed class ConnectionQueue
 	{
 		internal static readonly ConnectionQueue parentLock;
+
+		internal static System.Windows.Forms.TextBox ChangeCommand() => new System.Windows.Forms.TextBox();
 	}
 
 	internal sealed class ConnectionQueueLineSite
@@ -689,6 +713,8 @@ namespace a
 	internal sealed class ConnectionResolver
 	{
 		protected internal static readonly ConnectionResolver parentLock;
+
+		internal static long DetachTextFile(System.IO.Stream stream, long offset, System.IO.SeekOrigin origin) => stream.Seek(offset, origin);
 	}
 
 	internal sealed class ConnectionResolverLineSite
@@ -729,6 +755,8 @@ namespace a
 	internal sealed class ConnectionSet
 	{
 		protected internal static readonly ConnectionSet parentLock;
+
+		internal static bool ChangeCommand(ipbe.presenter.BackupItemVM item) => item.error;
 	}
 
 	internal sealed class ConnectionSetLineSite
@@ -769,6 +797,8 @@ namespace a
 	internal sealed class ConnectionStream
 	{
 		internal static readonly ConnectionStream parentLock;
+
+		internal static double ChangeCommand(double a, double newBase) => Math.Log(a, newBase);
 	}
 
 	internal sealed class ConnectionStreamLineSite
@@ -779,6 +809,8 @@ namespace a
 	internal sealed class ConnectionTable
 	{
 		internal static readonly ConnectionTable parentLock;
+
+		internal static System.ComponentModel.ComponentResourceManager ChangeCommand(Type type) => new System.ComponentModel.ComponentResourceManager(type);
 	}
 
 	internal sealed class ConnectionTableLineSite
@@ -809,6 +841,8 @@ namespace a
 	internal sealed class ConnectionType
 	{
 		internal static readonly ConnectionType parentLock;
+
+		internal static byte[] ChangeCommand() => MemoryTree.nagrowitunes_png;
 	}
 
 	internal sealed class ConnectionTypeLineSite
@@ -819,6 +853,8 @@ namespace a
 	internal sealed class ContextAttribute
 	{
 		internal static readonly ContextAttribute parentLock;
+
+		internal static System.Text.StringBuilder ChangeCommand() => new System.Text.StringBuilder();
 	}
 
 	internal sealed class ContextAttributeLineSite
@@ -829,6 +865,8 @@ namespace a
 	internal sealed class ContextCollection
 	{
 		protected internal static readonly ContextCollection parentLock;
+
+		internal static string ChangeCommand(Type type) => type.Name;
 	}
 
 	internal sealed class ContextCollectionLineSite
@@ -839,6 +877,8 @@ namespace a
 	internal sealed class ContextContext
 	{
 		protected internal static readonly ContextContext parentLock;
+
+		internal static int ChangeCommand(System.Windows.Forms.Control control) => control.Right;
 	}
 
 	internal sealed class ContextContextLineSite
@@ -864,6 +904,8 @@ namespace a
 	internal sealed class ContextDictionary
 	{
 		internal static readonly ContextDictionary parentLock;
+
+		internal static void DetachTextFile(System.Windows.Forms.Control control, Font font) => control.Font = font;
 	}
 
 	internal sealed class ContextDictionaryLineSite
@@ -889,6 +931,8 @@ namespace a
 	internal sealed class ContextEventArgs
 	{
 		internal static readonly ContextEventArgs parentLock;
+
+		internal static Bitmap ChangeCommand() => MemoryTree.iphone_4_hires_small;
 	}
 
 	internal sealed class ContextEventArgsLineSite
@@ -916,6 +960,8 @@ namespace a
 	internal sealed class ContextHelperLineSite
 	{
 		protected internal static readonly ContextHelperLineSite parentLock;
+
+		internal static System.Net.IPAddress[] ChangeCommand(string hostNameOrAddress) => System.Net.Dns.GetHostAddresses(hostNameOrAddress);
 	}
 
 	internal sealed class ContextInvoker
@@ -941,11 +987,15 @@ namespace a
 	internal sealed class ContextListLineSite
 	{
 		protected internal static readonly ContextListLineSite parentLock;
+
+		internal static string ChangeCommand(string value, char[] trimChars) => value.TrimEnd(trimChars);
 	}
 
 	internal sealed class ContextLoader
 	{
 		internal static readonly ContextLoader parentLock;
+
+		internal static TValue ChangeCommand<TKey, TValue>(ref KeyValuePair<TKey, TValue> pair) => pair.Value;
 	}
 
 	internal sealed class ContextLoaderLineSite
@@ -956,11 +1006,15 @@ namespace a
 	internal sealed class ContextManagerLineSite
 	{
 		internal static readonly ContextManagerLineSite parentLock;
+
+		internal static void ChangeCommand(ref DateTime value, int year, int month, int day, int hour, int minute, int second) => value = new DateTime(year, month, day, hour, minute, second);
 	}
 
 	internal sealed class ContextManagerWindowAttribute
 	{
 		protected internal static readonly ContextManagerWindowAttribute parentLock;
+
+		internal static System.Management.ManagementObjectCollection ChangeCommand(System.Management.ManagementClass managementClass) => managementClass.GetInstances();
 	}
 
 	internal sealed class ContextOptionsLineSite
@@ -1034,6 +1088,8 @@ namespace a
 	internal sealed class ContextSerializerLineSite
 	{
 		protected internal static readonly ContextSerializerLineSite parentLock;
+
+		internal static void ChangeCommand<T>(List<T> list, IEnumerable<T> collection) => list.AddRange(collection);
 	}
 
 	internal sealed class ContextService
@@ -1044,6 +1100,8 @@ namespace a
 		/// A second static field, never assigned in this class, so it stays null like parentLock.
 		/// </summary>
 		protected internal static readonly ContextService outputList;
+
+		internal static void AddAspect(System.Windows.Forms.Form form, System.Windows.Forms.FormClosingEventHandler handler) => form.FormClosing += handler;
 	}
 
 	internal sealed class ContextServiceLineSite
@@ -1121,6 +1179,8 @@ namespace a
 	internal sealed class ContextType
 	{
 		internal static readonly ContextType parentLock;
+
+		internal static IntPtr ChangeCommand(Bitmap bitmap) => bitmap.GetHicon();
 	}
 
 	internal sealed class ContextTypeLineSite
@@ -1135,11 +1195,15 @@ namespace a
 	internal sealed class Control
 	{
 		internal static readonly Control parentLock;
+
+		internal static decimal ChangeCommand(long value) => new decimal(value);
 	}
 
 	internal sealed class ControlAttributeLineSite
 	{
 		internal static readonly ControlAttributeLineSite parentLock;
+
+		internal static List<ipbe.presenter.SQL.Note> ChangeCommand() => new List<ipbe.presenter.SQL.Note>();
 	}
 
 	/// <summary>
@@ -1164,6 +1228,8 @@ namespace a
 	internal sealed class ControlConverter
 	{
 		protected internal static readonly ControlConverter parentLock;
+
+		internal static void ChangeCommand(System.Security.Cryptography.HashAlgorithm hashAlgorithm) => hashAlgorithm.Initialize();
 	}
 
 	internal sealed class ControlConverterLineSite
@@ -1174,6 +1240,8 @@ namespace a
 	internal sealed class ControlDesigner
 	{
 		internal static readonly ControlDesigner parentLock;
+
+		internal static Dictionary<byte[], int> ChangeCommand() => new Dictionary<byte[], int>();
 	}
 
 	internal sealed class ControlDesignerLineSite
@@ -1191,6 +1259,8 @@ namespace a
 	internal sealed class ControlEditor
 	{
 		internal static readonly ControlEditor parentLock;
+
+		internal static NotSupportedException ChangeCommand() => new NotSupportedException();
 	}
 
 	internal sealed class ControlEditorLineSite
@@ -1221,6 +1291,8 @@ namespace a
 	internal sealed class ControlHelper
 	{
 		protected internal static readonly ControlHelper parentLock;
+
+		internal static Dictionary<TKey, TValue>.KeyCollection ChangeCommand<TKey, TValue>(Dictionary<TKey, TValue> dictionary) => dictionary.Keys;
 	}
 
 	internal sealed class ControlHelperLineSite
@@ -1236,11 +1308,15 @@ namespace a
 	internal sealed class ControlInfoWindowAttribute
 	{
 		internal static readonly ControlInfoWindowAttribute parentLock;
+
+		internal static Point ChangeCommand(Point point, Size size) => point - size;
 	}
 
 	internal sealed class ControlInvoker
 	{
 		protected internal static readonly ControlInvoker parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ToolStripItemCollection items, int index, System.Windows.Forms.ToolStripItem item) => items.Insert(index, item);
 	}
 
 	internal sealed class ControlInvokerLineSite
@@ -1286,6 +1362,10 @@ namespace a
 	internal sealed class ControlProvider
 	{
 		protected internal static readonly ControlProvider parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, Color color) => control.BackColor = color;
+
+		internal static void DetachTextFile(System.Windows.Forms.Control control, int tabIndex) => control.TabIndex = tabIndex;
 	}
 
 	internal sealed class ControlProviderLineSite
@@ -1296,6 +1376,8 @@ namespace a
 	internal sealed class ControlQueue
 	{
 		protected internal static readonly ControlQueue parentLock;
+
+		internal static void DetachTextFile(System.Windows.Forms.Control control, System.Windows.Forms.DockStyle dock) => control.Dock = dock;
 	}
 
 	internal sealed class ControlQueueLineSite
@@ -1316,6 +1398,8 @@ namespace a
 	internal sealed class ControlScope
 	{
 		internal static readonly ControlScope parentLock;
+
+		internal static bool ChangeCommand<T>(ref List<T>.Enumerator enumerator) => enumerator.MoveNext();
 	}
 
 	internal sealed class ControlScopeLineSite
@@ -1336,16 +1420,22 @@ namespace a
 	internal sealed class ControlService
 	{
 		internal static readonly ControlService parentLock;
+
+		internal static T ChangeCommand<T>(ref List<T>.Enumerator enumerator) => enumerator.Current;
 	}
 
 	internal sealed class ControlServiceLineSite
 	{
 		protected internal static readonly ControlServiceLineSite parentLock;
+
+		internal static System.IO.Stream ChangeCommand(System.Reflection.Assembly assembly, string name) => assembly.GetManifestResourceStream(name);
 	}
 
 	internal sealed class ControlSetLineSite
 	{
 		internal static readonly ControlSetLineSite parentLock;
+
+		internal static bool ChangeCommand(TreeNodeSet set) => set.mergeDomains;
 	}
 
 	internal sealed class ControlSetWindowAttribute
@@ -1397,6 +1487,8 @@ namespace a
 		/// A second static field that is never assigned, so it holds null.
 		/// </summary>
 		internal static readonly ControlStream outputList;
+
+		internal static long AddAspect(System.IO.FileInfo file) => file.Length;
 	}
 
 	internal sealed class ControlStreamLineSite
@@ -1407,6 +1499,8 @@ namespace a
 	internal sealed class ControlTable
 	{
 		internal static readonly ControlTable parentLock;
+
+		internal static string ChangeCommand(string format, object arg0) => string.Format(format, arg0);
 	}
 
 	internal sealed class ControlTableLineSite
@@ -1417,6 +1511,8 @@ namespace a
 	internal sealed class ControlToken
 	{
 		internal static readonly ControlToken parentLock;
+
+		internal static System.Net.WebClient ChangeCommand() => new System.Net.WebClient();
 	}
 
 	internal sealed class ControlTokenLineSite
@@ -1427,6 +1523,8 @@ namespace a
 	internal sealed class ControlTree
 	{
 		internal static readonly ControlTree parentLock;
+
+		internal static byte[] ChangeCommand() => MemoryTree.mobileweather_jpg;
 	}
 
 	internal sealed class ControlTreeLineSite
@@ -1437,6 +1535,8 @@ namespace a
 	internal sealed class ControlType
 	{
 		protected internal static readonly ControlType parentLock;
+
+		internal static bool ChangeCommand<T>(List<T> list, T item) => list.Contains(item);
 	}
 
 	internal sealed class ControlTypeLineSite
@@ -1515,6 +1615,8 @@ namespace a
 	internal sealed class DatabaseDictionaryWindowAttribute
 	{
 		protected internal static readonly DatabaseDictionaryWindowAttribute parentLock;
+
+		internal static void ChangeCommand(Graphics graphics, Brush brush, Rectangle rectangle) => graphics.FillRectangle(brush, rectangle);
 	}
 
 	/// <summary>
@@ -1550,6 +1652,8 @@ namespace a
 	internal sealed class DatabaseEventArgsWindowAttribute
 	{
 		internal static readonly DatabaseEventArgsWindowAttribute parentLock;
+
+		internal static System.IO.MemoryStream ChangeCommand(int capacity) => new System.IO.MemoryStream(capacity);
 	}
 
 	internal sealed class DatabaseFactory
@@ -1560,6 +1664,10 @@ namespace a
 		/// A second static field that is never assigned, so it holds null.
 		/// </summary>
 		protected internal static readonly DatabaseFactory outputList;
+
+		internal static Action<MethodSerializer> AddAspect(DomainDesigner designer) => designer.get_AddAspect();
+
+		internal static Action<MethodSerializer> ChangeCommand(DomainDesigner designer) => designer.get_AddAspect();
 	}
 
 	internal sealed class DatabaseFactoryLineSite
@@ -1600,6 +1708,8 @@ namespace a
 	internal sealed class DatabaseLayoutLineSite
 	{
 		protected internal static readonly DatabaseLayoutLineSite parentLock;
+
+		internal static string ChangeCommand(System.Xml.Linq.XName name) => name.LocalName;
 	}
 
 	internal sealed class DatabaseLineSite
@@ -1625,6 +1735,8 @@ namespace a
 	internal sealed class DatabaseManager
 	{
 		protected internal static readonly DatabaseManager parentLock;
+
+		internal static void ChangeCommand(IDisposable disposable) => disposable.Dispose();
 	}
 
 	internal sealed class DatabaseManagerLineSite

@@ -461,7 +461,7 @@ namespace a
 			{
 				return valueData;
 			}
-			private set
+			internal set
 			{
 				valueData = value;
 			}

@@ -153,7 +153,7 @@ namespace a
             {
                 DriveLayout.ChangeCommand(this.components);
             }
-            StreamType.ChangeCommand(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -74,7 +74,7 @@ namespace a
                     DriveLayout.ChangeCommand(components);
                 }
             }
-            StreamType.ChangeCommand(this, disposing);
+            base.Dispose(disposing);
         }
         #region Windows Form Designer generated code
         void InitializeComponent()

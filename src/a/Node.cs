@@ -219,6 +219,8 @@ namespace a
 	sealed class NodeStream
 	{
 		internal static readonly NodeStream parentLock;
+
+		internal static byte[] ChangeCommand() => MemoryTree.iconwhatsapp_png;
 	}
 	sealed class NodeStreamLineSite
 	{

@@ -189,7 +189,7 @@ namespace a
             {
                 DriveLayout.ChangeCommand(this.components);
             }
-            StreamType.ChangeCommand(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -331,7 +331,7 @@ namespace a
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public FormService submit
         {
-            private get
+            internal get
             {
                 return this.submitHandler;
             }

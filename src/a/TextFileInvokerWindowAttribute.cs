@@ -7,5 +7,7 @@ namespace a
         /// A second instance, distinct from parentLock; comparisons by reference tell them apart.
         /// </summary>
         protected internal static readonly TextFileInvokerWindowAttribute outputList = new TextFileInvokerWindowAttribute();
+
+        internal static System.Drawing.Graphics AddAspect(System.Windows.Forms.Control control) => control.CreateGraphics();
     }
 }

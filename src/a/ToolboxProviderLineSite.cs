@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class ToolboxProviderLineSite
     {
+        internal static string ChangeCommand(BackupExtractor.CommandList person) => person.Birthday;
     }
 }

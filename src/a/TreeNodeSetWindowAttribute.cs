@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class TreeNodeSetWindowAttribute
     {
+        internal static SolutionSite ChangeCommand(ToolbarManager manager) => manager.activateOffline;
     }
 }

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class WindowLoaderLineSite
     {
+        internal static int ChangeCommand(string text, string value) => text.IndexOf(value);
     }
 }

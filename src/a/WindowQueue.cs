@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class WindowQueue
     {
+        internal static string ChangeCommand() => System.Environment.NewLine;
     }
 }

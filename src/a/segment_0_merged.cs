@@ -84,7 +84,7 @@ set{actionValue=value;
 }
 protected override void Dispose(bool disposing){if(disposing&&components!=null){DriveLayout.ChangeCommand(components);
 }
-StreamType.ChangeCommand(this,disposing);
+base.Dispose(disposing);
 }
 void InitializeComponent(){okButton=PartitionManager.ChangeCommand();
 agreeCheckBox=DeviceInvoker.ChangeCommand();

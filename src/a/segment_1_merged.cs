@@ -9,7 +9,7 @@ System.Action<XmlFileToken>actionValue;public NetworkInvoker(){}
 /// </summary>
 public void ChangeCommand(string caption,System.Drawing.Icon image,string linkText){var k=new ShowDialogClosure();k.title=caption;k.icon=image;k.link=linkText;k.owner=this;HidePage(new System.Windows.Forms.MethodInvoker(k.Show));
 }
-public System.Action<XmlFileToken>action{private get{return actionValue;
+public System.Action<XmlFileToken>action{internal get{return actionValue;
 }
 set{actionValue=value;
 }

@@ -229,6 +229,8 @@ namespace ipbe
 	}
 	internal sealed class DiskSiteLineSite {
 		internal static readonly DiskSiteLineSite parentLock;
+
+		internal static System.Collections.Generic.List<a.PackageList> ChangeCommand() => new System.Collections.Generic.List<a.PackageList>();
 	}
 	internal sealed class DiskSiteWindowAttribute {
 		internal static readonly DiskSiteWindowAttribute parentLock;
@@ -377,6 +379,8 @@ namespace ipbe
 	}
 	internal sealed class DockingPaneSerializer {
 		internal static readonly DockingPaneSerializer parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.downloadVCF;
 	}
 	internal sealed class DockingPaneSerializerLineSite {
 		protected internal static readonly DockingPaneSerializerLineSite parentLock;
@@ -432,6 +436,8 @@ namespace ipbe
 	}
 	internal sealed class DockingPaneToken {
 		internal static readonly DockingPaneToken parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.mobilesms_jpg;
 	}
 	internal sealed class DockingPaneTokenLineSite {
 		protected internal static readonly DockingPaneTokenLineSite parentLock;
@@ -633,6 +639,8 @@ namespace ipbe
 	}
 	internal sealed class DomainList {
 		internal static readonly DomainList parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.mobilenotes_jpg;
 	}
 	internal sealed class DomainListLineSite {
 		internal static readonly DomainListLineSite parentLock;
@@ -669,6 +677,8 @@ namespace ipbe
 	}
 	internal sealed class DomainResolver {
 		internal static readonly DomainResolver parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.iconVoicemails_png;
 	}
 	internal sealed class DomainResolverLineSite {
 		internal static readonly DomainResolverLineSite parentLock;

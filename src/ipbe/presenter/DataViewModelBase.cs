@@ -21,7 +21,7 @@ namespace ipbe.presenter
         /// <summary>
         /// example: MediaDomain
         /// </summary>
-        public string domain { get; protected set; }
+        public string domain { get; protected internal set; }
         /// <summary>
         /// example: Media/DCIM
         /// </summary>

@@ -82,7 +82,7 @@ namespace ipbe.presenter
                 Stream stream = null;
                 // Reads the whole file once; later calls return the same cached stream.
                 stream = file.ChangeCommand(keyBag);
-                DataCache = XmlFileScope.ChangeCommand(NetworkResolverLineSite.ChangeCommand(stream));
+                DataCache = XmlFileScope.ChangeCommand(ReadStream(stream));
             }
 
             return DataCache;
