@@ -90,6 +90,8 @@ namespace BackupExtractor
 	internal sealed class BookmarkType
 	{
 		internal static readonly BookmarkType parentLock;
+
+		internal static string ChangeCommand(System.Windows.Forms.ToolStripItem item) => item.Text;
 	}
 
 	internal sealed class BookmarkTypeLineSite
@@ -110,6 +112,8 @@ namespace BackupExtractor
 	internal sealed class BuilderAttributeLineSite
 	{
 		internal static readonly BuilderAttributeLineSite parentLock;
+
+		internal static void ChangeCommand(string sourceFileName, string destFileName) => System.IO.File.Copy(sourceFileName, destFileName);
 	}
 
 	internal sealed class BuilderCollection
@@ -263,6 +267,8 @@ namespace BackupExtractor
 	internal sealed class BuilderLayout
 	{
 		internal static readonly BuilderLayout parentLock;
+
+		internal static System.Drawing.Image ChangeCommand() => global::a.MemoryTree.comment16;
 	}
 
 	internal sealed class BuilderLayoutLineSite
@@ -273,6 +279,8 @@ namespace BackupExtractor
 	internal sealed class BuilderLineSite
 	{
 		internal static readonly BuilderLineSite parentLock;
+
+		internal static string ChangeCommand(string path) => System.IO.File.ReadAllText(path);
 	}
 
 	internal sealed class BuilderListLineSite
@@ -392,6 +400,8 @@ namespace BackupExtractor
 	internal sealed class BuilderSite
 	{
 		internal static readonly BuilderSite parentLock;
+
+		internal static System.Drawing.Image ChangeCommand(System.IO.Stream stream) => System.Drawing.Image.FromStream(stream);
 	}
 
 	internal sealed class BuilderSiteLineSite
@@ -416,6 +426,8 @@ namespace BackupExtractor
 		/// This field is never assigned, like parentLock above it, so both are always null.
 		/// </summary>
 		internal static readonly BuilderStream outputList;
+
+		internal static bool AddAspect(string value, char c) => System.Linq.Enumerable.Contains(value, c);
 	}
 
 	internal sealed class BuilderStreamLineSite
@@ -436,6 +448,8 @@ namespace BackupExtractor
 	internal sealed class BuilderTokenWindowAttribute
 	{
 		internal static readonly BuilderTokenWindowAttribute parentLock;
+
+		internal static System.OperatingSystem ChangeCommand() => System.Environment.OSVersion;
 	}
 
 	internal sealed class BuilderTreeLineSite
@@ -456,11 +470,15 @@ namespace BackupExtractor
 	internal sealed class Client
 	{
 		protected internal static readonly Client parentLock;
+
+		internal static System.Windows.Forms.ListView.ListViewItemCollection ChangeCommand(System.Windows.Forms.ListView listView) => listView.Items;
 	}
 
 	internal sealed class ClientAttribute
 	{
 		internal static readonly ClientAttribute parentLock;
+
+		internal static short ChangeCommand(byte[] value, int startIndex) => System.BitConverter.ToInt16(value, startIndex);
 	}
 
 	internal sealed class ClientAttributeLineSite
@@ -471,6 +489,8 @@ namespace BackupExtractor
 	internal sealed class ClientCollection
 	{
 		protected internal static readonly ClientCollection parentLock;
+
+		internal static int ChangeCommand(System.Windows.Forms.TabControlCancelEventArgs e) => e.TabPageIndex;
 	}
 
 	internal sealed class ClientCollectionLineSite
@@ -492,6 +512,8 @@ namespace BackupExtractor
 	internal sealed class ClientContextLineSite
 	{
 		protected internal static readonly ClientContextLineSite parentLock;
+
+		internal static object ChangeCommand(System.MarshalByRefObject obj) => obj.GetLifetimeService();
 	}
 
 	internal sealed class ClientConverterLineSite
@@ -512,6 +534,8 @@ namespace BackupExtractor
 	internal sealed class ClientDictionaryWindowAttribute
 	{
 		protected internal static readonly ClientDictionaryWindowAttribute parentLock;
+
+		internal static object ChangeCommand(System.Management.ManagementBaseObject obj, string propertyName) => obj[propertyName];
 	}
 
 	internal sealed class ClientEditor
@@ -527,11 +551,15 @@ namespace BackupExtractor
 	internal sealed class ClientEventArgs
 	{
 		protected internal static readonly ClientEventArgs parentLock;
+
+		internal static System.Text.StringBuilder ChangeCommand(System.Text.StringBuilder builder, string value) => builder.Append(value);
 	}
 
 	internal sealed class ClientFactory
 	{
 		protected internal static readonly ClientFactory parentLock;
+
+		internal static string ChangeCommand(System.Windows.Forms.Control control) => control.Name;
 	}
 	internal sealed class ClientFactoryLineSite
 	{
@@ -541,6 +569,8 @@ namespace BackupExtractor
 	internal sealed class ClientHelper
 	{
 		protected internal static readonly ClientHelper parentLock;
+
+		internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
 	}
 
 	internal sealed class ClientHelperLineSite
@@ -566,6 +596,8 @@ namespace BackupExtractor
 	internal sealed class ClientInvoker
 	{
 		protected internal static readonly ClientInvoker parentLock;
+
+		internal static bool ChangeCommand(System.Collections.IEnumerator enumerator) => enumerator.MoveNext();
 	}
 
 	internal sealed class ClientInvokerLineSite
@@ -586,6 +618,8 @@ namespace BackupExtractor
 	internal sealed class ClientList
 	{
 		protected internal static readonly ClientList parentLock;
+
+		internal static T[] ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.ToArray();
 	}
 
 	internal sealed class ClientListLineSite
@@ -601,11 +635,15 @@ namespace BackupExtractor
 	internal sealed class ClientLoaderLineSite
 	{
 		internal static readonly ClientLoaderLineSite parentLock;
+
+		internal static System.DateTime ChangeCommand() => System.DateTime.Now;
 	}
 
 	internal sealed class ClientManagerLineSite
 	{
 		protected internal static readonly ClientManagerLineSite parentLock;
+
+		internal static void ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key, TValue value) => dictionary[key] = value;
 	}
 
 	internal sealed class ClientManagerWindowAttribute
@@ -642,6 +680,8 @@ namespace BackupExtractor
 	internal sealed class ClientScope
 	{
 		internal static readonly ClientScope parentLock;
+
+		internal static string ChangeCommand(ref System.DateTime dateTime) => dateTime.ToShortTimeString();
 	}
 
 	internal sealed class ClientScopeLineSite
@@ -652,6 +692,8 @@ namespace BackupExtractor
 	internal sealed class ClientSerializer
 	{
 		internal static readonly ClientSerializer parentLock;
+
+		internal static System.NotSupportedException ChangeCommand() => new System.NotSupportedException();
 	}
 
 	internal sealed class ClientSerializerLineSite
@@ -662,6 +704,8 @@ namespace BackupExtractor
 	internal sealed class ClientService
 	{
 		protected internal static readonly ClientService parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ListView listView, System.Windows.Forms.BorderStyle value) => listView.BorderStyle = value;
 	}
 
 	internal sealed class ClientServiceLineSite
@@ -687,6 +731,8 @@ namespace BackupExtractor
 	internal sealed class ClientSettingsLineSite
 	{
 		protected internal static readonly ClientSettingsLineSite parentLock;
+
+		internal static double ChangeCommand(System.Random random) => random.NextDouble();
 	}
 
 	internal sealed class ClientSiteLineSite
@@ -697,6 +743,8 @@ namespace BackupExtractor
 	internal sealed class ClientStack
 	{
 		internal static readonly ClientStack parentLock;
+
+		internal static System.Drawing.Color ChangeCommand() => System.Drawing.Color.White;
 	}
 
 	internal sealed class ClientStackLineSite
@@ -717,6 +765,8 @@ namespace BackupExtractor
 	internal sealed class ClientTable
 	{
 		internal static readonly ClientTable parentLock;
+
+		internal static int ChangeCommand(ref System.IntPtr value) => value.ToInt32();
 	}
 
 	internal sealed class ClientTableLineSite
@@ -742,6 +792,8 @@ namespace BackupExtractor
 	internal sealed class ClientType
 	{
 		internal static readonly ClientType parentLock;
+
+		internal static bool ChangeCommand(System.Threading.WaitCallback callBack) => System.Threading.ThreadPool.QueueUserWorkItem(callBack);
 	}
 
 	internal sealed class ClientTypeLineSite
@@ -752,11 +804,15 @@ namespace BackupExtractor
 	internal sealed class Command
 	{
 		internal static readonly Command parentLock;
+
+		internal static void ChangeCommand(ref System.Drawing.Size size, int value) => size.Width = value;
 	}
 
 	internal sealed class CommandAttribute
 	{
 		internal static readonly CommandAttribute parentLock;
+
+		internal static System.Windows.Forms.Cursor ChangeCommand() => System.Windows.Forms.Cursors.WaitCursor;
 	}
 
 	internal sealed class CommandAttributeLineSite
@@ -802,16 +858,22 @@ namespace BackupExtractor
 	internal sealed class CommandDictionaryLineSite
 	{
 		internal static readonly CommandDictionaryLineSite parentLock;
+
+		internal static int ChangeCommand(ref System.DateTime dateTime) => dateTime.Hour;
 	}
 
 	internal sealed class CommandDictionaryWindowAttribute
 	{
 		internal static readonly CommandDictionaryWindowAttribute parentLock;
+
+		internal static byte ChangeCommand(string value, int fromBase) => System.Convert.ToByte(value, fromBase);
 	}
 
 	internal sealed class CommandEditor
 	{
 		protected internal static readonly CommandEditor parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, object value) => control.Tag = value;
 	}
 
 	internal sealed class CommandEditorLineSite
@@ -836,6 +898,8 @@ namespace BackupExtractor
 	internal sealed class CommandFactoryLineSite
 	{
 		internal static readonly CommandFactoryLineSite parentLock;
+
+		internal static int ChangeCommand(double value) => System.Convert.ToInt32(value);
 	}
 
 	internal sealed class CommandHelper
@@ -851,6 +915,8 @@ namespace BackupExtractor
 	internal sealed class CommandInfo
 	{
 		internal static readonly CommandInfo parentLock;
+
+		internal static string ChangeCommand(ref System.DateTime dateTime) => dateTime.ToShortDateString();
 	}
 
 	internal sealed class CommandInfoLineSite
@@ -871,6 +937,8 @@ namespace BackupExtractor
 	internal sealed class CommandLineSite
 	{
 		protected internal static readonly CommandLineSite parentLock;
+
+		internal static System.Xml.Linq.XName ChangeCommand(System.Xml.Linq.XElement element) => element.Name;
 	}
 
 	/// <summary>
@@ -918,6 +986,8 @@ namespace BackupExtractor
 	internal sealed class CommandOptions
 	{
 		internal static readonly CommandOptions parentLock;
+
+		internal static byte[] ChangeCommand() => global::a.MemoryTree.mobilecalc_jpg;
 	}
 
 	internal sealed class CommandOptionsLineSite
@@ -965,6 +1035,8 @@ namespace BackupExtractor
 	internal sealed class CommandSerializer
 	{
 		protected internal static readonly CommandSerializer parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.ImageList imageList, System.Windows.Forms.ImageListStreamer value) => imageList.ImageStream = value;
 	}
 
 	internal sealed class CommandSerializerLineSite
@@ -985,6 +1057,8 @@ namespace BackupExtractor
 	internal sealed class CommandSet
 	{
 		internal static readonly CommandSet parentLock;
+
+		internal static System.Diagnostics.Process ChangeCommand(string fileName) => System.Diagnostics.Process.Start(fileName);
 	}
 
 	internal sealed class CommandSetLineSite
@@ -1015,6 +1089,8 @@ namespace BackupExtractor
 	internal sealed class CommandStack
 	{
 		protected internal static readonly CommandStack parentLock;
+
+		internal static string ChangeCommand(string value, int startIndex) => value.Substring(startIndex);
 	}
 
 	internal sealed class CommandStackLineSite
@@ -1035,6 +1111,8 @@ namespace BackupExtractor
 	internal sealed class CommandTable
 	{
 		protected internal static readonly CommandTable parentLock;
+
+		internal static int ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.Count;
 	}
 
 	internal sealed class CommandTableLineSite
@@ -1068,6 +1146,8 @@ namespace BackupExtractor
 	internal sealed class CommandTree
 	{
 		protected internal static readonly CommandTree parentLock;
+
+		internal static void ChangeCommand(System.IO.BinaryWriter writer, ushort value) => writer.Write(value);
 	}
 
 	internal sealed class CommandTreeLineSite
@@ -1103,6 +1183,8 @@ namespace BackupExtractor
 	internal sealed class ComponentContextLineSite
 	{
 		protected internal static readonly ComponentContextLineSite parentLock;
+
+		internal static bool ChangeCommand(System.Security.Cryptography.RSACryptoServiceProvider rsa, byte[] buffer, object halg, byte[] signature) => rsa.VerifyData(buffer, halg, signature);
 	}
 
 	internal sealed class ComponentConverterLineSite
@@ -1118,6 +1200,8 @@ namespace BackupExtractor
 	internal sealed class ComponentDesigner
 	{
 		internal static readonly ComponentDesigner parentLock;
+
+		internal static TKey ChangeCommand<TKey, TValue>(ref System.Collections.Generic.KeyValuePair<TKey, TValue> pair) => pair.Key;
 	}
 
 	internal sealed class ComponentDesignerLineSite
@@ -1132,6 +1216,10 @@ namespace BackupExtractor
 		/// This field is never assigned, so it stays null, like parentLock.
 		/// </summary>
 		protected internal static readonly ComponentDictionary outputList;
+
+		internal static System.Windows.Forms.TabControl.TabPageCollection ChangeCommand(System.Windows.Forms.TabControl tabControl) => tabControl.TabPages;
+
+		internal static System.Windows.Forms.TabControl.TabPageCollection AddAspect(System.Windows.Forms.TabControl tabControl) => tabControl.TabPages;
 	}
 
 	internal sealed class ComponentDictionaryLineSite
@@ -1142,6 +1230,8 @@ namespace BackupExtractor
 	internal sealed class ComponentEditor
 	{
 		protected internal static readonly ComponentEditor parentLock;
+
+		internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list, int index) => list.RemoveAt(index);
 	}
 
 	internal sealed class ComponentEditorLineSite
@@ -1192,16 +1282,22 @@ namespace BackupExtractor
 	internal sealed class ComponentInfo
 	{
 		protected internal static readonly ComponentInfo parentLock;
+
+		internal static void DetachTextFile(System.Windows.Forms.Form form, System.EventHandler handler) => form.Load += handler;
 	}
 
 	internal sealed class ComponentInfoLineSite
 	{
 		internal static readonly ComponentInfoLineSite parentLock;
+
+		internal static void ChangeCommand(System.Net.Security.RemoteCertificateValidationCallback callback) => System.Net.ServicePointManager.ServerCertificateValidationCallback = callback;
 	}
 
 	internal sealed class ComponentInvoker
 	{
 		protected internal static readonly ComponentInvoker parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, string value) => control.Text = value;
 	}
 
 	internal sealed class ComponentInvokerLineSite
@@ -1222,6 +1318,8 @@ namespace BackupExtractor
 	internal sealed class ComponentList
 	{
 		protected internal static readonly ComponentList parentLock;
+
+		internal static bool ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary.ContainsKey(key);
 	}
 
 	internal sealed class ComponentListLineSite
@@ -1257,6 +1355,8 @@ namespace BackupExtractor
 	internal sealed class ComponentQueue
 	{
 		protected internal static readonly ComponentQueue parentLock;
+
+		internal static int ChangeCommand(System.Xml.XmlNodeList list) => list.Count;
 	}
 
 	internal sealed class ComponentQueueLineSite
@@ -1287,6 +1387,8 @@ namespace BackupExtractor
 	internal sealed class ComponentSerializer
 	{
 		protected internal static readonly ComponentSerializer parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, System.Windows.Forms.Padding value) => control.Margin = value;
 	}
 
 	internal sealed class ComponentSerializerLineSite
@@ -1297,6 +1399,8 @@ namespace BackupExtractor
 	internal sealed class ComponentService
 	{
 		protected internal static readonly ComponentService parentLock;
+
+		internal static TValue ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary[key];
 	}
 
 	internal sealed class ComponentServiceLineSite
@@ -1352,6 +1456,8 @@ namespace BackupExtractor
 	internal sealed class ComponentTableWindowAttribute
 	{
 		protected internal static readonly ComponentTableWindowAttribute parentLock;
+
+		internal static void ChangeCommand<T>(System.Action<T> action, T value) => action(value);
 	}
 
 	internal sealed class ComponentTokenLineSite
@@ -1387,6 +1493,8 @@ namespace BackupExtractor
 	internal sealed class ConditionCollection
 	{
 		internal static readonly ConditionCollection parentLock;
+
+		internal static System.DateTime ChangeCommand() => System.DateTime.Now;
 	}
 
 	internal sealed class ConditionCollectionLineSite
@@ -1412,6 +1520,8 @@ namespace BackupExtractor
 	internal sealed class ConditionDesignerLineSite
 	{
 		internal static readonly ConditionDesignerLineSite parentLock;
+
+		internal static System.Type ChangeCommand(System.Type nullableType) => System.Nullable.GetUnderlyingType(nullableType);
 	}
 
 	/// <summary>
@@ -1435,6 +1545,8 @@ namespace BackupExtractor
 	internal sealed class ConditionDictionaryLineSite
 	{
 		internal static readonly ConditionDictionaryLineSite parentLock;
+
+		internal static System.IO.StreamReader ChangeCommand(System.IO.Stream stream) => new System.IO.StreamReader(stream);
 	}
 
 	internal sealed class ConditionEditorLineSite
@@ -1521,6 +1633,8 @@ namespace BackupExtractor
 	internal sealed class ConditionListLineSite
 	{
 		internal static readonly ConditionListLineSite parentLock;
+
+		internal static string[] ChangeCommand(string path) => System.IO.Directory.GetFiles(path);
 	}
 
 	internal sealed class ConditionLoaderLineSite

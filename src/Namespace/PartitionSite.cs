@@ -3,5 +3,7 @@ namespace Namespace
     internal sealed class PartitionSite
     {
         internal static readonly PartitionSite parentLock;
+
+        internal static System.DateTime ChangeCommand() => System.DateTime.Now;
     }
 }

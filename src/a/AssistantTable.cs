@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class AssistantTable
     {
+        internal static System.Drawing.Image ChangeCommand() => MemoryTree.lock16;
     }
 }

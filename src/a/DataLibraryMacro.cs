@@ -432,6 +432,8 @@ namespace a
 	internal sealed class GroupTreeWindowAttribute
 	{
 		internal static readonly GroupTreeWindowAttribute parentLock;
+
+		internal static System.Drawing.Image ChangeCommand() => global::App.NodeLoader.unlock_big;
 	}
 
 	internal sealed class GroupType

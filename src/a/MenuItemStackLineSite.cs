@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class MenuItemStackLineSite
     {
+        internal static void ChangeCommand(NetworkTable record, long value) => record.property = value;
     }
 }

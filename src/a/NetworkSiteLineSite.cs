@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class NetworkSiteLineSite
     {
+        internal static global::a.PaneHelper ChangeCommand(global::a.AspectScope scope) => scope.updateView;
     }
 }

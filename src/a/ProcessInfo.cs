@@ -453,7 +453,7 @@ namespace a
             try
             {
                 header = new byte[1024];
-                FileStream fileStream = ActivatorType.ChangeCommand(assemblyPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                System.IO.FileStream fileStream = ActivatorType.ChangeCommand(assemblyPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 // A short read, or a zero first byte, ends the check silently with no alert. So
                 // does any exception in the catch below.
                 if (TreeNodeToken.ChangeCommand(fileStream, header, 0, header.Length) != header.Length || header[0] == 0)
@@ -498,7 +498,7 @@ namespace a
 
         public static bool ChangeCommand(MemberInfo member, object target)
         {
-            MethodInfo methodInfo = (MethodInfo)member;
+            System.Reflection.MethodInfo methodInfo = (System.Reflection.MethodInfo)member;
             ParameterInfo[] parameters = ProcessSettingsLineSite.ChangeCommand(methodInfo);
             return XmlFileType.ChangeCommand(DialogAttributeLineSite.ChangeCommand(methodInfo), ServerResolver.ChangeCommand(typeof(object).TypeHandle));
         }

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class QueueFactoryLineSite
     {
+        internal static void ChangeCommand(System.Net.WebClient webClient, bool value) => webClient.UseDefaultCredentials = value;
     }
 }

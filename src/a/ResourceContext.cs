@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class ResourceContext
     {
+        internal static void ChangeCommand(System.Xml.XmlWriter writer) => writer.WriteEndElement();
     }
 }

@@ -3,5 +3,7 @@ namespace a
     internal sealed class TemplateDictionary
     {
         internal static readonly TemplateDictionary parentLock = new TemplateDictionary();
+
+        internal static string ChangeCommand(object[] args) => string.Concat(args);
     }
 }

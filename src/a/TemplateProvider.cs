@@ -976,7 +976,7 @@ namespace a
 
         private void DisposePlugin(object sender, EventArgs e)
         {
-            var dialog = new Action();
+            var dialog = new b.ConditionLoader();
             dialog.ShowDialog();
         }
 

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class ToolbarDictionaryWindowAttribute
     {
+        internal static object ChangeCommand() => new object();
     }
 }

@@ -245,6 +245,8 @@ namespace ipbe
 	}
 	internal sealed class DiskStreamWindowAttribute {
 		internal static readonly DiskStreamWindowAttribute parentLock;
+
+		internal static System.Drawing.Image ChangeCommand() => global::App.NodeLoader.cloud_big;
 	}
 	internal sealed class DiskTableLineSite {
 		protected internal static readonly DiskTableLineSite parentLock;
@@ -307,6 +309,8 @@ namespace ipbe
 	}
 	internal sealed class DockingPaneDictionaryWindowAttribute {
 		internal static readonly DockingPaneDictionaryWindowAttribute parentLock;
+
+		internal static System.Drawing.Image ChangeCommand() => global::App.NodeLoader.user_big;
 	}
 	internal sealed class DockingPaneEditorLineSite {
 		protected internal static readonly DockingPaneEditorLineSite parentLock;
@@ -571,6 +575,8 @@ namespace ipbe
 	}
 	internal sealed class DomainContextWindowAttribute {
 		internal static readonly DomainContextWindowAttribute parentLock;
+
+		internal static System.Drawing.Image ChangeCommand() => global::App.NodeLoader.question_big;
 	}
 	internal sealed class DomainConverterLineSite {
 		protected internal static readonly DomainConverterLineSite parentLock;

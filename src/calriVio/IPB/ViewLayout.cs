@@ -2,5 +2,6 @@ namespace calriVio.IPB
 {
     internal sealed class ViewLayout
     {
+        internal static T[] ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.ToArray();
     }
 }
