@@ -12,5 +12,7 @@ namespace Activation
         /// it.
         /// </summary>
         internal static readonly ActivatorContext parentLock;
+
+        internal static System.Exception ChangeCommand(string message) => new System.Exception(message);
     }
 }

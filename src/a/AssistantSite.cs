@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class AssistantSite
     {
+        internal static System.Collections.Generic.List<T>.Enumerator ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.GetEnumerator();
     }
 }

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class DeploymentType
     {
+        internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
     }
 }

@@ -79,7 +79,7 @@ namespace ipbe.presenter
 
         protected virtual string BatchBuildBuilder(string text)
         {
-            return TemplateDictionary.ChangeCommand(new object[] { ActionTree.ChangeCommand(42961), NetworkDictionary.parentLock, ActionTree.ChangeCommand(28684), text, ActionTree.ChangeCommand(42970) });
+            return TemplateDictionary.ChangeCommand(new object[] { ActionTree.ChangeCommand(42961), NetworkDictionary.Width, ActionTree.ChangeCommand(28684), text, ActionTree.ChangeCommand(42970) });
         }
 
         /// <summary>
@@ -91,13 +91,13 @@ namespace ipbe.presenter
             if (count > 0) {
                 return PartitionInfo.ChangeCommand(new string[] {
                     ActionTree.ChangeCommand(42961),
-                    ProcessInfo.ChangeCommand(MemoryEventArgs.ChangeCommand(NetworkDictionary.parentLock, count)),
+                    ProcessInfo.ChangeCommand(MemoryEventArgs.ChangeCommand(NetworkDictionary.Width, count)),
                     ActionTree.ChangeCommand(43005),
                     ProcessInfo.ChangeCommand(count),
                     ActionTree.ChangeCommand(28684),
                     text });
             }
-            return TemplateDictionary.ChangeCommand(new object[] { ActionTree.ChangeCommand(42961), NetworkDictionary.parentLock, ActionTree.ChangeCommand(43032), text });
+            return TemplateDictionary.ChangeCommand(new object[] { ActionTree.ChangeCommand(42961), NetworkDictionary.Width, ActionTree.ChangeCommand(43032), text });
         }
 
         protected virtual string UnregisterWindow(string text)
