@@ -654,7 +654,7 @@ namespace a
 			int level = ClientSite.dgn(key);
 			ClientSite.cag.ChangeCommand(owner, level);
 			StubQueue status = BuilderSerializerLineSite.ChangeCommand(ClientSite.cag.cbs);
-			status.ChangeCommand((level <= 1 && !ClientSite.dgt()) ? OutlineType.Unregistered : OutlineType.Registered);
+			status.ChangeCommand((level <= 1 && !ClientSite.dgt()) ? OutlineType.outputList : OutlineType.parentLock);
 		}
 
 		public static void AllocatePage()

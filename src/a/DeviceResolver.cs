@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class DeviceResolver
     {
+        internal static TValue ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary[key];
     }
 }

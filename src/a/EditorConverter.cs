@@ -157,7 +157,7 @@ namespace a
                         // a record at 300 becomes 240.
                         int shift = nextOffset - recordOffset;
                         DeploymentTable.ChangeCommand(fileStream, nextOffset, SeekOrigin.Begin);
-                        array = DriveDesigner.cwx(fileStream);
+                        array = DriveDesigner.ReadAllBytes(fileStream);
                         DiskService.ChangeCommand(tempStream, array, 0, array.Length);
                         for (int i = nextIndex; i < AspectSerializer.ChangeCommand(this.fileDatas); i++)
                         {
@@ -245,7 +245,7 @@ namespace a
                         int nextOffset = (int)BookmarkInvoker.ChangeCommand(ref AspectDictionary.ChangeCommand(this.fileDatas, nextIndex).parentLock);
                         int shift = nextOffset - recordOffset;
                         DeploymentTable.ChangeCommand(fileStream, nextOffset, SeekOrigin.Begin);
-                        array = DriveDesigner.cwx(fileStream);
+                        array = DriveDesigner.ReadAllBytes(fileStream);
                         DiskService.ChangeCommand(tempStream, array, 0, array.Length);
                         for (int i = nextIndex; i < AspectSerializer.ChangeCommand(this.fileDatas); i++)
                         {

@@ -143,9 +143,9 @@ namespace a
             else if ((version >= 6) && (version < 8))
             {
                 {
-                    // Versions 6 and 8 also set ControlInfo.parentLock from the backup before any
+                    // Versions 6 and 8 also set ControlInfo.Services from the backup before any
                     // row is read.
-                    ControlInfo.parentLock = DriveDesigner.ChangeCommand(WindowSet.ChangeCommand(path, "String"));
+                    ControlInfo.Services = DriveDesigner.ChangeCommand(WindowSet.ChangeCommand(path, "String"));
                 }
                 queue = new RegistryAttribute();
                 if (version6Factory == null)
@@ -157,7 +157,7 @@ namespace a
             else
             {
                 {
-                    ControlInfo.parentLock = DriveDesigner.ChangeCommand(WindowSet.ChangeCommand(path, "String"));
+                    ControlInfo.Services = DriveDesigner.ChangeCommand(WindowSet.ChangeCommand(path, "String"));
                 }
                 queue = new LineList();
                 if (version8Factory == null)

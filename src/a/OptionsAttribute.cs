@@ -103,6 +103,8 @@ namespace a
 	sealed class OptionsList
 	{
 		internal static readonly OptionsList parentLock;
+
+		internal static System.Text.Encoding ChangeCommand() => System.Text.Encoding.ASCII;
 	}
 	sealed class OptionsListLineSite
 	{
@@ -111,6 +113,8 @@ namespace a
 	sealed class OptionsLoader
 	{
 		internal static readonly OptionsLoader parentLock;
+
+		internal static System.Resources.ResourceManager ChangeCommand() => MemoryTree.ResourceManager;
 	}
 	sealed class OptionsLoaderLineSite
 	{

@@ -135,7 +135,7 @@ namespace a
 				items = limited;
 			}
 
-			bool written = ChangeCommand(path, MenuEventArgs.cwl(items), DiskTree.ChangeCommand());
+			bool written = ChangeCommand(path, MenuEventArgs.ChangeCommand(items), DiskTree.ChangeCommand());
 		}
 
 		public static void ChangeCommand(string path, string source, int limit)

@@ -229,7 +229,8 @@ namespace a {
             if (!AssistantCollection.ChangeCommand(directory)) {
                 System.IO.DirectoryInfo created = NetworkEditor.ChangeCommand(directory);
             }
-            bool written = ToolboxEditor.ChangeCommand(directory, MenuEventArgs.cwl(messages), DiskTree.ChangeCommand());
+            string path = SelectionQueue.ChangeCommand(directory, ActionTree.ChangeCommand(42667));
+            bool written = ToolboxEditor.ChangeCommand(path, MenuEventArgs.ChangeCommand(messages), DiskTree.ChangeCommand());
         }
 
         private static ipbe.presenter.SQL.Sms SplitCommand(ipbe.presenter.DataViewModel b) {

@@ -157,7 +157,7 @@ namespace iPhoneBackupExtractor
             {
                 HttpStatusCode? code;
                 Stream response;
-                bool queued = ClientSite.ChangeCommand(ClientSite.Enable, pendingGoals, out code, out response);
+                bool queued = ClientSite.ChangeCommand(ClientSite.get_Enable(), pendingGoals, out code, out response);
 
                 // A missing status counts as a failure, the same as any code other than 200.
                 if (!code.HasValue || code.Value != HttpStatusCode.OK)

@@ -202,7 +202,7 @@ namespace iPhoneBackupExtractor
             args[1] = tabRegex.Replace(backup.outputList, ActionTree.ChangeCommand(28673));
             // An empty colorAvailable adds nothing, so no separator is left dangling in the label.
             args[2] = backup.colorAvailable == String.Empty ? String.Empty : ActionTree.ChangeCommand(28684) + backup.colorAvailable;
-            args[3] = DriveDesigner.cwz(backup.uf);
+            args[3] = DriveDesigner.FormatSize(backup.uf);
             return String.Format(format, args);
         }
         /// <summary>

@@ -741,6 +741,8 @@ namespace ipbe
 	}
 	internal sealed class DomainToken {
 		protected internal static readonly DomainToken parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, System.Drawing.Color color) => control.ForeColor = color;
 	}
 	internal sealed class DomainTokenLineSite {
 		internal static readonly DomainTokenLineSite parentLock;
@@ -839,6 +841,8 @@ namespace ipbe
 	}
 	internal sealed class DriveLayout {
 		protected internal static readonly DriveLayout parentLock;
+
+		internal static void ChangeCommand(System.IDisposable value) => value.Dispose();
 	}
 	internal sealed class DriveLayoutLineSite {
 		internal static readonly DriveLayoutLineSite parentLock;
@@ -943,6 +947,8 @@ namespace ipbe
 	}
 	internal sealed class EditorAttribute {
 		protected internal static readonly EditorAttribute parentLock;
+
+		internal static byte[] ChangeCommand(System.IO.MemoryStream stream) => stream.ToArray();
 	}
 	internal sealed class EditorAttributeLineSite {
 		protected internal static readonly EditorAttributeLineSite parentLock;

@@ -72,6 +72,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PaneConverter
     {
         internal static readonly PaneConverter parentLock;
+
+        internal static void ChangeCommand(string path) => System.IO.File.Delete(path);
     }
     internal sealed class PaneConverterLineSite
     {
@@ -136,6 +138,8 @@ namespace IPhoneBackupUtil.a
         /// Second null static field of the same type.
         /// </summary>
         internal static readonly PaneType outputList;
+
+        internal static void ChangeCommand(System.Windows.Forms.Control control, int value) => control.Top = value;
     }
     internal sealed class PaneTypeLineSite
     {

@@ -380,37 +380,37 @@ namespace calriVio.IPB
 
         private void FormatControl()
         {
-            if (RegistryEditor.ChangeCommand(NetworkDictionary.wh).ShowDevice(out var dstfolder, ActionTree.ChangeCommand(27389), ActionTree.ChangeCommand(27416)))
+            if (RegistryEditor.ChangeCommand(NetworkDictionary.mainForm).ShowDevice(out var dstfolder, ActionTree.ChangeCommand(27389), ActionTree.ChangeCommand(27416)))
             {
                 // This is reached only through BatchBuildBuilder. It assumes selectedItem is a
                 // file node, because the cast result is used without a check.
                 if (parentLock.get_EditTreeNode().BatchBuildBuilder((sourceByItem[selectedItem] as FileVM).file.ChangeCommand(), dstfolder, out var result))
                 {
-                    NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27457), ActionTree.ChangeCommand(27472), DatabaseEditor.colorAvailable);
+                    NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27457), ActionTree.ChangeCommand(27472), DatabaseEditor.colorAvailable);
                 }
                 else
                 {
-                    NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27525), result, DatabaseEditor.optionsID);
+                    NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27525), result, DatabaseEditor.optionsID);
                 }
-                NetworkDictionary.wk.UnregisterWindow();
+                ClientSite.cal.UnregisterWindow();
             }
         }
 
         private void ShowBuilder()
         {
-            if (RegistryEditor.ChangeCommand(NetworkDictionary.wh).ShowDevice(out var dirPath, ActionTree.ChangeCommand(27389), ActionTree.ChangeCommand(27566)))
+            if (RegistryEditor.ChangeCommand(NetworkDictionary.mainForm).ShowDevice(out var dirPath, ActionTree.ChangeCommand(27389), ActionTree.ChangeCommand(27566)))
             {
                 // The export name depends on the kind of source. Folders keep their full relative
                 // name, and files use the first output of DriveDesigner.ChangeCommand.
                 if (parentLock.get_EditTreeNode().EditTreeNode(dirPath, GetExportName(sourceByItem[selectedItem]), new CommandDictionary(sourceByItem[selectedItem].domain, -1, -1), out var result))
                 {
-                    NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27457), ActionTree.ChangeCommand(27607), DatabaseEditor.colorAvailable);
+                    NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27457), ActionTree.ChangeCommand(27607), DatabaseEditor.colorAvailable);
                 }
                 else
                 {
-                    NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27654), result, DatabaseEditor.optionsID);
+                    NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27654), result, DatabaseEditor.optionsID);
                 }
-                NetworkDictionary.wk.UnregisterWindow();
+                ClientSite.cal.UnregisterWindow();
             }
         }
 
@@ -429,7 +429,7 @@ namespace calriVio.IPB
             FileVM fileModel = sourceByItem[selectedItem] as FileVM;
             // The action runs only when the dialog returns 0, which is the first of the two
             // buttons.
-            if (NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(1594), string.Concat(ActionTree.ChangeCommand(27689), ((StubManager)fileModel.file).outputList, ActionTree.ChangeCommand(27754), fileModel.file.so, ActionTree.ChangeCommand(27759)), new string[2]
+            if (NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(1594), string.Concat(ActionTree.ChangeCommand(27689), ((StubManager)fileModel.file).outputList, ActionTree.ChangeCommand(27754), fileModel.file.so, ActionTree.ChangeCommand(27759)), new string[2]
             {
                 ActionTree.ChangeCommand(27830),
                 ActionTree.ChangeCommand(27837)
@@ -441,13 +441,13 @@ namespace calriVio.IPB
             {
                 if (parentLock.get_EditTreeNode().AddAspect(fileModel.file.ChangeCommand(), out var result))
                 {
-                    NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27457), ActionTree.ChangeCommand(27842), DatabaseEditor.colorAvailable);
+                    NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27457), ActionTree.ChangeCommand(27842), DatabaseEditor.colorAvailable);
                 }
                 else
                 {
-                    NetworkDictionary.wh.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27525), result, DatabaseEditor.optionsID);
+                    NetworkDictionary.mainForm.QuoteMenuItem.ChangeCommand(ActionTree.ChangeCommand(27525), result, DatabaseEditor.optionsID);
                 }
-                NetworkDictionary.wk.UnregisterWindow();
+                ClientSite.cal.UnregisterWindow();
             }
         }
 

@@ -153,9 +153,9 @@ namespace ipbe.presenter
         {
             DialogStack stack = new DialogStack();
             stack.cgp = isActive;
-            stack.windowLength = AspectDesigner.ChangeCommand(NetworkDictionary.wh).get_TestBitmap();
-            stack.cgc = AspectDesigner.ChangeCommand(NetworkDictionary.wh).get_ResolveActivity();
-            stack.cgh = new byte[][] { AspectDesigner.ChangeCommand(NetworkDictionary.wh).get_JoinPath(), AspectDesigner.ChangeCommand(NetworkDictionary.wh).get_DeleteAssistant(), AspectDesigner.ChangeCommand(NetworkDictionary.wh).get_IncreaseFunction() };
+            stack.windowLength = AspectDesigner.ChangeCommand(NetworkDictionary.mainForm).TestBitmap;
+            stack.cgc = AspectDesigner.ChangeCommand(NetworkDictionary.mainForm).ResolveActivity;
+            stack.cgh = new byte[][] { AspectDesigner.ChangeCommand(NetworkDictionary.mainForm).JoinPath, AspectDesigner.ChangeCommand(NetworkDictionary.mainForm).DeleteAssistant, AspectDesigner.ChangeCommand(NetworkDictionary.mainForm).IncreaseFunction };
             stack.cgi = new[] { ActionTree.ChangeCommand(43191), ActionTree.ChangeCommand(43204), ActionTree.ChangeCommand(2362) };
             stack.keywordsDisposed = ActionTree.ChangeCommand(43239);
             stack.colorAvailable = ActionTree.ChangeCommand(43268);
@@ -192,7 +192,7 @@ namespace ipbe.presenter
                 stack.outputList = footerText;
                 stack.cgd = highlightRange;
                 stack.cga = null;
-                stack.parentLock = AspectDesigner.ChangeCommand(NetworkDictionary.wh).get_SelectControl();
+                stack.parentLock = AspectDesigner.ChangeCommand(NetworkDictionary.mainForm).SelectControl;
                 stack.cgb = CloseLine();
                 // cgg and cgf are set to fixed numbers here; BatchBuildImage and ExitProject
                 // derive them from flags instead.
@@ -385,7 +385,7 @@ namespace ipbe.presenter
             stack.outputList = footerText;
             stack.cgd = highlightRange;
             stack.cga = null;
-            stack.parentLock = AspectDesigner.ChangeCommand(NetworkDictionary.wh).get_QuoteServer();
+            stack.parentLock = AspectDesigner.ChangeCommand(NetworkDictionary.mainForm).QuoteServer;
             stack.cgb = HidePath(enabled);
             // cgg is 1 when enabled and 2 when not; cgf is left null, unlike the other builders.
             stack.cgg = enabled ? 1 : 2;
