@@ -3,7 +3,5 @@ namespace a
     internal sealed class DeploymentDesigner
     {
         internal static decimal ChangeCommand(decimal d1, decimal d2) => decimal.Divide(d1, d2);
-
-        internal static decimal ChangeCommand(decimal dividend, decimal divisor) => decimal.Divide(dividend, divisor);
     }
 }

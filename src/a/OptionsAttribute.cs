@@ -221,5 +221,7 @@ namespace a
 	sealed class OptionsStreamLineSite
 	{
 		protected internal static readonly OptionsStreamLineSite parentLock;
+
+		internal static bool ChangeCommand(System.Type left, System.Type right) => left == right;
 	}
 }

@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class ProjectInvoker
     {
+        internal static string ChangeCommand(string value) => value.ToLower();
     }
 }

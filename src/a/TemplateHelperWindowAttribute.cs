@@ -5,7 +5,5 @@ namespace a
         internal static readonly TemplateHelperWindowAttribute parentLock = new TemplateHelperWindowAttribute();
 
         internal static System.Drawing.Image ChangeCommand() => global::App.NodeLoader.warning_big;
-
-        internal static System.Drawing.Image ChangeCommand() => global::App.NodeLoader.warning_big;
     }
 }

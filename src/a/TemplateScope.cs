@@ -7,5 +7,7 @@ namespace a
         /// A second instance, distinct from parentLock; comparisons by reference tell them apart.
         /// </summary>
         protected internal static readonly TemplateScope outputList = new TemplateScope();
+
+        internal static System.Type AddAspect(object value) => value.GetType();
     }
 }

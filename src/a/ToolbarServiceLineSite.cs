@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class ToolbarServiceLineSite
     {
+        internal static string ChangeCommand(string value) => value.Trim();
     }
 }

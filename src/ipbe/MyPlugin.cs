@@ -152,8 +152,6 @@ namespace ipbe
 		protected internal static readonly DiskLoader parentLock;
 
 		internal static object ChangeCommand(System.Windows.Forms.Control control) => control.Tag;
-
-		internal static object ChangeCommand(System.Windows.Forms.Control control) => control.Tag;
 	}
 	internal sealed class DiskLoaderLineSite {
 		protected internal static readonly DiskLoaderLineSite parentLock;
@@ -288,6 +286,8 @@ namespace ipbe
 	}
 	internal sealed class DockingPaneContext {
 		internal static readonly DockingPaneContext parentLock;
+
+		internal static string ChangeCommand(string a, string b, string c, string d) => string.Concat(a, b, c, d);
 	}
 	internal sealed class DockingPaneContextLineSite {
 		internal static readonly DockingPaneContextLineSite parentLock;
@@ -350,6 +350,8 @@ namespace ipbe
 	}
 	internal sealed class DockingPaneLoader {
 		internal static readonly DockingPaneLoader parentLock;
+
+		internal static System.Drawing.Color ChangeCommand() => System.Drawing.Color.WhiteSmoke;
 	}
 	internal sealed class DockingPaneLoaderLineSite {
 		internal static readonly DockingPaneLoaderLineSite parentLock;
@@ -566,6 +568,8 @@ namespace ipbe
 	}
 	internal sealed class DomainAttributeLineSite {
 		protected internal static readonly DomainAttributeLineSite parentLock;
+
+		internal static void ChangeCommand(System.Collections.Hashtable table, object key, object value) => table[key] = value;
 	}
 	internal sealed class DomainCollectionLineSite {
 		internal static readonly DomainCollectionLineSite parentLock;
@@ -630,6 +634,10 @@ namespace ipbe
 	internal sealed class DomainInvoker {
 		internal static readonly DomainInvoker parentLock;
 		protected internal static readonly DomainInvoker outputList;
+
+		internal static void AddAspect(System.Windows.Forms.Control control, bool performLayout) => control.ResumeLayout(performLayout);
+
+		internal static void ChangeCommand(System.Windows.Forms.Control control, bool performLayout) => control.ResumeLayout(performLayout);
 	}
 	internal sealed class DomainInvokerLineSite {
 		internal static readonly DomainInvokerLineSite parentLock;
@@ -708,6 +716,8 @@ namespace ipbe
 	internal sealed class DomainService {
 		protected internal static readonly DomainService parentLock;
 		internal static readonly DomainService outputList;
+
+		internal static int ChangeCommand(System.Windows.Forms.Control control) => control.Left;
 	}
 	internal sealed class DomainServiceLineSite {
 		protected internal static readonly DomainServiceLineSite parentLock;

@@ -216,6 +216,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PaneAttribute
     {
         protected internal static readonly PaneAttribute parentLock;
+
+        internal static void ChangeCommand(System.Windows.Forms.Label label, System.Drawing.ContentAlignment alignment) => label.TextAlign = alignment;
     }
     internal sealed class PaneList
     {
