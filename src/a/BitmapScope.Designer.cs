@@ -23,7 +23,7 @@ namespace a {
 				}
 			}
 
-			ConnectionScope.ChangeCommand( this, disposing);
+			base.Dispose(disposing);
 		}
 
 		#region Component Designer generated code

@@ -249,7 +249,7 @@ public sealed class AssemblyInvoker : System.Windows.Forms.UserControl, StreamSt
 					DriveLayout.ChangeCommand(this.components);
 				}
 			}
-			ConnectionScope.ChangeCommand(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

@@ -112,6 +112,8 @@ namespace a
 		/// Defines the parentLock
 		/// </summary>
 		internal static readonly IconLayoutLineSite parentLock;
+
+		internal static string[,] ChangeCommand(int rows, int columns) => new string[rows, columns];
 	}
 
 	/// <summary>

@@ -190,6 +190,8 @@ namespace a
 	sealed class NodeSet
 	{
 		internal static readonly NodeSet parentLock;
+
+		internal static int ChangeCommand(ref int location, int value, int comparand) => System.Threading.Interlocked.CompareExchange(ref location, value, comparand);
 	}
 	sealed class NodeSetLineSite
 	{

@@ -45,7 +45,7 @@ namespace a
                     DriveLayout.ChangeCommand(this.components);
                 }
             }
-            ConnectionScope.ChangeCommand(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -527,7 +527,7 @@ namespace a
                     DriveLayout.ChangeCommand(this.components);
                 }
             }
-            ConnectionScope.ChangeCommand(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -277,6 +277,8 @@ namespace ipbe
 	}
 	internal sealed class DockingPaneAttribute {
 		internal static readonly DockingPaneAttribute parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.Form form, bool value) => form.MinimizeBox = value;
 	}
 	internal sealed class DockingPaneAttributeLineSite {
 		protected internal static readonly DockingPaneAttributeLineSite parentLock;
@@ -329,6 +331,8 @@ namespace ipbe
 	}
 	internal sealed class DockingPaneInfo {
 		protected internal static readonly DockingPaneInfo parentLock;
+
+		internal static bool ChangeCommand(a.TemplateEditor selector, string filter, out string file) => selector(filter, out file);
 	}
 	internal sealed class DockingPaneInfoLineSite {
 		protected internal static readonly DockingPaneInfoLineSite parentLock;
@@ -419,6 +423,8 @@ namespace ipbe
 	}
 	internal sealed class DockingPaneStream {
 		internal static readonly DockingPaneStream parentLock;
+
+		internal static System.IO.FileStream ChangeCommand(string path) => System.IO.File.OpenRead(path);
 	}
 	internal sealed class DockingPaneStreamLineSite {
 		protected internal static readonly DockingPaneStreamLineSite parentLock;
@@ -679,6 +685,8 @@ namespace ipbe
 	}
 	internal sealed class DomainProviderLineSite {
 		protected internal static readonly DomainProviderLineSite parentLock;
+
+		internal static object ChangeCommand(System.Collections.Hashtable table, object key) => table[key];
 	}
 	internal sealed class DomainProviderWindowAttribute {
 		protected internal static readonly DomainProviderWindowAttribute parentLock;

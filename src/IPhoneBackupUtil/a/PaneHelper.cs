@@ -82,6 +82,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PaneDictionary
     {
         protected internal static readonly PaneDictionary parentLock;
+
+        internal static T ChangeCommand<T>(System.Collections.Generic.IEnumerator<T> enumerator) => enumerator.Current;
     }
     internal sealed class PaneDictionaryLineSite
     {
@@ -204,6 +206,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PaneServiceLineSite
     {
         internal static readonly PaneServiceLineSite parentLock;
+
+        internal static System.Collections.Generic.List<ipbe.presenter.SQL.Location> ChangeCommand() => new System.Collections.Generic.List<ipbe.presenter.SQL.Location>();
     }
     internal sealed class PaneSettings
     {
