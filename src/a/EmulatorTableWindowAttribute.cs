@@ -2,5 +2,6 @@ namespace a
 {
     internal sealed class EmulatorTableWindowAttribute
     {
+        internal static TreeNodeList ChangeCommand(AspectScope scope) => scope.contactUsView;
     }
 }

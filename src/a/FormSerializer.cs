@@ -133,7 +133,7 @@ namespace a
                 throw FormAttribute.ChangeCommand("cipherTag");
             }
             byte[] array = new byte[StoreManager.ChangeCommand(val) / 8];
-            MemoryStream stream = XmlFileScope.ChangeCommand(b);
+            System.IO.MemoryStream stream = XmlFileScope.ChangeCommand(b);
             try
             {
                 ICryptoTransform transform = BuilderSettings.ChangeCommand(val);

@@ -505,7 +505,7 @@ namespace a
 			// bytes of that one value.
 			StubInfo.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()), 0L);
 			BuilderResolver.ChangeCommand(GetWriter(), value);
-			byte[] array = OutlineFactory.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()) as MemoryStream);
+			byte[] array = OutlineFactory.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()) as System.IO.MemoryStream);
 			// The writer produces little-endian bytes; reversing them gives the big-endian order
 			// the file uses.
 			AddinSite.ChangeCommand(array);
@@ -527,7 +527,7 @@ namespace a
 		{
 			StubInfo.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()), 0L);
 			CommandTree.ChangeCommand(GetWriter(), value);
-			byte[] array = EditorAttribute.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()) as MemoryStream);
+			byte[] array = EditorAttribute.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()) as System.IO.MemoryStream);
 			AddinSite.ChangeCommand(array);
 			return array;
 		}
@@ -547,7 +547,7 @@ namespace a
 		{
 			StubInfo.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()), 0L);
 			MethodHelper.ChangeCommand(GetWriter(), value);
-			byte[] array = EditorAttribute.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()) as MemoryStream);
+			byte[] array = EditorAttribute.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()) as System.IO.MemoryStream);
 			AddinSite.ChangeCommand(array);
 			return array;
 		}
@@ -567,7 +567,7 @@ namespace a
 		{
 			StubInfo.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()), 0L);
 			PluginManager.ChangeCommand(GetWriter(), value);
-			byte[] array = EditorAttribute.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()) as MemoryStream);
+			byte[] array = EditorAttribute.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()) as System.IO.MemoryStream);
 			AddinSite.ChangeCommand(array);
 			return array;
 		}
@@ -587,7 +587,7 @@ namespace a
 		{
 			StubInfo.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()), 0L);
 			SolutionList.ChangeCommand(GetWriter(), value);
-			byte[] array = EditorAttribute.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()) as MemoryStream);
+			byte[] array = EditorAttribute.ChangeCommand(RegistryCollection.ChangeCommand(GetWriter()) as System.IO.MemoryStream);
 			AddinSite.ChangeCommand(array);
 			return array;
 		}

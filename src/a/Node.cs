@@ -33,6 +33,8 @@ namespace a
 	sealed class NodeContextLineSite
 	{
 		protected internal static readonly NodeContextLineSite parentLock;
+
+		internal static int ChangeCommand<T>(System.Collections.Generic.List<T> list) => list.Count;
 	}
 	sealed class NodeConverter
 	{
@@ -57,6 +59,8 @@ namespace a
 	sealed class NodeDictionary
 	{
 		internal static readonly NodeDictionary parentLock;
+
+		internal static System.Collections.Generic.List<CommandResolver> ChangeCommand() => new System.Collections.Generic.List<CommandResolver>();
 	}
 	sealed class NodeDictionaryLineSite
 	{
@@ -85,6 +89,8 @@ namespace a
 	sealed class NodeHelper
 	{
 		protected internal static readonly NodeHelper parentLock;
+
+		internal static System.Windows.Forms.ListViewItem.ListViewSubItemCollection ChangeCommand(System.Windows.Forms.ListViewItem item) => item.SubItems;
 	}
 	sealed class NodeHelperLineSite
 	{
@@ -93,6 +99,8 @@ namespace a
 	sealed class NodeInfo
 	{
 		internal static readonly NodeInfo parentLock;
+
+		internal static System.Resources.ResourceManager ChangeCommand(string baseName, System.Reflection.Assembly assembly) => new System.Resources.ResourceManager(baseName, assembly);
 	}
 	sealed class NodeInfoLineSite
 	{
@@ -126,6 +134,8 @@ namespace a
 	sealed class NodeManager
 	{
 		internal static readonly NodeManager parentLock;
+
+		internal static System.Windows.Forms.ToolStripSeparator ChangeCommand() => new System.Windows.Forms.ToolStripSeparator();
 	}
 	sealed class NodeManagerLineSite
 	{
@@ -178,6 +188,8 @@ namespace a
 	sealed class NodeSerializerLineSite
 	{
 		internal static readonly NodeSerializerLineSite parentLock;
+
+		internal static void ChangeCommand(string path, string contents) => System.IO.File.WriteAllText(path, contents);
 	}
 	sealed class NodeService
 	{

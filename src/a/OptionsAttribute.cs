@@ -173,6 +173,8 @@ namespace a
 	sealed class OptionsResolverWindowAttribute
 	{
 		internal static readonly OptionsResolverWindowAttribute parentLock;
+
+		internal static void ChangeCommand(ref System.Drawing.Rectangle rectangle, int x, int y, int width, int height) => rectangle = new System.Drawing.Rectangle(x, y, width, height);
 	}
 	sealed class OptionsScopeLineSite
 	{
@@ -197,6 +199,8 @@ namespace a
 	sealed class OptionsSet
 	{
 		internal static readonly OptionsSet parentLock;
+
+		internal static System.Security.Cryptography.SHA1Managed ChangeCommand() => new System.Security.Cryptography.SHA1Managed();
 	}
 	sealed class OptionsSetLineSite
 	{

@@ -204,7 +204,7 @@ namespace a
         /// </summary>
         public static string UnregisterWindow(Location[] locations)
         {
-            MemoryStream stream = VectorHelper.ChangeCommand();
+            System.IO.MemoryStream stream = VectorHelper.ChangeCommand();
             XmlTextWriter xmlTextWriter = AddinServiceLineSite.ChangeCommand(stream, DiskTree.ChangeCommand());
             MenuFactoryLineSite.ChangeCommand(xmlTextWriter, Formatting.Indented);
             LineInfo.ChangeCommand(xmlTextWriter);

@@ -3,5 +3,7 @@ namespace a
     internal sealed class StubTableLineSite
     {
         protected internal static readonly StubTableLineSite parentLock = new StubTableLineSite();
+
+        internal static bool ChangeCommand(System.Text.RegularExpressions.Match match) => match.Success;
     }
 }

@@ -2,5 +2,6 @@ namespace iPhoneManager
 {
     internal sealed class ReferenceService
     {
+        internal static System.Text.Encoding ChangeCommand() => System.Text.Encoding.Unicode;
     }
 }

@@ -254,6 +254,8 @@ namespace ipbe
 	}
 	internal sealed class DiskTokenWindowAttribute {
 		protected internal static readonly DiskTokenWindowAttribute parentLock;
+
+		internal static void ChangeCommand(System.Windows.Forms.TableLayoutStyleCollection styles) => styles.Clear();
 	}
 	internal sealed class DiskTree {
 		internal static readonly DiskTree parentLock;
@@ -289,7 +291,7 @@ namespace ipbe
 	internal sealed class DockingPaneContext {
 		internal static readonly DockingPaneContext parentLock;
 
-		internal static string ChangeCommand(string a, string b, string c, string d) => string.Concat(a, b, c, d);
+		internal static string ChangeCommand(object a, object b, object c, object d) => string.Concat(a, b, c, d);
 	}
 	internal sealed class DockingPaneContextLineSite {
 		internal static readonly DockingPaneContextLineSite parentLock;
@@ -593,6 +595,8 @@ namespace ipbe
 	}
 	internal sealed class DomainDesignerLineSite {
 		protected internal static readonly DomainDesignerLineSite parentLock;
+
+		internal static string ChangeCommand(System.Exception exception) => exception.Message;
 	}
 	internal sealed class DomainDesignerWindowAttribute {
 		protected internal static readonly DomainDesignerWindowAttribute parentLock;
@@ -716,6 +720,8 @@ namespace ipbe
 	}
 	internal sealed class DomainSerializerLineSite {
 		internal static readonly DomainSerializerLineSite parentLock;
+
+		internal static void ChangeCommand(bool value) => System.Net.ServicePointManager.Expect100Continue = value;
 	}
 	/// <summary>
 	/// Like DomainInvoker, this class has two static readonly fields with no initializer, and both
@@ -841,6 +847,8 @@ namespace ipbe
 	}
 	internal sealed class DriveFactoryLineSite {
 		protected internal static readonly DriveFactoryLineSite parentLock;
+
+		internal static System.IO.Stream ChangeCommand(System.Net.HttpWebRequest request) => request.GetRequestStream();
 	}
 	internal sealed class DriveHelper {
 		internal static readonly DriveHelper parentLock;
@@ -933,9 +941,13 @@ namespace ipbe
 	}
 	internal sealed class DriveStreamLineSite {
 		internal static readonly DriveStreamLineSite parentLock;
+
+		internal static bool ChangeCommand(ref System.Collections.Generic.Dictionary<int, string[]>.ValueCollection.Enumerator enumerator) => enumerator.MoveNext();
 	}
 	internal sealed class DriveStreamWindowAttribute {
 		protected internal static readonly DriveStreamWindowAttribute parentLock;
+
+		internal static System.PlatformID ChangeCommand(System.OperatingSystem system) => system.Platform;
 	}
 	internal sealed class DriveTableLineSite {
 		protected internal static readonly DriveTableLineSite parentLock;
@@ -948,6 +960,8 @@ namespace ipbe
 	}
 	internal sealed class DriveTreeLineSite {
 		protected internal static readonly DriveTreeLineSite parentLock;
+
+		internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
 	}
 	internal sealed class DriveTreeWindowAttribute {
 		internal static readonly DriveTreeWindowAttribute parentLock;
@@ -984,11 +998,17 @@ namespace ipbe
 	}
 	internal sealed class EditorContextWindowAttribute {
 		protected internal static readonly EditorContextWindowAttribute parentLock;
+
+		internal static object ChangeCommand(System.Management.PropertyData data) => data.Value;
 	}
 	internal sealed class EditorConverterLineSite {
 		internal static readonly EditorConverterLineSite parentLock;
+
+		internal static int ChangeCommand(ref System.DateTime time) => time.Minute;
 	}
 	internal sealed class EditorConverterWindowAttribute {
 		protected internal static readonly EditorConverterWindowAttribute parentLock;
+
+		internal static string ChangeCommand(System.OperatingSystem system) => system.VersionString;
 	}
 }

@@ -60,6 +60,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PaneCollection
     {
         protected internal static readonly PaneCollection parentLock;
+
+        internal static System.Collections.Generic.Dictionary<TKey, TValue>.KeyCollection ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary) => dictionary.Keys;
     }
     internal sealed class PaneAttributeLineSite
     {
@@ -158,6 +160,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PaneSetLineSite
     {
         protected internal static readonly PaneSetLineSite parentLock;
+
+        internal static void ChangeCommand(System.Diagnostics.Process process) => process.Kill();
     }
     internal sealed class PaneOptionsLineSite
     {

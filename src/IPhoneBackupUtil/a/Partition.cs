@@ -59,6 +59,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PartitionAttributeWindowAttribute
     {
         protected internal static readonly PartitionAttributeWindowAttribute parentLock;
+
+        internal static global::a.TextFileDictionary ChangeCommand(global::a.AspectScope scope) => scope.showLicense;
     }
     internal sealed class PartitionAttributeLineSite
     {
