@@ -1463,6 +1463,8 @@ namespace BackupExtractor
 	internal sealed class ComponentTokenLineSite
 	{
 		internal static readonly ComponentTokenLineSite parentLock;
+
+		internal static string ChangeCommand(ref long value, System.IFormatProvider provider) => value.ToString(provider);
 	}
 
 	internal sealed class ComponentTree
@@ -1488,6 +1490,8 @@ namespace BackupExtractor
 	internal sealed class ConditionAttributeLineSite
 	{
 		internal static readonly ConditionAttributeLineSite parentLock;
+
+		internal static TValue ChangeCommand<TKey, TValue>(ref System.Collections.Generic.KeyValuePair<TKey, TValue> pair) => pair.Value;
 	}
 
 	internal sealed class ConditionCollection

@@ -4,6 +4,11 @@ using System.Linq;
 using System.Text;
 using ipbe.presenter.SQL;
 using System.Text.RegularExpressions;
+using ipbe;
+using IPhoneBackupUtil.a;
+using Namespace;
+using ipbe.data;
+using BackupExtractor;
 
 namespace a
 {
@@ -17,9 +22,9 @@ namespace a
 
         public static ipbe.presenter.SQL.VoicemailVM[] ChangeCommand(MemoryHelper backup)
         {
-            System.Collections.Generic.List<ipbe.presenter.SQL.VoicemailVM> voicemails = a.DomainCollectionLineSite.ChangeCommand();
+            System.Collections.Generic.List<ipbe.presenter.SQL.VoicemailVM> voicemails = DomainCollectionLineSite.ChangeCommand();
 
-            System.Collections.Generic.Dictionary<int, a.MenuItemAttribute> files = a.OutlineDesignerLineSite.ChangeCommand();
+            System.Collections.Generic.Dictionary<int, a.MenuItemAttribute> files = OutlineDesignerLineSite.ChangeCommand();
 
             // Declared outside the loop and passed by ref, so the parsed id is written back into
             // this one variable for every file.
@@ -27,22 +32,22 @@ namespace a
             foreach (a.MenuItemAttribute file in backup.csm())
             {
                 string idText = a.OptionsSerializer.ChangeCommand(a.SolutionTable.ChangeCommand(fileIdPattern, file.so));
-                a.OutlineStreamLineSite.ChangeCommand(idText, ref fileId);
+                OutlineStreamLineSite.ChangeCommand(idText, out fileId);
 
-                a.PcitureManagerLineSite.ChangeCommand(files, fileId, file);
+                PcitureManagerLineSite.ChangeCommand(files, fileId, file);
             }
 
             // The order of this id list decides which file each database row gets matched with
             // below.
-            System.Collections.Generic.List<int> fileIds = a.ToolbarAttributeLineSite.ChangeCommand(a.ActivitySettingsLineSite.ChangeCommand(files));
+            System.Collections.Generic.List<int> fileIds = a.ToolbarAttributeLineSite.ChangeCommand(ActivitySettingsLineSite.ChangeCommand(files));
 
-            a.AddinQueueLineSite.ChangeCommand(fileIds);
+            AddinQueueLineSite.ChangeCommand(fileIds);
 
             // Any failure while copying or reading stops the row loop. The voicemails built so far
             // are kept, and the files still in the dictionary are added afterwards.
+            string tempPath = a.GroupType.ChangeCommand();
             try
             {
-                string tempPath = a.GroupType.ChangeCommand();
                 backup.csa().ChangeCommand(tempPath, backup.ou);
 
                 int index = 0;
@@ -55,22 +60,26 @@ namespace a
                     a.MenuItemAttribute file = null;
 
                     // exist any file path in device system
-                    if (index < a.ActionCollection.ChangeCommand(fileIds))
+                    if (index < ActionCollection.ChangeCommand(fileIds))
                     {
                         // get file path
-                        file = a.BitmapManagerLineSite.ChangeCommand(files, a.SelectionType.ChangeCommand(fileIds, index));
+                        file = BitmapManagerLineSite.ChangeCommand(files, a.SelectionType.ChangeCommand(fileIds, index));
                         // pop from collection list
-                        a.OutlineLoaderLineSite.ChangeCommand(files, a.SelectionType.ChangeCommand(fileIds, index));
+                        OutlineLoaderLineSite.ChangeCommand(files, a.SelectionType.ChangeCommand(fileIds, index));
                         // The index only moves on when a file was taken, so it never runs past the
                         // end of fileIds.
                         index++;
                     }
 
                     // Voicemail Object List
-                    a.PaneEventArgsLineSite.ChangeCommand(voicemails, a.ClientStream.ChangeCommand(row, file, backup.ou));
+                    PaneEventArgsLineSite.ChangeCommand(voicemails, a.ClientStream.ChangeCommand(row, file, backup.ou));
                 }
             }
             catch { }
+            finally
+            {
+                PaneConverter.ChangeCommand(tempPath);
+            }
 
             // Add rest unknown files in device system
             foreach (System.Collections.Generic.KeyValuePair<int, a.MenuItemAttribute> entry in files)
@@ -80,10 +89,32 @@ namespace a
                 System.Collections.Generic.KeyValuePair<int, a.MenuItemAttribute> remaining = entry;
                 // Files with no matching database row get an empty row object, so their audio is
                 // still listed.
-                a.PaneEventArgsLineSite.ChangeCommand(voicemails, a.ClientStream.ChangeCommand(new IconEventArgs(), a.ConditionAttributeLineSite.ChangeCommand(ref remaining), backup.ou));
+                PaneEventArgsLineSite.ChangeCommand(voicemails, a.ClientStream.ChangeCommand(new IconEventArgs(), ConditionAttributeLineSite.ChangeCommand(ref remaining), backup.ou));
             }
 
             return a.TemplateTypeLineSite.ChangeCommand(voicemails);
+        }
+
+        /// <summary>
+        /// Reads the voicemail rows of the database copy, one IconEventArgs per row in its field order.
+        /// </summary>
+        static System.Collections.Generic.IEnumerable<IconEventArgs> ChangeCommand(string databasePath)
+        {
+            foreach (object[] values in a.WindowSet.cwc(databasePath, "SELECT ROWID, remote_uid, date, token, sender, callback_num, duration, expiration, trashed_date, flags FROM voicemail").Values)
+            {
+                IconEventArgs row = new IconEventArgs();
+                row.parentLock = values[0] as long?;
+                row.outputList = values[1] as long?;
+                row.windowLength = values[2] as long?;
+                row.aoc = values[3] as string;
+                row.aod = values[4] as string;
+                row.aoe = values[5] as string;
+                row.colorAvailable = values[6] as long?;
+                row.keywordsDisposed = values[7] as long?;
+                row.optionsID = values[8] as long?;
+                row.activeWindow = values[9] as long?;
+                yield return row;
+            }
         }
 
         public static string ChangeCommand(ipbe.presenter.SQL.VoicemailVM[] voicemails)
@@ -107,7 +138,7 @@ namespace a
 
                 // Replaces the row's last character with a newline. The length check keeps an
                 // empty builder from being indexed at -1.
-                if (a.EmulatorHelper.ChangeCommand(builder) > 0) a.Package.ChangeCommand(a.ProjectScopeLineSite.ChangeCommand(builder, a.EmulatorHelper.ChangeCommand(builder) - 1, 1), '\n');
+                if (a.EmulatorHelper.ChangeCommand(builder) > 0) Package.ChangeCommand(a.ProjectScopeLineSite.ChangeCommand(builder, a.EmulatorHelper.ChangeCommand(builder) - 1, 1), '\n');
             }
 
             return a.TemplateStream.ChangeCommand(builder);

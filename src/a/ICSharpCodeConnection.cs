@@ -140,6 +140,8 @@ namespace a
 	internal sealed class ConditionTypeLineSite
 	{
 		internal static readonly ConditionTypeLineSite parentLock;
+
+		internal static ipbe.presenter.SQL.WhatsAppMessage ChangeCommand() => new ipbe.presenter.SQL.WhatsAppMessage();
 	}
 
 	internal sealed class ConfigAttributeLineSite
@@ -961,7 +963,7 @@ namespace a
 	{
 		protected internal static readonly ContextHelperLineSite parentLock;
 
-		internal static System.Net.IPAddress[] ChangeCommand(string hostNameOrAddress) => System.Net.Dns.GetHostAddresses(hostNameOrAddress);
+		internal static System.Net.IPAddress[] ChangeCommand(System.Net.IPHostEntry entry) => entry.AddressList;
 	}
 
 	internal sealed class ContextInvoker
@@ -1218,6 +1220,8 @@ namespace a
 	internal sealed class ControlCollectionLineSite
 	{
 		internal static readonly ControlCollectionLineSite parentLock;
+
+		internal static ipbe.presenter.SQL.WhatsAppMessage ChangeCommand(long id, string chatId, int status, int type, System.DateTime? date, string text, string from, string to) => new ipbe.presenter.SQL.WhatsAppMessage(id, chatId, status, type, date, text, from, to);
 	}
 
 	internal sealed class ControlContextLineSite

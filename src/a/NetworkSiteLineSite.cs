@@ -2,6 +2,6 @@ namespace a
 {
     internal sealed class NetworkSiteLineSite
     {
-        internal static global::a.PaneHelper ChangeCommand(global::a.AspectScope scope) => scope.updateView;
+        internal static global::IPhoneBackupUtil.a.PaneHelper ChangeCommand(global::a.AspectScope scope) => scope.updateView;
     }
 }

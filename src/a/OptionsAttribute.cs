@@ -63,6 +63,8 @@ namespace a
 	sealed class OptionsFactoryLineSite
 	{
 		protected internal static readonly OptionsFactoryLineSite parentLock;
+
+		internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
 	}
 	sealed class OptionsHelper
 	{
@@ -183,6 +185,8 @@ namespace a
 	sealed class OptionsSerializer
 	{
 		protected internal static readonly OptionsSerializer parentLock;
+
+		internal static string ChangeCommand(System.Text.RegularExpressions.Match match) => match.Value;
 	}
 	sealed class OptionsSerializerLineSite
 	{

@@ -3,6 +3,12 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using ipbe.plugins.Fallback.v1;
+using IPhoneBackupUtil.a;
+using Namespace;
+using BackupExtractor;
+using ipbe;
+using iPhoneManager;
+using iPhoneBackupExtractor;
 
 namespace a
 {
@@ -22,7 +28,7 @@ namespace a
             }
             finally
             {
-                a.PaneConverter.ChangeCommand(tempPath);
+                PaneConverter.ChangeCommand(tempPath);
             }
         }
 
@@ -49,9 +55,9 @@ namespace a
                     int second = 0;
 
                     // parsing
-                    a.PluginTreeLineSite.ChangeCommand(idText, ref id);
-                    a.OutlineStreamLineSite.ChangeCommand(firstText, ref first);
-                    a.OutlineStreamLineSite.ChangeCommand(secondText, ref second);
+                    PluginTreeLineSite.ChangeCommand(idText, out id);
+                    OutlineStreamLineSite.ChangeCommand(firstText, out first);
+                    OutlineStreamLineSite.ChangeCommand(secondText, out second);
                     // result
                     a.OptionsFactoryLineSite.ChangeCommand(entries, new DeploymentList(id, t[1], a.WindowSet.cwb(t[2])
                                                         , first, second, t[5]));
@@ -59,7 +65,7 @@ namespace a
             }
             catch (Exception) { }
 
-            return a.VectorManagerLineSite.ChangeCommand(entries);
+            return VectorManagerLineSite.ChangeCommand(entries);
         }
 
         public static string AddAspect(DeploymentList[] entries)
@@ -72,7 +78,7 @@ namespace a
             {
                 // A field of a class instance can be passed by ref even though the foreach
                 // variable itself is read-only.
-                a.WindowSet.ChangeCommand(builder, a.ComponentTokenLineSite.ChangeCommand(ref s.parentLock, a.MenuItemAttributeLineSite.ChangeCommand()));
+                a.WindowSet.ChangeCommand(builder, ComponentTokenLineSite.ChangeCommand(ref s.parentLock, a.MenuItemAttributeLineSite.ChangeCommand()));
                 a.WindowSet.ChangeCommand(builder, s.aok);
                 DateTime? date;
                 // Only a date that passes this check goes through the conversion. Any other value,
@@ -87,14 +93,14 @@ namespace a
                     date = s.aol;
                 }
                 a.WindowSet.ChangeCommand(builder, date);
-                a.WindowSet.ChangeCommand(builder, a.DomainScope.ChangeCommand(ref s.aom, a.MenuItemAttributeLineSite.ChangeCommand()));
-                a.WindowSet.ChangeCommand(builder, a.DomainScope.ChangeCommand(ref s.outputList, a.MenuItemAttributeLineSite.ChangeCommand()));
+                a.WindowSet.ChangeCommand(builder, DomainScope.ChangeCommand(ref s.aom, a.MenuItemAttributeLineSite.ChangeCommand()));
+                a.WindowSet.ChangeCommand(builder, DomainScope.ChangeCommand(ref s.outputList, a.MenuItemAttributeLineSite.ChangeCommand()));
                 a.WindowSet.ChangeCommand(builder, s.aon);
 
                 // Turns the last character of the row into a newline, the same as the voicemail
                 // export.
                 if (a.EmulatorHelper.ChangeCommand(builder) > 0)
-                    a.Package.ChangeCommand(a.ProjectScopeLineSite.ChangeCommand(builder, a.EmulatorHelper.ChangeCommand(builder) - 1, 1), '\n');
+                    Package.ChangeCommand(a.ProjectScopeLineSite.ChangeCommand(builder, a.EmulatorHelper.ChangeCommand(builder) - 1, 1), '\n');
             }
 
             return a.TemplateStream.ChangeCommand(builder);
@@ -110,7 +116,7 @@ namespace a
             }
             finally
             {
-                a.PaneConverter.ChangeCommand(tempPath);
+                PaneConverter.ChangeCommand(tempPath);
             }
         }
 
@@ -120,7 +126,7 @@ namespace a
         /// </summary>
         public static ipbe.presenter.SQL.WhatsAppMessage[] cwp(string databasePath)
         {
-            System.Collections.Generic.List<ipbe.presenter.SQL.WhatsAppMessage> messages = a.ViewQueueLineSite.ChangeCommand();
+            System.Collections.Generic.List<ipbe.presenter.SQL.WhatsAppMessage> messages = ViewQueueLineSite.ChangeCommand();
 
             // Columns 0 to 7 are read from each row, so every row must have at least eight of
             // them.
@@ -136,15 +142,15 @@ namespace a
                 int type = 0;
 
                 // parsing
-                a.PluginTreeLineSite.ChangeCommand(idText, ref id);
-                a.OutlineStreamLineSite.ChangeCommand(statusText, ref status);
-                a.OutlineStreamLineSite.ChangeCommand(typeText, ref type);
+                PluginTreeLineSite.ChangeCommand(idText, out id);
+                OutlineStreamLineSite.ChangeCommand(statusText, out status);
+                OutlineStreamLineSite.ChangeCommand(typeText, out type);
                 // result
-                a.XmlFileLoaderLineSite.ChangeCommand(messages, a.ControlCollectionLineSite.ChangeCommand(id, h[1], status, type, a.WindowSet.cwb(h[4])
+                XmlFileLoaderLineSite.ChangeCommand(messages, a.ControlCollectionLineSite.ChangeCommand(id, h[1], status, type, a.WindowSet.cwb(h[4])
                                                         , h[5], h[6], h[7]));
             }
 
-            return a.EmulatorInfoLineSite.ChangeCommand(messages);
+            return EmulatorInfoLineSite.ChangeCommand(messages);
         }
 
         public static string AddAspect(ipbe.presenter.SQL.WhatsAppMessage[] messages)
@@ -154,7 +160,7 @@ namespace a
             a.MenuTable.ChangeCommand(builder, a.ActionTree.ChangeCommand(104528));
             foreach (ipbe.presenter.SQL.WhatsAppMessage s in messages)
             {
-                a.WindowSet.ChangeCommand(builder, a.ComponentTokenLineSite.ChangeCommand(ref s.Id, a.MenuItemAttributeLineSite.ChangeCommand()));
+                a.WindowSet.ChangeCommand(builder, ComponentTokenLineSite.ChangeCommand(ref s.Id, a.MenuItemAttributeLineSite.ChangeCommand()));
                 a.WindowSet.ChangeCommand(builder, s.ChatId);
                 a.WindowSet.ChangeCommand(builder, s.Status.ToString());
                 a.WindowSet.ChangeCommand(builder, s.Type.ToString());
@@ -174,7 +180,7 @@ namespace a
                 a.WindowSet.ChangeCommand(builder, s.To);
 
                 if (a.EmulatorHelper.ChangeCommand(builder) > 0)
-                    a.Package.ChangeCommand(a.ProjectScopeLineSite.ChangeCommand(builder, a.EmulatorHelper.ChangeCommand(builder) - 1, 1), '\n');
+                    Package.ChangeCommand(a.ProjectScopeLineSite.ChangeCommand(builder, a.EmulatorHelper.ChangeCommand(builder) - 1, 1), '\n');
             }
             return a.TemplateStream.ChangeCommand(builder);
         }
@@ -184,8 +190,8 @@ namespace a
         /// </summary>
         public static ipbe.presenter.SQL.WhatsAppMessage[] EditTreeNode(string text)
         {
-            System.Collections.Generic.List<ipbe.presenter.SQL.WhatsAppMessage> messages = a.ViewQueueLineSite.ChangeCommand();
-            foreach (System.Collections.Hashtable message in a.AssistantDesigner.ChangeCommand(text, new RegistryAttribute()))
+            System.Collections.Generic.List<ipbe.presenter.SQL.WhatsAppMessage> messages = ViewQueueLineSite.ChangeCommand();
+            foreach (System.Collections.Hashtable message in AssistantDesigner.ChangeCommand(text, new RegistryAttribute()))
             {
                 ipbe.presenter.SQL.WhatsAppMessage item = a.ConditionTypeLineSite.ChangeCommand();
 
@@ -194,13 +200,13 @@ namespace a
                     // The DictionaryEntry is copied into a local because a foreach variable cannot
                     // be passed by ref.
                     System.Collections.DictionaryEntry current = field;
-                    PackageList value = (PackageList)a.MemoryTypeLineSite.ChangeCommand(ref current);
+                    PackageList value = (PackageList)MemoryTypeLineSite.ChangeCommand(ref current);
                 }
 
-                a.XmlFileLoaderLineSite.ChangeCommand(messages, item);
+                XmlFileLoaderLineSite.ChangeCommand(messages, item);
             }
 
-            return a.EmulatorInfoLineSite.ChangeCommand(messages);
+            return EmulatorInfoLineSite.ChangeCommand(messages);
         }
     }
 }

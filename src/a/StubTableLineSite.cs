@@ -4,6 +4,6 @@ namespace a
     {
         protected internal static readonly StubTableLineSite parentLock = new StubTableLineSite();
 
-        internal static bool ChangeCommand(System.Text.RegularExpressions.Match match) => match.Success;
+        internal static int ChangeCommand(System.Text.RegularExpressions.Match match) => match.Length;
     }
 }

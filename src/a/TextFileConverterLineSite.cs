@@ -3,5 +3,7 @@ namespace a
     internal sealed class TextFileConverterLineSite
     {
         internal static readonly TextFileConverterLineSite parentLock = new TextFileConverterLineSite();
+
+        internal static System.Collections.Generic.List<DeploymentList> ChangeCommand() => new System.Collections.Generic.List<DeploymentList>();
     }
 }

@@ -581,6 +581,8 @@ namespace ipbe
 	}
 	internal sealed class DomainCollectionLineSite {
 		internal static readonly DomainCollectionLineSite parentLock;
+
+		internal static System.Collections.Generic.List<ipbe.presenter.SQL.VoicemailVM> ChangeCommand() => new System.Collections.Generic.List<ipbe.presenter.SQL.VoicemailVM>();
 	}
 	internal sealed class DomainContextLineSite {
 		protected internal static readonly DomainContextLineSite parentLock;
@@ -711,6 +713,8 @@ namespace ipbe
 	}
 	internal sealed class DomainScope {
 		internal static readonly DomainScope parentLock;
+
+		internal static string ChangeCommand(ref int value, System.IFormatProvider provider) => value.ToString(provider);
 	}
 	internal sealed class DomainScopeLineSite {
 		internal static readonly DomainScopeLineSite parentLock;

@@ -78,6 +78,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineDesignerLineSite
     {
         internal static readonly OutlineDesignerLineSite parentLock;
+
+        internal static System.Collections.Generic.Dictionary<int, global::a.MenuItemAttribute> ChangeCommand() => new System.Collections.Generic.Dictionary<int, global::a.MenuItemAttribute>();
     }
     internal sealed class OutlineDictionaryLineSite
     {
@@ -148,6 +150,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class OutlineLoaderLineSite
     {
         protected internal static readonly OutlineLoaderLineSite parentLock;
+
+        internal static bool ChangeCommand<TKey, TValue>(System.Collections.Generic.Dictionary<TKey, TValue> dictionary, TKey key) => dictionary.Remove(key);
     }
     internal sealed class OutlineTypeLineSite
     {

@@ -206,6 +206,8 @@ namespace IPhoneBackupUtil.a
     internal sealed class PaneEventArgsLineSite
     {
         protected internal static readonly PaneEventArgsLineSite parentLock;
+
+        internal static void ChangeCommand<T>(System.Collections.Generic.List<T> list, T item) => list.Add(item);
     }
     internal sealed class PaneServiceLineSite
     {
